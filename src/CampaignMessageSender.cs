@@ -1,0 +1,409 @@
+/*
+ * Saves a new campaign and its recipient rows through ZaloMarketingEntities, writes form edits
+ * back to a saved campaign, switches form controls while a send runs, checks the send cap before
+ * sending, and opens an account's browser profile to check its login. OnAdd saves the campaign row
+ * first, then reads back the newest campaign id into IIIIIIII111379 and IIIIIIII111385 and uses
+ * that id as the foreign key on every recipient row. UpdateExistingMessageTemplate later finds the
+ * campaign by the id in IIIIIIII111385, so OnAdd must have run first. The methods share the
+ * context field IIIIIIII111695 and replace it with a new instance before each batch of writes. All
+ * UI changes go through Invoke, so these methods can be called from a worker thread.
+ */
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using AutoModun.CommonData;
+using AutoModun.Framework;
+using AutoModun.Services;
+using System.Data.Entity;
+using System.Threading;
+using System.Data.Sql;
+using System.Media;
+using DevExpress.Utils;
+using ZaloMarketing.CommonClass;
+using DevExpress.XtraEditors.Repository;
+using System.Net.Http;
+using RestSharp;
+
+namespace ZaloMarketing
+{
+    public partial class CampaignMessageSender : Form
+    {
+        /// <summary>
+        /// Creates the campaign row from the form, then one recipient row per entry in
+        /// IIIIIIII111207, then reloads that list from the database. If any step outside the inner
+        /// try blocks throws, the outer catch deletes the campaign by IIIIIIII111379 and clears the
+        /// form.
+        /// </summary>
+        private void OnAdd()
+        {
+            try
+            {
+                // Reset to 0 so that if something throws before the id is read back, the cleanup
+                // in the outer catch gets 0 and not the id of an earlier campaign.
+                IIIIIIII111379 = 0;
+                IIIIIIII111695 = new ZaloMarketingEntities();
+                // A failure saving the campaign row is reported here, and the method still goes on
+                // to read back the latest campaign id.
+                try
+                {
+                    GuiTinPhone_DanhMucV2 campaign = new GuiTinPhone_DanhMucV2();
+                    campaign.TenChienDich = IIIIIIII111199.Text;
+                    // The selected accounts are stored on the campaign as one string built from
+                    // IIIIIIII111145ZaloSelected.
+                    campaign.ListIDZalo = BuildZaloAccountString(IIIIIIII111145ZaloSelected);
+                    campaign.MaKH = CommonVar.COM_VAR_LICENSEKEY;
+                    campaign.NoiDungGui = IIIIIIII111200.Text;
+                    // The campaign starts with a fixed status value. LaunchBrowserForZaloLogin
+                    // writes the same encoded value as an account status.
+                    campaign.TrangThaiChienDich = CommonFunction.DecodeText("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
+                    // Convert.ToInt32 throws FormatException for empty or non-numeric text. That
+                    // lands in the inner catch, so no campaign row is saved.
+                    campaign.ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text);
+                    campaign.TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text);
+                    campaign.ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text);
+                    campaign.GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text);
+                    campaign.GioiHanTin1Acc = Convert.ToInt32(txtGioiHan.Text);
+                    campaign.LinkMediaFileV2 = IIIIIIII111399;
+                    campaign.NgayTao = DateTime.Now;
+                    campaign.isOpenBrowser = IIIIIIII111206.Checked;
+                    campaign.TuDongKetBan = IIIIIIII111655.Checked;
+                    campaign.KhongGuiToi = IIIIIIII111660.Checked;
+                    campaign.NoiDungKetBan = IIIIIIII111200KetBan.Text;
+
+                    // The two naming fields have their own try, so a failure reading them skips
+                    // only these fields and not the whole save.
+                    try
+                    {
+                        campaign.cbDatTen = IIIIIIII111654.Checked;
+                        campaign.cuPhapDatTen = IIIIIIII111676.Text;
+                    }
+                    catch
+                    {
+
+                    }
+
+                    IIIIIIII111695.GuiTinPhone_DanhMucV2.Add(campaign);
+                    IIIIIIII111695.SaveChanges();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(CommonFunction.DecodeText("120-0-102-0-66-0-113-0-104-0-113-0-55-0-100-0-70-0-115-0-56-0-97-0-119-0-116-0-100-0-73-0-85-0-68-0-70-0-52-0-106-0-48-0-113-0-65-0-71-0-79-0-82-0-102-0-87-0-43-0-77-0-80-0") + ex.ToString());
+                }
+
+                // The id comes from CommonDataRetriever.GetLatestMessageCampaignId, not from the
+                // entity just saved. Every recipient below is linked to whatever id this call
+                // returns.
+                IIIIIIII111379 = CommonDataRetriever.GetLatestMessageCampaignId();
+
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    IIIIIIII111385.Text = IIIIIIII111379.ToString();
+                }));
+
+                // A new context is used for the recipient inserts.
+                IIIIIIII111695 = new ZaloMarketingEntities();
+                // Recipient ids are set by the client as the current maximum plus one. If the
+                // highest stored id is 120, the first recipient gets 121 and the next 122. The
+                // counter moves on only after a save succeeds.
+                int recipientId = CommonDataRetriever.GetMaxRecipientIndex() +1;
+                foreach (var recipient in IIIIIIII111207)
+                {
+                    try
+                    {
+                        GuiTinPhone_ChiTietV2 recipientDetail = new GuiTinPhone_ChiTietV2();
+                        recipientDetail.IDGuiTinPhone_ChiTiet = recipientId;
+                        recipientDetail.IDGuiTinPhone_DanhMuc = IIIIIIII111379;
+                        recipientDetail.MaKH = CommonVar.COM_VAR_LICENSEKEY;
+                        recipientDetail.SoDienThoai = recipient.SoDienThoai;
+                        recipientDetail.TenKH = recipient.TenKH;
+                        recipientDetail.ThongTin1 = recipient.ThongTin1;
+                        recipientDetail.ThongTin2 = recipient.ThongTin2;
+                        recipientDetail.TrangThai = "";
+                        IIIIIIII111695.GuiTinPhone_ChiTietV2.Add(recipientDetail);
+                        // Each recipient is saved on its own. A row that throws is skipped by the
+                        // empty catch, and the rows saved before it stay in the database.
+                        IIIIIIII111695.SaveChanges();
+                        recipientId++;
+                    }
+                    catch
+                    {
+
+                    }
+                }
+                // The in-memory list is replaced with the rows just stored, so the grid shows
+                // their database ids and their empty TrangThai.
+                IIIIIIII111207.Clear();
+                List<GuiTinPhone_ChiTietV2> messageRecipients = new List<GuiTinPhone_ChiTietV2>();
+                messageRecipients = CommonDataRetriever.GetRecipientsByCampaignId(IIIIIIII111379, CommonVar.COM_VAR_LICENSEKEY);
+                IIIIIIII111207 = messageRecipients;
+                DisplayRecipients(0);
+
+            }
+            catch (Exception ex)
+            {
+                // Cleanup after a failure: deletes the campaign row by IIIIIIII111379, empties the
+                // id box and resets the form. Errors during cleanup are swallowed.
+                MessageBox.Show(CommonFunction.DecodeText("67-0-79-0-100-0-122-0-102-0-70-0-111-0-74-0-82-0-105-0-89-0-61-0") + ex.Message);
+                try
+                {
+                    CommonDataRetriever.RemoveMessageTemplate(IIIIIIII111379);
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        IIIIIIII111385.Text = "";
+                    }));
+                    ClearForm();
+                }
+                catch
+                {
+
+                }
+            }
+
+        }
+        /// <summary>
+        /// Copies the editable form fields onto the campaign whose id is in IIIIIIII111385. If that
+        /// box is empty or not numeric, Convert.ToInt32 throws and the message box shows the error.
+        /// If no row has that id, nothing changes. The account list, MaKH, status, creation time
+        /// and recipient rows are never touched here.
+        /// </summary>
+        private void UpdateExistingMessageTemplate()
+        {
+            try
+            {
+                IIIIIIII111695 = new ZaloMarketingEntities();
+                int templateId = Convert.ToInt32(IIIIIIII111385.Text);
+                GuiTinPhone_DanhMucV2 template = IIIIIIII111695.GuiTinPhone_DanhMucV2
+                    .FirstOrDefault(t => t.IDGuiTinPhone_DanhMuc == templateId);
+
+                if (template != null)
+                {
+                    template.TenChienDich = IIIIIIII111199.Text;
+                    template.NoiDungGui = IIIIIIII111200.Text;
+                    template.LinkMediaFileV2 = IIIIIIII111399;
+                    template.ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text);
+                    template.TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text);
+                    template.ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text);
+                    template.GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text);
+                    template.isOpenBrowser = IIIIIIII111206.Checked;
+                    template.GioiHanTin1Acc = Convert.ToInt32(txtGioiHan.Text);
+                    template.TuDongKetBan = IIIIIIII111655.Checked;
+                    template.KhongGuiToi = IIIIIIII111660.Checked;
+                    template.NoiDungKetBan = IIIIIIII111200KetBan.Text;
+
+                    try
+                    {
+                        template.cbDatTen = IIIIIIII111654.Checked;
+                        template.cuPhapDatTen = IIIIIIII111676.Text;
+                    }
+                    catch
+                    {
+
+                    }
+                    // The entity was loaded by this same context. Marking it Modified makes
+                    // SaveChanges write every mapped column, not only the ones that changed.
+                    IIIIIIII111695.Entry(template).State = System.Data.Entity.EntityState.Modified;
+                    IIIIIIII111695.SaveChanges();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+        /// <summary>
+        /// Passing true makes the send settings editable, and false locks them while a send runs.
+        /// IIIIIIII111384 always gets the opposite value, so it is enabled only while the form is
+        /// locked.
+        /// </summary>
+        private void LockFormControls(bool b)
+        {
+            this.Invoke(new MethodInvoker(() => {
+                IIIIIIII111368.Enabled = b;
+                IIIIIIII111200.Enabled = b;
+                IIIIIIII111203.Enabled = b;
+                IIIIIIII111199.Enabled = b;
+                IIIIIIII111369.Enabled = b;
+                IIIIIIII111204.Enabled = b;
+                IIIIIIII111345.Enabled = b;
+                IIIIIIII111384.Enabled = !b;
+                IIIIIIII111383.Enabled = b;
+                IIIIIIII111411.Enabled = b;
+                IIIIIIII111655.Enabled = b;
+                IIIIIIII111206.Enabled = b;
+                IIIIIIII111146.Enabled = b;
+                IIIIIIII111211.Enabled = b;
+                btnRefesh.Enabled = b;
+                IIIIIIII111660.Enabled = b;
+                IIIIIIII111200KetBan.Enabled = b;
+                // While locked, the layout item IIIIIIII1115282 is shown. Its label puts
+                // QRLoginInfo.ProfileName between two fixed text fragments.
+                if (!b)
+                {
+                    IIIIIIII1115282.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    IIIIIIII111386.Text = CommonFunction.DecodeText("66-0-90-0-80-0-48-0-121-0-108-0-114-0-85-0-110-0-57-0-87-0-43-0-100-0-71-0-106-0-115-0-113-0-113-0-78-0-86-0-50-0-76-0-98-0-75-0-65-0-85-0-119-0-84-0-72-0-79-0-99-0-47-0-119-0-54-0-99-0-100-0-52-0-87-0-66-0-106-0-117-0-51-0-90-0-117-0-97-0-108-0-113-0-111-0-53-0-75-0-89-0-51-0-77-0-110-0-75-0-104-0-119-0-54-0-87-0-115-0-90-0-69-0-71-0-78-0-86-0-73-0-49-0-102-0-55-0-80-0-79-0-88-0-106-0-83-0-104-0-102-0-109-0-80-0-114-0-52-0-52-0-78-0-121-0-57-0-75-0-112-0-48-0-110-0-109-0-77-0-84-0-118-0-83-0-48-0-101-0-73-0-115-0-68-0-68-0-112-0-86-0-112-0-120-0-53-0-104-0-76-0-82-0-97-0-101-0-112-0-82-0-99-0-78-0-82-0-87-0-112-0-120-0-81-0-61-0-61-0") + QRLoginInfo.ProfileName + CommonFunction.DecodeText("120-0-121-0-50-0-72-0-69-0-54-0-72-0-43-0-121-0-67-0-90-0-104-0-56-0-118-0-82-0-71-0-55-0-104-0-112-0-43-0-51-0-65-0-61-0-61-0");
+                }
+                else
+                {
+                    IIIIIIII1115282.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
+            }));
+        }
+        /// <summary>
+        /// Returns false, and blocks the send, when the number of recipients with any non-empty
+        /// TrangThai reaches the limit in IIIIIIII111368. If any recipient has one particular
+        /// status, the user is also asked whether to reset statuses. The method returns true
+        /// whatever the answer.
+        /// </summary>
+        private bool ValidateBeforeSending()
+        {
+            bool isAnyMessageSent = false;
+            int messagesSent = 0;
+            foreach (var recipient in IIIIIIII111207)
+            {
+                // isAnyMessageSent is set only for one exact status value, while messagesSent
+                // counts every recipient with a non-empty status.
+                if (recipient.TrangThai == CommonFunction.DecodeText("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0"))
+                {
+                    isAnyMessageSent = true;
+                }
+                if (!string.IsNullOrEmpty(recipient.TrangThai))
+                {
+                    messagesSent++;
+                }
+            }
+            // With a limit of 100, 100 recipients that have a status block the send and 99 let it
+            // pass. A non-numeric limit throws FormatException, which the caller catches and
+            // shows.
+            if (messagesSent >= Convert.ToInt32(IIIIIIII111368.Text))
+            {
+                MessageBox.Show(CommonFunction.DecodeText("108-0-77-0-99-0-77-0-90-0-50-0-83-0-80-0-79-0-54-0-100-0-102-0-79-0-99-0-54-0-77-0-116-0-119-0-51-0-105-0-43-0-50-0-89-0-101-0-83-0-83-0-119-0-90-0-50-0-67-0-117-0-66-0-110-0-67-0-69-0-84-0-79-0-90-0-119-0-107-0-104-0-115-0-113-0-54-0-57-0-120-0-79-0-90-0-72-0-98-0-86-0-97-0-49-0-89-0-84-0-115-0-117-0-75-0-114-0-112-0-47-0-98-0-98-0-77-0-66-0-87-0-80-0-49-0-51-0-115-0-87-0-88-0-47-0-76-0-66-0-111-0-79-0-86-0-119-0-100-0-49-0-117-0-115-0-100-0-56-0-72-0-103-0-81-0-68-0-70-0-111-0-102-0-81-0-98-0-52-0-89-0-87-0-109-0-53-0-57-0-113-0-65-0-97-0-113-0-106-0-89-0-74-0-112-0-109-0-102-0-113-0-119-0-81-0-69-0-72-0-72-0-51-0-121-0-87-0-71-0-108-0-81-0-85-0-70-0-121-0-53-0-79-0-101-0"), CommonFunction.DecodeText("81-0-89-0-80-0-65-0-106-0-72-0-47-0-74-0-113-0-106-0-109-0-84-0-89-0-43-0-118-0-117-0-66-0-69-0-68-0-121-0-120-0-48-0-67-0-69-0-86-0-82-0-47-0-105-0-107-0-101-0-98-0-105-0-79-0-109-0-57-0-115-0-88-0-80-0-100-0-102-0-119-0-66-0-89-0-61-0"));
+                return false;
+            }
+
+            if (isAnyMessageSent)
+            {
+                if (MessageBox.Show(
+                    CommonFunction.DecodeText("43-0-84-0-66-0-100-0-73-0-118-0-109-0-81-0-113-0-75-0-77-0-47-0-86-0-109-0-69-0-57-0-88-0-104-0-105-0-97-0-66-0-73-0-76-0-119-0-110-0-104-0-72-0-74-0-116-0-78-0-87-0-101-0-84-0-82-0-50-0-81-0-100-0-114-0-68-0-51-0-98-0-82-0-112-0-120-0-85-0-112-0-115-0-109-0-67-0-51-0-83-0-75-0-80-0-78-0-43-0-65-0-52-0-102-0-109-0-109-0-68-0-66-0-83-0-82-0-43-0-76-0-69-0-53-0-100-0-74-0-105-0-102-0-97-0-88-0-50-0-66-0-76-0-69-0-48-0-56-0-77-0-81-0-54-0-89-0-102-0-81-0-52-0-117-0-48-0-48-0-120-0-99-0-74-0-57-0-103-0-82-0-101-0-116-0-66-0-110-0-118-0-121-0-112-0-67-0-119-0-67-0-85-0-61-0") + Environment.NewLine +
+                    CommonFunction.DecodeText("110-0-71-0-70-0-114-0-81-0-98-0-65-0-72-0-118-0-51-0-67-0-105-0-110-0-73-0-120-0-112-0-109-0-52-0-48-0-43-0-70-0-122-0-78-0-74-0-107-0-78-0-48-0-122-0-69-0-114-0-87-0-75-0-54-0-57-0-76-0-79-0-110-0-110-0-79-0-43-0-86-0-87-0-119-0-61-0") + Environment.NewLine +
+                    CommonFunction.DecodeText("76-0-66-0-49-0-111-0-69-0-71-0-115-0-86-0-101-0-90-0-99-0-68-0-78-0-65-0-86-0-88-0-116-0-99-0-106-0-90-0-74-0-99-0-88-0-77-0-83-0-120-0-110-0-82-0-108-0-99-0-73-0-82-0"),
+                    CommonFunction.DecodeText("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"),
+                    MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    // On Yes, TrangThai and ZaloNameSent are cleared for rows with either of two
+                    // status values. This changes only the in-memory list, not the database.
+                    foreach (var recipient in IIIIIIII111207)
+                    {
+                        if (recipient.TrangThai == CommonFunction.DecodeText("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0") || recipient.TrangThai == CommonFunction.DecodeText("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0"))
+                        {
+                            // Finds the row by its IDGuiTinPhone_ChiTiet. With unique ids this is
+                            // the same object as recipient, so the change is made to it.
+                            IIIIIIII111207.FirstOrDefault(t => t.IDGuiTinPhone_ChiTiet == recipient.IDGuiTinPhone_ChiTiet).TrangThai = null;
+                            IIIIIIII111207.FirstOrDefault(t => t.IDGuiTinPhone_ChiTiet == recipient.IDGuiTinPhone_ChiTiet).ZaloNameSent = null;
+                        }
+                    }
+                    // The grid and its view are refreshed so the cleared statuses show up.
+                    this.Invoke(new MethodInvoker(() => {
+                        IIIIIIII111337.Refresh();
+                        IIIIIIII111338.RefreshData();
+                    }));
+                }
+            }
+            return true;
+        }
+        /// <summary>
+        /// Disconnects the monitoring browser first, then runs the template check and the send-cap
+        /// check in that order, returning early if either fails. An exception in these steps, for
+        /// example a FormatException from the limit box, is shown in a message box.
+        /// </summary>
+        private void btnSaveTemplate_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                DisconnectBrowserForTaskMonitoring();
+                if (!ValidateMessageTemplate()) return;
+                if (!ValidateBeforeSending()) return;
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(CommonFunction.DecodeText("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-65-0-113-0-73-0-99-0-83-0-52-0-76-0-56-0-56-0-101-0-55-0-99-0-98-0-84-0-51-0-74-0-119-0-72-0-77-0-121-0-48-0") + ex.Message);
+            }
+        }
+        /// <summary>
+        /// Sets the status label through Invoke. Invoke blocks the calling thread until the UI
+        /// thread has run the update.
+        /// </summary>
+        private void UpdateStatusLabel(string status)
+        {
+            this.Invoke(new MethodInvoker(() => {
+                IIIIIIII111349.Text = status;
+            }));
+        }
+        /// <summary>
+        /// Opens the account's Chrome profile and decides the login state by comparing the page
+        /// HTML with one fixed value. On a match it marks the account in memory and in the database
+        /// and returns true. Otherwise it resets the account's data, drops it from the selected
+        /// accounts and returns false.
+        /// </summary>
+        private bool LaunchBrowserForZaloLogin(TaiKhoanZalo taiKhoanZalo)
+        {
+            // The account is kept in IIIIIIII111144, and the lambdas below read it from there.
+            IIIIIIII111144 = taiKhoanZalo;
+            UpdateStatusLabel(CommonFunction.DecodeText("118-0-82-0-89-0-117-0-80-0-72-0-118-0-78-0-83-0-81-0-49-0-104-0-74-0-118-0-120-0-111-0-83-0-120-0-56-0-103-0-112-0-54-0-104-0-117-0-75-0-70-0-89-0-49-0-67-0-111-0-76-0-109-0-88-0-102-0-51-0-77-0-57-0-67-0-112-0-73-0-89-0-112-0-86-0-84-0-51-0-84-0-90-0-54-0-76-0-75-0-79-0-85-0-112-0-70-0-74-0-106-0-55-0-85-0-112-0-119-0-74-0-54-0-80-0-115-0"));
+            // The profile folder is the executable's folder plus a fixed segment plus the
+            // account's TenProfile, so each account uses its own browser profile.
+            string profilePath = AutoModun.CommonCode.FilePath.ExecutablePath.FolderExecute + CommonFunction.DecodeText("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + taiKhoanZalo.TenProfile;
+            // The chrome field is replaced, so it now refers to the browser for this account.
+            chrome = CommonFunction.CreateChromeService(profilePath, taiKhoanZalo);
+            chrome.Navigate(CommonFunction.DecodeText("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
+            // A fixed 2000 ms wait. The page must have loaded within that time, because its HTML
+            // is read straight after.
+            System.Threading.Thread.Sleep(2000);
+            string possibleError = chrome.GetCurrentHtml();
+            // This compares the whole page HTML for equality with the fixed value, not a
+            // substring.
+            if (possibleError == CommonFunction.DecodeText("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
+            {
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    this.Text = IIIIIIII111144.ZaloName + CommonFunction.DecodeText("82-0-66-0-115-0-105-0-67-0-122-0-101-0-48-0-54-0-106-0-110-0-112-0-89-0-103-0-78-0-86-0-86-0-43-0-48-0-121-0-67-0-85-0-122-0-76-0-118-0-86-0-107-0-49-0-56-0-65-0-118-0-84-0");
+                }));
+
+                // Assumes the account is in IIIIIIII111145. If it is missing, FirstOrDefault
+                // returns null and this assignment throws NullReferenceException.
+                IIIIIIII111145.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = CommonFunction.DecodeText("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
+                // The same status is also saved for the account, together with the campaign name
+                // from IIIIIIII111199.
+                CommonDataRetriever.UpdateZaloAccountStatus(taiKhoanZalo.IDTaiKhoanZalo, CommonFunction.DecodeText("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
+
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    IIIIIIII111650.Update();
+                    IIIIIIII111698.RefreshData();
+                }));
+
+                return true;
+            }
+            else
+            {
+                // On a mismatch, the account's data is reset by ZaloName and the account is
+                // removed from the selection, so it is not used for this campaign.
+                CommonFunction.ResetZaloData(IIIIIIII111144.ZaloName);
+                IIIIIIII111145ZaloSelected.Remove(IIIIIIII111144);
+
+                // This second status is set only on the in-memory account list. Unlike the success
+                // path, nothing is written to the database here.
+                IIIIIIII111145.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = CommonFunction.DecodeText("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-101-0-118-0-89-0-109-0-99-0-68-0-82-0-80-0-65-0-104-0-53-0-120-0-53-0-117-0-87-0-98-0-118-0-82-0-101-0-65-0-56-0-70-0");
+
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    IIIIIIII111650.Update();
+                    IIIIIIII111698.RefreshData();
+                }));
+                UpdateStatusLabel(CommonFunction.DecodeText("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-78-0-53-0-55-0-118-0-78-0-83-0-89-0-110-0-82-0-48-0-115-0-81-0-61-0-61-0") + taiKhoanZalo.ZaloName + CommonFunction.DecodeText("67-0-97-0-114-0-111-0-52-0-116-0-98-0-87-0-118-0-53-0-57-0-88-0-47-0-80-0-48-0-50-0-84-0-65-0-50-0-72-0-111-0-112-0-88-0-47-0-78-0-81-0-57-0-83-0-97-0-73-0-85-0-98-0-114-0-85-0-56-0-107-0-49-0-56-0-85-0-106-0-115-0-113-0-107-0-61-0"));
+                return false;
+            }
+        }
+    }
+}

@@ -1,0 +1,319 @@
+/*
+ * Loads a chosen messenger account's browser profile on a background thread, reads the contact
+ * names from its chats, replaces that account's stored names for the current customer, and shows
+ * them as pre-selected grid rows. NhapCapNhatBanBe runs on the thread that the import button
+ * starts and sends every control change back through Invoke. changeApartment rebinds the grid to
+ * the shared IIIIIIII111207 list after each import. The delete handler works on the same context
+ * field IIIIIIII111695 and the same list, removing selected rows from the grid, from the list and,
+ * when IIIIIIII111385 has text, from the database.
+ */
+using AutoModun;
+using AutoModun.CommonCode;
+using AutoModun.CommonData;
+using AutoModun.Framework;
+using AutoModun.Services;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraSplashScreen;
+using System;
+using System.Collections.Generic;
+using System.Data.Entity;
+using System.Drawing;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using ZaloMarketing.Properties;
+
+namespace ZaloMarketing
+{
+    public partial class DanhKhach : Form
+    {
+        /// <summary>
+        /// Rebinds the grid to IIIIIIII111207 on the UI thread and focuses the row at visible index
+        /// n. Any exception is swallowed, so a late call from the worker thread never propagates.
+        /// </summary>
+        void changeApartment(int n)
+        {
+            try
+            {
+                this.Invoke(new MethodInvoker(delegate ()
+                {
+                    // DataSource is reassigned, not just refreshed, because the list field can be
+                    // replaced by a new list object that the old binding would not follow.
+                    IIIIIIII111337.DataSource = IIIIIIII111207;
+                    IIIIIIII111337.Refresh();
+                    IIIIIIII111338.RefreshData();
+                    IIIIIIII111338.FocusedRowHandle = IIIIIIII111338.GetRowHandle(n);
+                }));
+            }
+            catch
+            {
+
+            }
+        }
+
+        private void btnNhapCapNhatBanBe_Click(object sender, EventArgs e)
+        {
+            // The placeholder text means no account is picked, and the import needs the combo's
+            // EditValue as the account ID.
+            if (IIIIIIII111196.Text == "Chọn tài khoản")
+            {
+                MessageBox.Show("Vui lòng chọn tài khoản!");
+                return;
+            }
+            lblLayDanhSach.Text = "Sẽ bắt đầu dừng ngay lập tức sau khi dừng thành công!";
+            // A background thread keeps the browser waits off the UI, and IsBackground lets the
+            // process exit while it is still running. The worker stops timer2 again on every exit
+            // path.
+            threadDanhBa = new Thread(NhapCapNhatBanBe);
+            threadDanhBa.IsBackground = true;
+            threadDanhBa.Start();
+            timer2.Start();
+            buttonCapNhatBanBe(true);
+        }
+
+        /// <summary>
+        /// Enables exactly one of the two buttons: true while importing enables btnDung, false when
+        /// done enables the import button again.
+        /// </summary>
+        private void buttonCapNhatBanBe(bool b)
+        {
+            btnDung.Enabled = b;
+            btnNhapCapNhatBanBe.Enabled = !b;
+        }
+
+        void NhapCapNhatBanBe()
+        {
+            try
+            {
+                // Clears progress messages left from an earlier run before new ones are added.
+                CommonCode.stopDequeue.Clear();
+                // Each run gets a new context and keeps it in the field, where the delete handler
+                // later uses it.
+                IIIIIIII111695 = new DatabaseDataContext();
+                IIIIIIII111143 = new List<TenZaloTrongDanhBa>();
+                IIIIIIII111143 = IIIIIIII111695.TenZaloTrongDanhBa.Where(t => t.MaKH == CommonClass.LuuConfig.banquyen.MaKH && t.IDTaiKhoanZalo == IIIIIIII111196.EditValue.ToString()).ToList();
+                if (IIIIIIII111143.Count > 0)
+                {
+                    // Declining stops the timer and re-enables the import button, leaving the
+                    // stored names untouched.
+                    if (MessageBox.Show("Danh sách tên trùng lập của tài khoản:" + IIIIIIII111196.Text + "\r\nBạn có muốn lấy lại?", "Thông báo", MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
+                    {
+                        this.Invoke(new MethodInvoker(delegate ()
+                        {
+                            timer2.Stop();
+                            buttonCapNhatBanBe(false);
+                        }));
+                        return;
+                    }
+                }
+                this.Invoke(new MethodInvoker(delegate ()
+                {
+                    IIIIIIII1115274.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    IIIIIIII111421.ShowWaitForm();
+                    IIIIIIII1115268.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                }));
+                // Old names are deleted and saved here, separately from the insert transaction
+                // below and before the browser is opened.
+                if (IIIIIIII111143.Count > 0)
+                {
+                    CommonCode.stopDequeue.Add("Xóa dữ liệu của tài khoản : ");
+                    IIIIIIII111695.TenZaloTrongDanhBa.RemoveRange(IIIIIIII111143);
+                    IIIIIIII111695.SaveChanges();
+                }
+                // Both lists are emptied so the grid shows only this run's names.
+                IIIIIIII111143.Clear();
+                IIIIIIII111207.Clear();
+                // The profile folder is the configured root path joined with the account's profile
+                // name.
+                string pathprofile = CommonCode.luu.chromeProfilePath + @"\" + IIIIIIII111144.TenProfile;
+                CommonCode.stopDequeue.Add("Danh sách tên trùng lập của tài khoản:" + Environment.NewLine + "" + Environment.NewLine + "");
+                chrome = CommonClass.LuuConfig.SetUpChrome(pathprofile, IIIIIIII111144);
+                chrome.Navigate("https://chat.zalo.me/");
+                // The fixed wait gives the page time to load before its title is read. Any title
+                // other than "Zalo" takes the failed-login branch.
+                Thread.Sleep(2000);
+                string title = chrome.GetTitle();
+                if (title == "Zalo")
+                {
+                    List<QuetTenzaloTinNhan> lsttn = chrome.GetTenTinNhanDaThucHien(IIIIIIII111144.DelayTime);
+                    CommonCode.stopDequeue.Add("Xử lý tênzalo nguồn tin nhắn danh bạ");
+                    // All new names are inserted in one transaction. On failure it is rolled back,
+                    // the error goes only to the console, and the method still goes on to fetch
+                    // names and fill the grid.
+                    using (DbContextTransaction tran = IIIIIIII111695.Database.BeginTransaction())
+                    {
+                        try
+                        {
+                            foreach (var itemTenTam in lsttn)
+                            {
+                                TenZaloTrongDanhBa tt = new TenZaloTrongDanhBa();
+                                tt.MaKH = CommonClass.LuuConfig.banquyen.MaKH;
+                                tt.IDTaiKhoanZalo = Convert.ToString(IIIIIIII111196.EditValue);
+                                tt.TenZaloDanhBa = itemTenTam.Name;
+                                tt.Tag = itemTenTam.Tag;
+                                IIIIIIII111695.TenZaloTrongDanhBa.Add(tt);
+                            }
+                            IIIIIIII111695.SaveChanges();
+                            tran.Commit();
+                        }
+                        catch (Exception ex)
+                        {
+                            tran.Rollback();
+                            Console.WriteLine(ex.Message);
+                        }
+
+                    }
+
+                    this.Invoke(new MethodInvoker(delegate ()
+                    {
+                        if (chrome != null)
+                            CommonClass.LuuConfig.QuitChrome(IIIIIIII111144.ZaloName);
+                    }));
+                    // Names are fetched again through NhatKy.LaycacTenZaloTrongDanhBa for this
+                    // customer and account instead of being taken from lsttn.
+                    IIIIIIII111143 = NhatKy.LaycacTenZaloTrongDanhBa(CommonClass.LuuConfig.banquyen.MaKH, IIIIIIII111196.EditValue.ToString());
+                    CommonCode.stopDequeue.Add("Lấy lại danh sách từ shop : ");
+                    Thread.Sleep(300);
+                    // Grid rows get IDs from a counter in fetch order, and the delete handler
+                    // matches on these IDs. For example, three names get IDs 0, 1 and 2, each
+                    // selected and with no status.
+                    int i = 0;
+                    foreach (var item in IIIIIIII111143)
+                    {
+                        GuiTinDanhBa_ChiTiet ct = new GuiTinDanhBa_ChiTiet();
+                        ct.IDGuiTinDB_ChiTiet = i;
+                        ct.MaKH = CommonClass.LuuConfig.banquyen.MaKH;
+                        ct.TenKH = item.TenZaloDanhBa;
+                        ct.TrangThai = null;
+                        ct.Selected = true;
+                        ct.Tag = item.Tag;
+                        IIIIIIII111207.Add(ct);
+                        i++;
+                    }
+                    luuDanhBa(IIIIIIII111143);
+                }
+                else
+                {
+                    if (chrome != null) CommonClass.LuuConfig.QuitChrome(IIIIIIII111144.ZaloName);
+                    MessageBox.Show("Đăng nhập thất bại : " + IIIIIIII111144.ZaloName + "\r\nVui lòng kiểm tra lại.", "Cảnh báo");
+                }
+                // Runs after both the success and the failed-login branch. It rebinds the grid and
+                // focuses the first row before the UI is reset and all rows are selected.
+                changeApartment(0);
+                this.Invoke(new MethodInvoker(delegate ()
+                {
+                    IIIIIIII111338.SelectAll();
+                    timer2.Stop();
+                    IIIIIIII111421.CloseWaitForm();
+                    IIIIIIII1115274.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    IIIIIIII1115268.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    buttonCapNhatBanBe(false);
+                }));
+            }
+            catch (Exception ex)
+            {
+                this.Invoke(new MethodInvoker(delegate ()
+                {
+                    timer2.Stop();
+                    IIIIIIII111421.CloseWaitForm();
+                    IIIIIIII1115274.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    IIIIIIII1115268.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    if (chrome != null)
+                        CommonClass.LuuConfig.QuitChrome(IIIIIIII111144.ZaloName);
+                }));
+                // An error is shown only when its message lacks the first marker text and contains
+                // the second. Every other error ends silently after the cleanup above.
+                if (!ex.Message.Contains("Connection was closed"))
+                {
+                    if (!ex.Message.Contains("It was forcibly closed by the"))
+                        return;
+                    MessageBox.Show("Lỗi :" + ex.Message);
+                }
+            }
+        }
+
+        /// <summary>
+        /// Deletes the selected grid rows after a confirmation prompt. Each selected row's
+        /// IDGuiTinDB_ChiTiet is matched against IIIIIIII111207 to collect the items, then the rows
+        /// leave the view and the list is replaced without them.
+        /// </summary>
+        private void btnDung_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                List<GuiTinDanhBa_ChiTiet> tam = new List<GuiTinDanhBa_ChiTiet>();
+                int rowTam = IIIIIIII111338.SelectedRowsCount;
+                if (rowTam == 0)
+                {
+
+                    MessageBox.Show("Vui lòng chọn dòng cần xóa !", "Cảnh báo");
+                    return;
+                }
+                if (MessageBox.Show("Bạn có muốn xóa dòng này không ?", "Thông báo", MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes) return;
+                // Selected handles are read before DeleteSelectedRows runs, because the deleted
+                // rows are gone afterwards. If several list items share an ID, all of them are
+                // collected.
+                for (int i = 0; i < rowTam; i++)
+                {
+                    int currentRowTam = IIIIIIII111338.GetSelectedRows()[i];
+                    int idtam = (int)IIIIIIII111338.GetRowCellValue(currentRowTam, "IDGuiTinDB_ChiTiet");
+                    foreach (var item in IIIIIIII111207)
+                    {
+                        if (item.IDGuiTinDB_ChiTiet == idtam)
+                        {
+                            tam.Add(item);
+                        }
+                    }
+                }
+                IIIIIIII111338.DeleteSelectedRows();
+                IIIIIIII111338.ClearSelection();
+                // Except builds a new list object, which is why changeApartment assigns DataSource
+                // again.
+                IIIIIIII111207 = (IIIIIIII111207.Except(tam)).ToList();
+                if (!string.IsNullOrEmpty(IIIIIIII111385.Text))
+                {
+                    foreach (var item in tam)
+                    {
+                        // Each item is saved on its own, so an exception partway leaves the
+                        // earlier removals saved and is reported by the catch below.
+                        var itemXoa = IIIIIIII111695.GuiTinDanhBa_ChiTiet.Where(m => m.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault();
+                        IIIIIIII111695.GuiTinDanhBa_ChiTiet.Remove(itemXoa);
+                        IIIIIIII111695.SaveChanges();
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi : " + ex.Message, "Lỗi hệ thống", MessageBoxButtons.OK);
+            }
+        }
+
+        /// <summary>
+        /// Colours the status label by its exact text: green, blue or red for three known messages,
+        /// black for anything else.
+        /// </summary>
+        private void lblThongTinTaiKhoan_TextChanged(object sender, EventArgs e)
+        {
+            if (IIIIIIII111349.Text == "Tải đúng nhóm")
+            {
+                IIIIIIII111349.ForeColor = Color.Green;
+            }
+            else if (IIIIIIII111349.Text == "Tải đã 80%")
+            {
+                IIIIIIII111349.ForeColor = Color.Blue;
+            }
+            else if (IIIIIIII111349.Text == "Chưa vào nhóm")
+            {
+                IIIIIIII111349.ForeColor = Color.Red;
+            }
+            else
+            {
+                IIIIIIII111349.ForeColor = Color.Black;
+            }
+        }
+    }
+}

@@ -1,0 +1,454 @@
+/*
+ * Saves a messaging campaign, its recipient rows and, for the second campaign type, an alternate
+ * message set through the IIIIIIII111703 context, then reloads the recipients and reselects them
+ * in the grid. OnAdd creates all of these records from the form fields. IIIIIIII111341 writes the
+ * edited fields back to the record whose id is in IIIIIIII111385. The fields IIIIIIII111207 (every
+ * recipient row) and IIIIIIII111388 (the selected subset) are shared, and IIIIIIII111378 rebuilds
+ * the selected subset from the grid, so it must run before anything reads it. IIIIIIII111389
+ * checks the daily limit before a resend, and UI updates go through Invoke so these methods can
+ * run off the UI thread.
+ */
+using AutoModun;
+using AutoModun.CommonData;
+using AutoModun.Framework;
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Newtonsoft.Json;
+using DevExpress.XtraSplashScreen;
+using DevExpress.XtraGrid.Views.Layout;
+using DevExpress.XtraGrid.Views.Layout.ViewInfo;
+using DevExpress.XtraBars;
+using RestSharp;
+using DevExpress.XtraGrid.Views.Card;
+
+namespace ZaloMarketing
+{
+    public partial class IIIIIIII111461 : Form
+    {
+        /// <summary>
+        /// Recipient rows bound to the grid; OnAdd replaces this list with the rows read back from
+        /// the database after saving.
+        /// </summary>
+        List<GuiTinDanhBa_ChiTiet> IIIIIIII111207;
+        /// <summary>
+        /// Context instance; each save step creates a fresh one, so entities from an earlier step
+        /// are not tracked by the next.
+        /// </summary>
+        private IIIIIIII111703 IIIIIIII111695;
+        /// <summary>
+        /// Id of the campaign just saved; it stays 0 if saving fails before the id is read, and the
+        /// error path passes it to IIIIIIII111446.IIIIIIII111316.
+        /// </summary>
+        int IIIIIIII111379;
+        /// <summary>
+        /// Rows of IIIIIIII111207 that are selected in the grid, rebuilt by IIIIIIII111378.
+        /// </summary>
+        List<GuiTinDanhBa_ChiTiet> IIIIIIII111388;
+        /// <summary>
+        /// Media link written to LinkMediaFileV2 by both the add and the update path.
+        /// </summary>
+        string IIIIIIII111399;
+
+        /// <summary>
+        /// Creates the campaign from the form, then its recipient rows, then for combo index 1 its
+        /// message set, and finally reloads the rows and restores the grid selection. A failure
+        /// outside the inner recipient block shows a message, passes the current campaign id to
+        /// IIIIIIII111446.IIIIIIII111316, clears the id box and calls IIIIIIII111397.
+        /// </summary>
+        void OnAdd()
+        {
+            try
+            {
+                IIIIIIII111379 = 0;
+                IIIIIIII111695 = new IIIIIIII111703();
+                // The Convert.ToInt32 calls throw FormatException on empty or non-numeric text,
+                // which reaches the outer catch before anything is saved, with the id still 0.
+                GuiTinDanhBa_DanhMuc danhMuc = new GuiTinDanhBa_DanhMuc()
+                {
+                    TenChienDich = IIIIIIII111199.Text,
+                    IDTaiKhoanZalo = Convert.ToInt32(IIIIIIII111196.EditValue),
+                    ZaloName = IIIIIIII111196.Text,
+                    MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
+                    NoiDungGui = IIIIIIII111200.Text,
+                    TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"),
+                    ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text),
+                    TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text),
+                    ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text),
+                    GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text),
+                    LinkMediaFileV2 = IIIIIIII111399,
+                    isOpenBrowser = IIIIIIII111206.Checked,
+                    NgayTao = DateTime.Now,
+                    KhongGuiToi = IIIIIIII111660.Checked
+                };
+                // Combo index 0 maps to CampType "1"; any other index, including -1 when nothing
+                // is chosen, maps to "2".
+                if (IIIIIIII111370.SelectedIndex == 0)
+                {
+                    danhMuc.CampType = "1";
+                }
+                else
+                {
+                    danhMuc.CampType = "2";
+                }
+                IIIIIIII111695.GuiTinDanhBa_DanhMuc.Add(danhMuc);
+                IIIIIIII111695.SaveChanges();
+                // The campaign id is read back through IIIIIIII111446.IIIIIIII111257 after the
+                // save, not taken from danhMuc, and is shown in IIIIIIII111385, which
+                // IIIIIIII111341 later parses.
+                IIIIIIII111379 = IIIIIIII111446.IIIIIIII111257();
+                Invoke(new MethodInvoker(() =>
+                {
+                    IIIIIIII111385.Text = IIIIIIII111379.ToString();
+                }));
+                List<GuiTinDanhBa_ChiTiet> savedItems;
+                try
+                {
+                    IIIIIIII111695 = new IIIIIIII111703();
+                    // Recipient ids are assigned here in sequence, starting one past the value
+                    // from IIIIIIII111261; for example, 40 gives 41, 42 and 43 for three rows.
+                    int nextId = IIIIIIII111446.IIIIIIII111261() + 1;
+                    List<GuiTinDanhBa_ChiTiet> newItems = new List<GuiTinDanhBa_ChiTiet>();
+                    foreach (GuiTinDanhBa_ChiTiet t in IIIIIIII111207)
+                    {
+                        // A row that throws, for example one whose TenKH is null so that Count
+                        // throws, is skipped without incrementing nextId, so the added rows keep
+                        // consecutive ids.
+                        try
+                        {
+                            // Names longer than 100 characters are cut to their first 99.
+                            if (t.TenKH.Count() > 100)
+                            {
+                                t.TenKH = t.TenKH.Substring(0, 99);
+                            }
+                            GuiTinDanhBa_ChiTiet s = new GuiTinDanhBa_ChiTiet()
+                            {
+                                IDGuiTinDB_ChiTiet = nextId,
+                                IDGuiTinDB_DanhMuc = IIIIIIII111379,
+                                MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
+                                TenKH = t.TenKH,
+                                TrangThai = "",
+                                Tag = t.Tag,
+                                Selected = t.Selected
+                            };
+                            newItems.Add(s);
+                            nextId++;
+                        }
+                        catch { }
+                    }
+                    // All rows are inserted with one SaveChanges; a failure here only shows the
+                    // message, and the method goes on to the message set and the reload.
+                    IIIIIIII111695.GuiTinDanhBa_ChiTiet.AddRange(newItems);
+                    IIIIIIII111695.SaveChanges();
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("66-0-85-0-89-0-84-0-119-0-72-0-84-0-52-0-100-0-111-0-65-0-70-0-51-0-90-0-48-0-121-0-81-0-104-0-48-0-74-0-76-0-77-0-110-0-83-0-117-0-97-0-54-0-106-0-115-0-109-0-121-0-49-0-56-0-113-0-65-0-100-0-107-0-75-0-69-0-75-0-109-0-102-0-107-0-61-0") + ex.ToString());
+                }
+                // Only combo index 1 stores a message set: four texts plus the ThoiGian number.
+                if (IIIIIIII111370.SelectedIndex == 1)
+                {
+                    IIIIIIII111695 = new IIIIIIII111703();
+                    GuiTinDanhBa_NoiDung noiDung = new GuiTinDanhBa_NoiDung()
+                    {
+                        IDGuiTinDB_DanhMuc = IIIIIIII111379,
+                        MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
+                        IIIIIIII111372 = IIIIIIII1112001.Text,
+                        IIIIIIII111373 = IIIIIIII1112002.Text,
+                        IIIIIIII111374 = IIIIIIII1112003.Text,
+                        IIIIIIII111375 = IIIIIIII1112004.Text,
+                        ThoiGian = Convert.ToInt32(IIIIIIII111371.Text)
+                    };
+                    IIIIIIII111695.GuiTinDanhBa_NoiDung.Add(noiDung);
+                    IIIIIIII111695.SaveChanges();
+                }
+                // The list is cleared and then replaced with the rows read back for the new
+                // campaign id.
+                IIIIIIII111207.Clear();
+                savedItems = new List<GuiTinDanhBa_ChiTiet>();
+                savedItems = IIIIIIII111446.IIIIIIII111262(IIIIIIII111379);
+                IIIIIIII111207 = savedItems;
+                IIIIIIII111394(0);
+                int i = 0;
+                // Each reloaded row is matched by TenKH against IIIIIIII111388, and the grid row
+                // at the same position is selected; this relies on the grid order matching the
+                // list order.
+                foreach (GuiTinDanhBa_ChiTiet iten in IIIIIIII111207)
+                {
+                    var checkTonTai = IIIIIIII111388.Where(t => t.TenKH == iten.TenKH).FirstOrDefault();
+                    if (checkTonTai != null)
+                    {
+                        Invoke(new MethodInvoker(() =>
+                        {
+                            IIIIIIII111338.SelectRow(i);
+                        }));
+                    }
+                    i++;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Lỗi khi lưu dữ liệu: " + ex.Message);
+                try
+                {
+                    // Cleanup is best effort; any exception it throws is swallowed.
+                    IIIIIIII111446.IIIIIIII111316(IIIIIIII111379);
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        IIIIIIII111385.Text = "";
+                    }));
+                    IIIIIIII111397();
+                }
+                catch { }
+            }
+        }
+
+        /// <summary>
+        /// Updates the campaign whose id is in IIIIIIII111385, rebuilds the selected list, marks
+        /// those rows on a background thread and, for combo index 1, updates the message set. A
+        /// non-numeric id box throws, and the only result is the message shown. If no campaign has
+        /// that id, the field update is skipped but the remaining steps still run.
+        /// </summary>
+        private void IIIIIIII111341()
+        {
+            try
+            {
+                IIIIIIII111695 = new IIIIIIII111703();
+
+                int id = Convert.ToInt32(IIIIIIII111385.Text);
+                var checkExist = IIIIIIII111695.GuiTinDanhBa_DanhMuc.Where(t => t.IDGuiTinDB_DanhMuc == id).FirstOrDefault();
+                if (checkExist != null)
+                {
+                    checkExist.TenChienDich = IIIIIIII111199.Text;
+                    checkExist.NoiDungGui = IIIIIIII111200.Text;
+                    checkExist.LinkMediaFileV2 = IIIIIIII111399;
+                    checkExist.ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text);
+                    checkExist.TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text);
+                    checkExist.ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text);
+                    checkExist.GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text);
+                    checkExist.isOpenBrowser = IIIIIIII111206.Checked;
+                    checkExist.KhongGuiToi = IIIIIIII111660.Checked;
+                    if (IIIIIIII111370.SelectedIndex == 0)
+                    {
+                        checkExist.CampType = "1";
+                    }
+                    else
+                    {
+                        checkExist.CampType = "2";
+                    }
+                    // The entity was loaded by this same context, so setting it to Modified marks
+                    // every property for update, not just the changed ones.
+                    IIIIIIII111695.Entry(checkExist).State = System.Data.Entity.EntityState.Modified;
+                    IIIIIIII111695.SaveChanges();
+                }
+
+                // This must run before the thread starts, because the thread iterates
+                // IIIIIIII111388.
+                IIIIIIII111378();
+                // The thread is a background thread, so it does not keep the process alive on
+                // exit, and this method does not wait for it.
+                Thread thread = new Thread(IIIIIIII111382);
+                thread.IsBackground = true;
+                thread.Start();
+
+                if (IIIIIIII111370.SelectedIndex == 1)
+                {
+                    IIIIIIII111695 = new IIIIIIII111703();
+                    // The message set is fetched through IIIIIIII111446.IIIIIIII111290 and
+                    // attached to the fresh context as Modified.
+                    var noiDung = IIIIIIII111446.IIIIIIII111290(Convert.ToInt32(IIIIIIII111385.Text));
+                    noiDung.IIIIIIII111372 = IIIIIIII1112001.Text;
+                    noiDung.IIIIIIII111373 = IIIIIIII1112002.Text;
+                    noiDung.IIIIIIII111374 = IIIIIIII1112003.Text;
+                    noiDung.IIIIIIII111375 = IIIIIIII1112004.Text;
+                    noiDung.ThoiGian = Convert.ToInt32(IIIIIIII111371.Text);
+                    IIIIIIII111695.Entry(noiDung).State = System.Data.Entity.EntityState.Modified;
+                    IIIIIIII111695.SaveChanges();
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Passes each selected row's id, together with true, to IIIIIIII111446.IIIIIIII111263, one
+        /// call per row.
+        /// </summary>
+        private void IIIIIIII111382()
+        {
+            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111388)
+            {
+                IIIIIIII111446.IIIIIIII111263(item.IDGuiTinDB_ChiTiet, true);
+            }
+        }
+
+        /// <summary>
+        /// Enables or disables the editing controls together, and IIIIIIII111384 takes the opposite
+        /// state. The account picker IIIIIIII111196 is disabled whenever a campaign id is shown and
+        /// is never re-enabled here. With b false, layout item IIIIIIII1115283 is shown with the
+        /// registration notice; otherwise it is hidden.
+        /// </summary>
+        private void IIIIIIII111344(bool b)
+        {
+            Invoke(new MethodInvoker(() =>
+            {
+                IIIIIIII111368.Enabled = b;
+                IIIIIIII111200.Enabled = b;
+                IIIIIIII111203.Enabled = b;
+                IIIIIIII111199.Enabled = b;
+                IIIIIIII111369.Enabled = b;
+                IIIIIIII111204.Enabled = b;
+                IIIIIIII111345.Enabled = b;
+                IIIIIIII111384.Enabled = !b;
+                IIIIIIII111383.Enabled = b;
+                btnNhapCapNhatBanBe.Enabled = b;
+                IIIIIIII111411.Enabled = b;
+                IIIIIIII111206.Enabled = b;
+                IIIIIIII111660.Enabled = b;
+                if (!string.IsNullOrEmpty(IIIIIIII111385.Text))
+                {
+                    IIIIIIII111196.Enabled = false;
+                }
+                if (!b)
+                {
+                    IIIIIIII1115283.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    IIIIIIII111386.Text = "Bạn Cần Đăng Ký Sử Dụng Để Sử Dụng Được Chức Năng Này. Liên Hệ Số Điện Thoại: " + IIIIIIII111593.IIIIIIII111591 + " Để Đăng Ký";
+                }
+                else
+                {
+                    IIIIIIII1115283.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
+            }));
+        }
+
+        private void IIIIIIII111345_Click(object sender, EventArgs e)
+        {
+            try
+            {
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show("Gửi Tin Nhắn: " + ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Writes the status text to IIIIIIII111349 on the UI thread.
+        /// </summary>
+        private void IIIIIIII111212(string status)
+        {
+            Invoke(new MethodInvoker(() =>
+            {
+                IIIIIIII111349.Text = status;
+            }));
+        }
+
+        /// <summary>
+        /// For each selected row handle, reads the IDGuiTinDB_ChiTiet cell from IIIIIIII111338 and
+        /// sets Selected on every matching row of IIIIIIII111207, adding each to IIIIIIII111388. It
+        /// never sets Selected to false, so clearing is left to UpdateStatustSelect.
+        /// </summary>
+        private void IIIIIIII111378()
+        {
+            IIIIIIII111388 = new List<GuiTinDanhBa_ChiTiet>();
+            int selectedrow = IIIIIIII111338.SelectedRowsCount;
+            for (int i = 0; i < selectedrow; i++)
+            {
+                int[] rowHandle = IIIIIIII111338.GetSelectedRows();
+                // The cast assumes the cell holds a boxed int; a null cell throws
+                // NullReferenceException, and another type throws InvalidCastException.
+                int id = (int)IIIIIIII111338.GetRowCellValue(rowHandle[i], "IDGuiTinDB_ChiTiet");
+                foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+                {
+                    if (item.IDGuiTinDB_ChiTiet == id)
+                    {
+                        item.Selected = true;
+                        IIIIIIII111388.Add(item);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// Makes Selected on every row match the current grid selection, true for rows in
+        /// IIIIIIII111388 and false otherwise, then calls IIIIIIII111394(0).
+        /// </summary>
+        private void UpdateStatustSelect()
+        {
+            IIIIIIII111378();
+            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+            {
+                var checkSelect = IIIIIIII111388.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault();
+                if (checkSelect != null)
+                {
+                    IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().Selected = true;
+                }
+                else
+                {
+                    IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().Selected = false;
+                }
+            }
+            IIIIIIII111394(0);
+        }
+
+        /// <summary>
+        /// Returns false when the count of rows with any non-empty status reaches the limit in
+        /// IIIIIIII111368; for example, a limit of 50 with 50 such rows blocks the resend.
+        /// Otherwise, if any row has status "Thành công", the user is asked whether to reset. Yes
+        /// clears the status on rows marked "Thành công" or "Failed" and refreshes the grid, and
+        /// the method returns true in every other case, including when the user answers No.
+        /// </summary>
+        private bool IIIIIIII111389()
+        {
+            bool daGuiThanhCong = false;
+
+            int count = 0;
+            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+            {
+                if (item.TrangThai == "Thành công")
+                {
+                    daGuiThanhCong = true;
+                }
+                if (!string.IsNullOrEmpty(item.TrangThai))
+                {
+                    count++;
+                }
+            }
+            // Convert.ToInt32 throws on non-numeric limit text, and nothing in this method catches
+            // it.
+            if (count >= Convert.ToInt32(IIIIIIII111368.Text))
+            {
+                MessageBox.Show("Số Lượng Bạn Bè Đã Gửi Tin Hôm Nay Đã Vượt Mức Giới Hạn Được Thiết Lập Hàng Ngày, Chiến Dịch Này Sẽ Chờ Đến Ngày Mai Để Thực Hiện. Vui Lòng Tạo Mới Chiến Dịch", "Thông Báo");
+                return false;
+            }
+            if (daGuiThanhCong)
+            {
+                if (MessageBox.Show($"Một Số Bạn Bè Đã Được Gửi Tin Trước Đó" + Environment.NewLine +
+                    $"Bạn Có Muốn Chuyển Trạng Thái Của Họ Về Chưa Gửi Không" + Environment.NewLine +
+                    $"(Chọn Yes Để Chuyển Whatsapp, No Để Bỏ Qua)", "Thông Báo", MessageBoxButtons.YesNo) == DialogResult.Yes)
+                {
+                    foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+                    {
+                        if (item.TrangThai == "Thành công" || item.TrangThai == "Failed")
+                        {
+                            // Only the in-memory rows change here; nothing is saved to the
+                            // database.
+                            IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().TrangThai = null;
+                        }
+                    }
+                    Invoke(new MethodInvoker(() =>
+                    {
+                        IIIIIIII111337.Refresh();
+                        IIIIIIII111338.RefreshData();
+                    }));
+                }
+            }
+            return true;
+        }
+    }
+}

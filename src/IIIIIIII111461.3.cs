@@ -1,0 +1,546 @@
+/*
+ * Drives a screen that sends messages from a chosen account: the lookup IIIIIIII111196 picks the
+ * account, and IIIIIIII111207 is rebuilt from IIIIIIII111446 with one selected row per contact.
+ * The grid selection can then be narrowed to one tag through luChonTag. Attachments are kept in
+ * three matching forms: the path list IIIIIIII111674, the joined string IIIIIIII111399 and the
+ * file names shown in IIIIIIII111367. The radio group IIIIIIII111370 switches between one content
+ * editor and four part editors. The stop, refresh and close handlers share chrome, IIIIIIII111144,
+ * the worker threads and the timers, while timer2 copies a shared log list into mmProcess.
+ */
+using AutoModun.CommonData;
+using AutoModun.Entities.BanBe;
+using AutoModun.Entities.Enum;
+using AutoModun.Framework;
+using AutoModun.ServiceChan;
+using AutoModun.ServiceChan.Entity;
+using AutoModun.ServiceChan.Entity.ResultObj;
+using AutoModun.ServiceChan.Interface;
+using AutoModun.VProxyNew;
+using AutoModun.VProxyNew.Model;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraLayout;
+using DevExpress.XtraLayout.Utils;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using ZaloMarketing.CommonClass;
+
+namespace ZaloMarketing
+{
+    public partial class IIIIIIII111461 : Form
+    {
+        private void btnConfirm_Click(object sender, EventArgs e)
+        {
+            if (MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114-0-101-0-77-0-66-0-75-0-52-0-98-0-103-0-99-0-116-0-75-0-112-0-102-0-103-0-76-0-87-0-104-0-110-0-52-0-107-0-101-0-106-0-49-0-120-0-56-0-116-0-97-0-115-0-52-0-109-0-117-0-55-0-83-0-104-0-75-0-119-0-111-0-120-0-101-0-121-0-69-0-72-0-84-0-67-0-110-0-77-0-81-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), MessageBoxButtons.YesNo) == DialogResult.Yes)
+            {
+
+            }
+        }
+        /// <summary>
+        /// Stops a running send in this order: it passes the account id and a fixed text to
+        /// IIIIIIII111446.IIIIIIII111238, calls IIIIIIII111344(true), updates the title and label,
+        /// and hands the account's ZaloName to IIIIIIII111138. Only after that are the timer
+        /// stopped and the worker thread aborted.
+        /// </summary>
+        private void StopSending()
+        {
+            try
+            {
+                // A non-numeric EditValue throws here and jumps straight to the catch, so none of
+                // the later steps run.
+                IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(Convert.ToInt32(IIIIIIII111196.EditValue)), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                IIIIIIII111344(true);
+                // Invoke moves the title and label update onto the UI thread, so this method can
+                // also be called from a worker thread; on the UI thread it simply runs in place.
+                Invoke((MethodInvoker)delegate
+                {
+                    Text = IIIIIIII111196.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-121-0-111-0-79-0-57-0-43-0-85-0-110-0-56-0-98-0-98-0-116-0-71-0-102-0-71-0-108-0-79-0-47-0-66-0-82-0-101-0-113-0-102-0-52-0-90-0-83-0-82-0-105-0-72-0-48-0-90-0-51-0-99-0-61-0");
+                    IIIIIIII111349.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
+                });
+                // IIIIIIII111138 is called only when a browser object exists, so stopping before
+                // any browser was opened skips this step.
+                if (chrome != null)
+                    CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName); 
+                IIIIIIII111358.Stop();
+                IIIIIIII111513.Abort();
+            }
+            catch (Exception ex)
+            {
+                // Exceptions whose message contains the fixed text are dropped silently; any other
+                // one is shown with its message appended.
+                if (!ex.Message.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("85-0-85-0-110-0-119-0-119-0-97-0-70-0-50-0-101-0-111-0-82-0-48-0-108-0-76-0-90-0-65-0-118-0-102-0-109-0-68-0-65-0-51-0-90-0-121-0-101-0-83-0-110-0-66-0-52-0-107-0-109-0-119-0-76-0-52-0-69-0-89-0-108-0-57-0-51-0-50-0-57-0-106-0-65-0-61-0")))
+                    MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-82-0-77-0-73-0-65-0-120-0-98-0-120-0-68-0-97-0-107-0-80-0-75-0-103-0-72-0-90-0-67-0-104-0-67-0-112-0-110-0-53-0") + ex.Message);
+            }
+        }
+        /// <summary>
+        /// Turns on multi-select for the shared dialog and sets its title; btnChonFile sets
+        /// Multiselect again before every use.
+        /// </summary>
+        private void InitOpenFileDialog()
+        {
+            IIIIIIII111504.Multiselect = true; 
+            IIIIIIII111504.Title = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-86-0-84-0-83-0-90-0-47-0-113-0-84-0-55-0-81-0-116-0-57-0-112-0-116-0-54-0-71-0-73-0-102-0-56-0-53-0-65-0-57-0-89-0-112-0-88-0-103-0-77-0-47-0-74-0-84-0-119-0-101-0-101-0-119-0-110-0-97-0-57-0-67-0-82-0-68-0-100-0-116-0-83-0-52-0-87-0-110-0-104-0-104-0-51-0-100-0-101-0-52-0-99-0-119-0-61-0-61-0");
+        }
+        /// <summary>
+        /// Clearing FileName stops the previous choice from being offered again, and
+        /// RestoreDirectory puts the process's current directory back after the dialog closes.
+        /// </summary>
+        private void btnChonFile_Click(object sender, EventArgs e)
+        {
+            IIIIIIII111504.FileName = null;
+            IIIIIIII111504.RestoreDirectory = true;
+            IIIIIIII111504.Multiselect = true;
+            // Only OK replaces the attachments; cancelling keeps the earlier ones. A new choice
+            // replaces the old list rather than adding to it.
+            if (IIIIIIII111504.ShowDialog() == DialogResult.OK)
+            {
+                IIIIIIII111367.Text = null;
+                IIIIIIII111399 = null;
+                IIIIIIII111674.Clear();
+                IIIIIIII111674.AddRange(IIIIIIII111504.FileNames);
+                // Builds IIIIIIII111399 by placing the fixed separator between the paths. For two
+                // picked files a and b the result is a's full path, then the separator, then b's
+                // full path.
+                foreach (string item in IIIIIIII111674)
+                {
+                    if (string.IsNullOrEmpty(IIIIIIII111399))
+                    {
+                        IIIIIIII111399 = item;
+                    }
+                    else
+                    {
+                        IIIIIIII111399 += CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") + item ;
+                    }
+                }
+                // Only file names are shown, while IIIIIIII111399 and IIIIIIII111674 keep the full
+                // paths.
+                IIIIIIII111367.Text = ConvertListPath2String(IIIIIIII111399);
+            }
+        }
+
+        /// <summary>
+        /// When the separator text is present, the string is split on '|' and each piece is reduced
+        /// to its file name, then the names are joined with the same separator. A single path gives
+        /// just its file name, or null if Path.GetFileName throws, for example on invalid path
+        /// characters. A null str throws at Contains, and nothing here catches that.
+        /// </summary>
+        private string ConvertListPath2String(string str)
+        {
+            if (str.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
+            {
+                string[] Filepath = str.Split('|');
+                var result = string.Join(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0"), Array.ConvertAll(Filepath, Path.GetFileName));
+                return result;
+
+            }
+            else
+            {
+                try
+                {
+                    var result = Path.GetFileName(str);
+                    return result;
+                }
+                catch (Exception)
+                {
+                    return null; 
+                } 
+            }
+        }
+
+        /// <summary>
+        /// Rebuilds the contact rows whenever the account changes. Every exception is swallowed,
+        /// including the one raised when btnRefesh sets EditValue to null and re-enters this
+        /// handler, at which point EditValue.ToString() fails.
+        /// </summary>
+        private void luTaiKhoan_EditValueChanged(object sender, EventArgs e)
+        {
+            try
+            {
+                IIIIIIII111144 = new TaiKhoanZalo();
+                IIIIIIII111144 = IIIIIIII111446.IIIIIIII111240(Convert.ToInt32(IIIIIIII111196.EditValue));
+                IIIIIIII111207.Clear();
+                IIIIIIII111143 = new List<TenZaloTrongDanhBa>();
+                // The contact query takes the shared value IIIIIIII111141.IIIIIIII111635 together
+                // with the account id as a string.
+                IIIIIIII111143 = IIIIIIII111446.IIIIIIII111256(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
+                IIIIIIII111665(IIIIIIII111143);
+
+                // Each row's IDGuiTinDB_ChiTiet equals its position in IIIIIIII111207, starting at
+                // 0. luChonTag relies on the same positions as grid row indexes.
+                int autoIncrement = 0;
+                if (IIIIIIII111143.Count > 0)
+                {
+                    foreach (var item in IIIIIIII111143)
+                    {
+                        GuiTinDanhBa_ChiTiet tenkh = new GuiTinDanhBa_ChiTiet();
+                        tenkh.IDGuiTinDB_ChiTiet = autoIncrement;
+                        tenkh.TenKH = item.TenZaloDanhBa;
+                        tenkh.Selected = true;
+                        tenkh.Tag = item.Tag;
+                        IIIIIIII111207.Add(tenkh);
+                        autoIncrement++;
+                    }
+                }
+                IIIIIIII111394(0);
+                // Every contact starts out selected in both places: Selected is set to true on
+                // each row, and the whole grid is selected.
+                IIIIIIII111338.SelectAll();
+            }
+            catch
+            {
+
+            }
+        }
+        /// <summary>
+        /// Blocks every typed character except control keys such as Backspace, digits and '.'. With
+        /// this rule "1.5" can be typed but "1,5" cannot.
+        /// </summary>
+        private void txtInput1_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
+            {
+                e.Handled = true;
+            }
+        }
+        /// <summary>
+        /// Applies the same digits-and-dot filter as txtInput1_KeyPress.
+        /// </summary>
+        private void txtInput2_KeyPress(object sender, KeyPressEventArgs e)
+        { 
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
+            {
+                e.Handled = true;
+            } 
+        }
+        /// <summary>
+        /// Applies the same digits-and-dot filter as txtInput1_KeyPress.
+        /// </summary>
+        private void txtInput3_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
+            {
+                e.Handled = true;
+            }
+        }
+        /// <summary>
+        /// Applies the same digits-and-dot filter as txtInput1_KeyPress.
+        /// </summary>
+        private void txtInput4_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
+            {
+                e.Handled = true;
+            }
+        }
+        /// <summary>
+        /// Applies the same digits-and-dot filter to this box as the four input boxes above.
+        /// </summary>
+        private void txtFilePath_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
+            {
+                e.Handled = true;
+            }
+        }
+        
+        /// <summary>
+        /// The cleanup runs on a new thread so closing the form does not wait for it. Every error
+        /// is swallowed, both inside that thread and when it is started.
+        /// </summary>
+        private void GuiChienDich_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            try
+            {
+                new Thread(() =>
+                {
+                    try
+                    {
+                        // As a background thread it cannot keep the process alive after the last
+                        // foreground thread ends.
+                        Thread.CurrentThread.IsBackground = true;
+                        if (chrome != null)
+                            CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                        // The browser is handled before the IIIIIIII111238 call here, which is the
+                        // reverse of the order used in StopSending.
+                        IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(IIIIIIII111196.EditValue), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                    }
+                    catch { }
+                }).Start();
+            }
+            catch
+            {
+
+            }
+        }
+        private void chkKieuNoiDung_SelectedIndexChanged(object sender, EventArgs e)
+        {
+                
+        }
+
+        /// <summary>
+        /// Index 1 shows the four-part editors and hides layoutControlItem9, while index 0 does the
+        /// reverse. Any other index changes nothing.
+        /// </summary>
+        private void chkKieuNoiDung_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+            if (this.IIIIIIII111370.SelectedIndex == 1)
+            {
+                this.layoutControlItem9.Visibility = LayoutVisibility.Never;
+                EnableLayout(true);
+            }
+
+            if (this.IIIIIIII111370.SelectedIndex == 0)
+            {
+                this.layoutControlItem9.Visibility = LayoutVisibility.Always;
+                EnableLayout(false);
+            }
+        }
+        /// <summary>
+        /// Keeps the two editor sets mutually exclusive: true shows the four part items and the
+        /// delay item and hides IIIIIIII1115253 and IIIIIIII1115252, and false does the opposite.
+        /// </summary>
+        void EnableLayout(bool b)
+        {
+            if (b == true)
+            {
+                this.layoutIIIIIIII111372.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutIIIIIIII111373.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutIIIIIIII111374.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutIIIIIIII111375.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutThoiGianGiuaCacNoiDung.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+
+                this.IIIIIIII1115253.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.IIIIIIII1115252.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            }
+            else
+            {
+                this.layoutIIIIIIII111372.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutIIIIIIII111373.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutIIIIIIII111374.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutIIIIIIII111375.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutThoiGianGiuaCacNoiDung.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+
+                this.IIIIIIII1115253.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.IIIIIIII1115252.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+            }
+        }
+        /// <summary>
+        /// Recounts the characters in IIIIIIII111200 each time a key is released. A 12-character
+        /// text shows "12" followed by the fixed suffix.
+        /// </summary>
+        private void mmNoiDung_KeyUp(object sender, KeyEventArgs e)
+        {
+            try
+            {
+                int size = IIIIIIII111200.Text.Length;
+                lblKyTu.Text = size + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-50-0-99-0-115-0-90-0-72-0-53-0-43-0-98-0-100-0-65-0-61-0");
+            }
+            catch
+            {
+
+            }
+              
+        }
+
+        /// <summary>
+        /// Counts IIIIIIII111393 down by one per tick and shows it. Once the value is zero or
+        /// below, IIIIIIII111358 is stopped.
+        /// </summary>
+        private void timerDemNguoc_Tick(object sender, EventArgs e)
+        {
+            IIIIIIII111393--;
+            this.Invoke((Action)(() => 
+            lblDemNguoc.Text = IIIIIIII111393.ToString() + CommonClass.IIIIIIII111451.IIIIIIII111511("57-0-53-0-120-0-122-0-114-0-110-0-77-0-55-0-105-0-68-0-111-0-61-0")));
+            if (IIIIIIII111393 <= 0)
+            {
+                IIIIIIII111358.Stop();
+            }
+        }
+
+        /// <summary>
+        /// Halts contact loading: it aborts threadDanhBa if it is running, and a null thread only
+        /// throws into the empty catch. It then releases the browser, stops the log refresh and
+        /// calls buttonCapNhatBanBe(false).
+        /// </summary>
+        private void btnDung_Click(object sender, EventArgs e)
+        {
+            lblLayDanhSach.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-89-0-121-0-66-0-87-0-112-0-106-0-76-0-80-0-84-0-97-0-104-0-108-0-80-0-72-0-118-0-74-0-90-0-90-0-75-0-109-0-65-0-61-0-61-0");
+            try
+            {
+                if (threadDanhBa.IsAlive)
+                {
+                    threadDanhBa.Abort();
+                }
+            }
+            catch
+            {
+
+            }
+            if (chrome != null)
+                CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+            timer2.Stop();
+            buttonCapNhatBanBe(false);
+        }
+        /// <summary>
+        /// Rebuilds the log box only when the shared list's count differs from logCount. A change
+        /// that leaves the count the same is therefore not shown.
+        /// </summary>
+        private void timer2_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                if (AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111151.Count != logCount)
+                {
+                    mmProcess.Text = null;
+                    foreach (var item in AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111151)
+                    {
+                        // Each entry is inserted at SelectionLength, which is 0 when nothing is
+                        // selected. A list A, B, C then reads C, B, A from top to bottom.
+                        this.Invoke((Action)(() => mmProcess.Text = mmProcess.Text.Insert(mmProcess.SelectionLength, item + Environment.NewLine)));
+                    }
+                    // logCount is updated only after a full pass, so a tick that throws, for
+                    // example because the list changed during enumeration, is redone on the next
+                    // tick.
+                    logCount = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111151.Count;
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+        }
+
+        /// <summary>
+        /// Index 0 sends the single editor's text, and any other index, including -1, joins the
+        /// four parts with newlines. The text is stored in the static IIIIIIII111451.IIIIIIII111351
+        /// before IIIIIIII111467 is shown non-modally.
+        /// </summary>
+        private void btnCheckSpin_Click(object sender, EventArgs e)
+        {
+            if (IIIIIIII111370.SelectedIndex == 0)
+            {
+                CommonClass.IIIIIIII111451.IIIIIIII111351 = IIIIIIII111200.Text;
+                IIIIIIII111467 checkSpin = new IIIIIIII111467();
+                checkSpin.Show();
+            }
+            else
+            {
+                var text = this.IIIIIIII1112001.Text + Environment.NewLine + this.IIIIIIII1112002.Text + Environment.NewLine + this.IIIIIIII1112003.Text + Environment.NewLine + this.IIIIIIII1112004.Text;
+                CommonClass.IIIIIIII111451.IIIIIIII111351 = text;
+                IIIIIIII111467 checkSpin = new IIIIIIII111467();
+                checkSpin.Show();
+            }
+        }
+
+        /// <summary>
+        /// Calls IIIIIIII111376 first, repeats the stop steps of btnDung_Click, then clears the
+        /// account, the contact list and IIIIIIII111394.
+        /// </summary>
+        private void btnRefesh_Click(object sender, EventArgs e)
+        {
+            IIIIIIII111376();
+            try
+            {
+                if (threadDanhBa.IsAlive)
+                {
+                    threadDanhBa.Abort();
+                }
+            }
+            catch
+            {
+
+            }
+            if (chrome != null)
+                CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+            timer2.Stop();
+            buttonCapNhatBanBe(false);
+            try
+            {
+                // Setting EditValue to null raises luTaiKhoan_EditValueChanged again, and any
+                // exception from that is caught here.
+                this.IIIIIIII111196.EditValue = null;
+            }
+            catch
+            {
+
+            }
+            IIIIIIII111207.Clear();
+            IIIIIIII111394(0);
+        }
+
+        /// <summary>
+        /// Clears all three forms of the attachment list together so that they stay in step.
+        /// </summary>
+        private void btnXoaFile_Click(object sender, EventArgs e)
+        {
+            IIIIIIII111367.Text = null;
+            IIIIIIII111399 = null;
+            IIIIIIII111674.Clear();
+        }
+
+        /// <summary>
+        /// When the chosen text lacks the fixed text, only rows whose Tag equals it exactly
+        /// (case-sensitive) stay selected, and their number is shown. Otherwise every row is
+        /// selected on top of the current selection.
+        /// </summary>
+        private void luChonTag_EditValueChanged(object sender, EventArgs e)
+        {
+            int autoIncrement = 0;
+            int tongSoTag = 0;
+            if (!luChonTag.Text.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("119-0-66-0-103-0-102-0-110-0-119-0-105-0-47-0-116-0-109-0-65-0-43-0-120-0-50-0-76-0-106-0-110-0-50-0-83-0-110-0-53-0-65-0-61-0-61-0")))
+            {
+                IIIIIIII1115268.Visibility = LayoutVisibility.Always;
+                IIIIIIII111338.ClearSelection();
+                string tagSelect = luChonTag.Text;
+                foreach (var item in IIIIIIII111207)
+                {
+                    if (item.Tag == tagSelect)
+                    {
+                        // The row index passed here is the item's position in IIIIIIII111207.
+                        IIIIIIII111338.SelectRow(autoIncrement);
+                        tongSoTag++;
+                    }
+                    autoIncrement++;
+                }
+                lblLayDanhSach.Text = tagSelect + CommonClass.IIIIIIII111451.IIIIIIII111511("47-0-122-0-86-0-76-0-43-0-77-0-78-0-99-0-50-0-52-0-119-0-61-0") + tongSoTag.ToString();
+                // When the fixed text is already present, everything from the first '|' on is
+                // dropped and the rest trimmed before the suffix and new tag are appended.
+                // Choosing tags one after another therefore does not stack suffixes.
+                if (IIIIIIII111199.Text.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
+                {
+                    IIIIIIII111199.Text = IIIIIIII111199.Text.Split('|')[0].Trim();
+                }
+                IIIIIIII111199.Text += CommonClass.IIIIIIII111451.IIIIIIII111511("104-0-108-0-65-0-110-0-55-0-113-0-49-0-47-0-111-0-120-0-52-0-61-0") + tagSelect;
+            }
+            else
+            {
+                foreach (var item in IIIIIIII111207)
+                {
+                    IIIIIIII111338.SelectRow(autoIncrement);
+                    autoIncrement++;
+                }
+            }
+        }
+
+        /// <summary>
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            // Managed components are released only on an explicit Dispose. On the finalizer path
+            // only the base class cleanup runs.
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}

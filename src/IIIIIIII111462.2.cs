@@ -1,0 +1,538 @@
+/*
+ * Signs an account into a browser, loads its groups into a grid, keeps a grid of member rows in
+ * step with the database, and controls a timed run that can pause overnight and be stopped.
+ * Choosing an account fills IIIIIIII111144, then starts a foreground thread that runs
+ * IIIIIIII111412, which uses that account and the shared chrome field to read groups into
+ * IIIIIIII111401. Member rows live in IIIIIIII1112071, which is bound to the grid
+ * IIIIIIII111337/IIIIIIII111338. IIIIIIII111408 writes those rows through the context in
+ * IIIIIIII111695, and the delete handler later uses that same context. Worker threads reach the
+ * form only through Invoke.
+ */
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.IO;
+using System.IO.Compression;
+using System.Linq;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Threading;
+using System.Windows.Forms;
+using AutoModun;
+using AutoModun.CommonCode;
+using AutoModun.CommonData;
+using AutoModun.Framework;
+using DevExpress.Utils;
+using DevExpress.XtraBars.Alerter;
+using DevExpress.XtraGrid;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraLayout.Utils;
+using DevExpress.XtraSplashScreen;
+using Excel;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
+using Newtonsoft.Json.Serialization;
+using RestSharp;
+using ZaloMarketing.CommonClass;
+using ZaloMarketing.Properties;
+
+namespace ZaloMarketing;
+public partial class IIIIIIII111462 : Form
+{
+	/// <summary>
+	/// Blocks the calling thread for as long as the night window lasts. It changes the title and
+	/// the status label through Invoke, so it is built to run on a worker thread rather than the UI
+	/// thread.
+	/// </summary>
+	public void CheckAtNight()
+	{
+		try
+		{
+			// The title and label change only when the hour is 19 to 23 or 0 to 6. For example,
+			// 20:15 gives hour 20 and updates them, while 07:30 gives hour 7 and does not.
+			if (DateTime.Now.Hour >= 19 || DateTime.Now.Hour < 7)
+			{
+				Invoke(new MethodInvoker(delegate
+				{
+					Text = IIIIIIII111144.ZaloName + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("80-0-112-0-88-0-47-0-75-0-75-0-100-0-51-0-83-0-48-0-75-0-43-0-98-0-90-0-117-0-56-0-67-0-86-0-83-0-56-0-56-0-56-0-74-0-113-0-114-0-87-0-85-0-118-0-119-0-80-0-82-0-53-0-104-0-106-0-75-0-121-0-118-0-49-0-97-0-122-0-86-0-108-0-81-0-97-0-99-0-71-0-122-0-97-0-72-0-73-0-108-0-106-0-75-0-65-0-61-0-61-0");
+					IIIIIIII111349.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-108-0-49-0-83-0-69-0-122-0-104-0-77-0-113-0-98-0-76-0-74-0-73-0-47-0-107-0-79-0-70-0-65-0-43-0-78-0-83-0-90-0-74-0-70-0-106-0-70-0-120-0-90-0-72-0-79-0-114-0-111-0-102-0-87-0-122-0-52-0-52-0-89-0-110-0-97-0-68-0-119-0-106-0-77-0-56-0-72-0-77-0-51-0-114-0-106-0-78-0-82-0-48-0-81-0-79-0");
+				}));
+			}
+			// Keeps sleeping in 180000 ms steps, 3 minutes each, while the hour is 19 to 23 or 0
+			// to 7. Because this test includes hour 7, a call at 07:30 skips the update above but
+			// still waits, and returns at the first check at or after 08:00.
+			for (; DateTime.Now.Hour >= 19 || DateTime.Now.Hour <= 7; Thread.Sleep(180000))
+			{
+			}
+		}
+		catch
+		{
+		}
+	}
+
+	/// <summary>
+	/// Rebinds the member list on the UI thread and moves focus to the row at data index n, which
+	/// GetRowHandle turns into a grid row handle. Any error is ignored.
+	/// </summary>
+	private void IIIIIIII111394(int n)
+	{
+		Invoke(new MethodInvoker(delegate
+		{
+			try
+			{
+				// The DataSource is set again rather than only refreshed, because IIIIIIII1112071
+				// is replaced by new list instances elsewhere.
+				IIIIIIII111337.DataSource = IIIIIIII1112071;
+				IIIIIIII111337.Refresh();
+				IIIIIIII111338.RefreshData();
+				IIIIIIII111338.FocusedRowHandle = IIIIIIII111338.GetRowHandle(n);
+			}
+			catch
+			{
+			}
+		}));
+	}
+
+	/// <summary>
+	/// Creates a new context and keeps it in IIIIIIII111695. The delete handler later looks up and
+	/// removes rows through this same context.
+	/// </summary>
+	private void IIIIIIII111408(int idNhom)
+	{
+		IIIIIIII111695 = new IIIIIIII111703();
+		// IDs are assigned here, not by the database. They start one past the value IIIIIIII111283
+		// returns: if it returns 120, the rows get 121, 122, and so on.
+		int num = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111283() + 1;
+		try
+		{
+			foreach (GuiTinGroup_ChiTiet item in IIIIIIII1112071)
+			{
+				try
+				{
+					GuiTinGroup_ChiTiet guiTinGroup_ChiTiet = new GuiTinGroup_ChiTiet();
+					guiTinGroup_ChiTiet.IDGuiTinGroup_ChiTiet = num;
+					// If IIIIIIII111385 does not hold a number, this line throws inside the inner
+					// try, so that row is skipped with no message.
+					guiTinGroup_ChiTiet.IDGuiTinGroup_DanhMuc = Convert.ToInt32(IIIIIIII111385.Text);
+					guiTinGroup_ChiTiet.MaKH = IIIIIIII111141.IIIIIIII111635;
+					guiTinGroup_ChiTiet.TenThanhVien = item.TenThanhVien;
+					guiTinGroup_ChiTiet.Tag = item.Tag;
+					guiTinGroup_ChiTiet.IDNhom = idNhom;
+					guiTinGroup_ChiTiet.TrangThai = "";
+					IIIIIIII111695.GuiTinGroup_ChiTiet.Add(guiTinGroup_ChiTiet);
+					// Each row is saved on its own. num advances only after a save succeeds, so
+					// the row after a failed one gets the failed row's ID.
+					IIIIIIII111695.SaveChanges();
+					num++;
+				}
+				catch
+				{
+				}
+			}
+		}
+		catch (Exception ex2)
+		{
+			// Reached only when the loop itself fails, not when a single row fails. The message
+			// includes the ID counter as it stood at that point.
+			MessageBox.Show(ex2.TargetSite.Name + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-114-0-49-0-75-0-98-0-72-0-54-0-80-0-88-0-97-0-119-0-61-0") + num);
+		}
+		// The old list is cleared, then replaced with the rows read back from the database for
+		// this category and group. After this the grid shows the stored IDs.
+		IIIIIIII1112071.Clear();
+		IIIIIIII1112071 = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111284(Convert.ToInt32(IIIIIIII111385.Text), idNhom);
+		IIIIIIII111394(0);
+	}
+
+	/// <summary>
+	/// Has no try of its own, so any binding error goes back to the caller. In IIIIIIII111412 that
+	/// error falls into its catch.
+	/// </summary>
+	private void IIIIIIII111394Nhom(int n)
+	{
+		Invoke(new MethodInvoker(delegate
+		{
+			IIIIIIII111661.DataSource = IIIIIIII111401;
+			gvNhom.FocusedRowHandle = gvNhom.GetRowHandle(n);
+			gvNhom.BestFitColumns();
+		}));
+	}
+
+	private void IIIIIIII111411_Click(object sender, EventArgs e)
+	{
+		try
+		{
+			List<GuiTinGroup_ChiTiet> list = new List<GuiTinGroup_ChiTiet>();
+			// The selection count is read before the confirmation dialog. If nothing is selected,
+			// only a warning is shown.
+			int selectedRowsCount = IIIIIIII111338.SelectedRowsCount;
+			if (selectedRowsCount == 0)
+			{
+				MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97-0-121-0-105-0-72-0-104-0-99-0-68-0-99-0-52-0-48-0-90-0-115-0-87-0-120-0-118-0-68-0-110-0-118-0-88-0-66-0-112-0-65-0-118-0-105-0-83-0-68-0-78-0-48-0-104-0-85-0-48-0-101-0-52-0-90-0-120-0-89-0-112-0-102-0-48-0-88-0-82-0-81-0-71-0-50-0-77-0-98-0-65-0-61-0-61-0"), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+			}
+			else
+			{
+				if (MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114-0-101-0-77-0-68-0-110-0-89-0-97-0-68-0-104-0-115-0-110-0-83-0-107-0-98-0-101-0-122-0-78-0-105-0-50-0-82-0-110-0-115-0-72-0-120-0-82-0-82-0-116-0-48-0-56-0-112-0-110-0-100-0-84-0-117-0-75-0-120-0-121-0-49-0-52-0-111-0-65-0-83-0-66-0-54-0-102-0-56-0-121-0-88-0-110-0-121-0-118-0-82-0-88-0-66-0-100-0-101-0-68-0"), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), MessageBoxButtons.YesNo) != DialogResult.Yes)
+				{
+					return;
+				}
+				for (int i = 0; i < selectedRowsCount; i++)
+				{
+					int rowHandle = IIIIIIII111338.GetSelectedRows()[i];
+					// Reads each selected row's ID cell by its field name and casts it to int. A
+					// null or non-int cell throws and goes to the catch at the end.
+					int value = (int)IIIIIIII111338.GetRowCellValue(rowHandle, ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-110-0-104-0-114-0-119-0-73-0-53-0-103-0-106-0-83-0-74-0-56-0-104-0-116-0-50-0-120-0-90-0-85-0-57-0-121-0-112-0-120-0-85-0-48-0-97-0-56-0-98-0-102-0-99-0-109-0-107-0-53-0"));
+					// Collects every list item with that ID, so duplicate IDs are all removed.
+					foreach (GuiTinGroup_ChiTiet item in IIIIIIII1112071.Where((GuiTinGroup_ChiTiet m) => m.IDGuiTinGroup_ChiTiet == value))
+					{
+						list.Add(item);
+					}
+				}
+				// Rows leave the grid first, then the list is rebuilt without them. Except uses
+				// the type's default equality, and it also drops duplicate items from the result.
+				IIIIIIII111338.DeleteSelectedRows();
+				IIIIIIII111338.ClearSelection();
+				IIIIIIII1112071 = IIIIIIII1112071.Except(list).ToList();
+				// With no category text, the removal happens only in memory and the database is
+				// not touched.
+				if (string.IsNullOrEmpty(IIIIIIII111385.Text))
+				{
+					return;
+				}
+				foreach (GuiTinGroup_ChiTiet item2 in list)
+				{
+					// Relies on IIIIIIII111695 having been created by IIIIIIII111408; otherwise
+					// the lookup throws and the catch below shows the error.
+					GuiTinGroup_ChiTiet guiTinGroup_ChiTiet = IIIIIIII111695.GuiTinGroup_ChiTiet.Where((GuiTinGroup_ChiTiet m) => m.IDGuiTinGroup_ChiTiet == item2.IDGuiTinGroup_ChiTiet).FirstOrDefault();
+					IIIIIIII111695.GuiTinGroup_ChiTiet.Remove(guiTinGroup_ChiTiet);
+					// Saving after each removal keeps the earlier deletions committed even if a
+					// later one fails.
+					IIIIIIII111695.SaveChanges();
+				}
+			}
+		}
+		catch (Exception ex2)
+		{
+			MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("122-0-55-0-90-0-43-0-121-0-55-0-115-0-66-0-86-0-68-0-67-0-49-0-82-0-101-0-111-0-78-0-107-0-110-0-120-0-109-0-73-0-98-0-84-0-49-0-106-0-88-0-75-0-103-0-72-0-75-0-83-0-75-0") + ex2.Message, ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("121-0-53-0-103-0-73-0-117-0-101-0-77-0-87-0-105-0-107-0-121-0-87-0-74-0-119-0-43-0-89-0-115-0-48-0-108-0-89-0-113-0-81-0-61-0-61-0"), MessageBoxButtons.OK);
+		}
+	}
+
+	/// <summary>
+	/// Sets the status label's colour from its exact text: green, blue or red for three fixed
+	/// texts, and black for anything else. The red case matches the text that IIIIIIII111397 writes
+	/// when a run is stopped.
+	/// </summary>
+	private void IIIIIIII111349_TextChanged(object sender, EventArgs e)
+	{
+		if (IIIIIIII111349.Text == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("43-0-108-0-122-0-70-0-114-0-76-0-48-0-86-0-110-0-112-0-112-0-57-0-43-0-122-0-52-0-82-0-86-0-71-0-103-0-118-0-66-0-71-0-106-0-120-0-122-0-111-0-102-0-104-0-69-0-68-0-102-0-118-0"))
+		{
+			IIIIIIII111349.ForeColor = Color.Green;
+		}
+		else if (IIIIIIII111349.Text == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("55-0-47-0-90-0-88-0-83-0-74-0-70-0-97-0-68-0-87-0-80-0-114-0-87-0-52-0-81-0-70-0-90-0-52-0-103-0-110-0-108-0-90-0-83-0-43-0-119-0-89-0-113-0-106-0-112-0-66-0-54-0-43-0"))
+		{
+			IIIIIIII111349.ForeColor = Color.Blue;
+		}
+		else if (IIIIIIII111349.Text == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0"))
+		{
+			IIIIIIII111349.ForeColor = Color.Red;
+		}
+		else
+		{
+			IIIIIIII111349.ForeColor = Color.Black;
+		}
+	}
+
+	/// <summary>
+	/// Stops the run only after the user confirms with Yes.
+	/// </summary>
+	private void IIIIIIII111384_Click(object sender, EventArgs e)
+	{
+		if (MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114-0-101-0-77-0-66-0-75-0-52-0-98-0-103-0-99-0-116-0-75-0-112-0-102-0-103-0-76-0-87-0-104-0-110-0-52-0-107-0-101-0-106-0-49-0-120-0-56-0-116-0-97-0-115-0-52-0-109-0-117-0-55-0-83-0-104-0-75-0-119-0-111-0-120-0-101-0-121-0-69-0-72-0-84-0-67-0-110-0-77-0-81-0-61-0-61-0"), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), MessageBoxButtons.YesNo) == DialogResult.Yes)
+		{
+			IIIIIIII111397();
+		}
+	}
+
+	/// <summary>
+	/// Stops a run. It counts the stop in countStop, records a fixed status for the selected
+	/// account through IIIIIIII111238, updates the title and label, and then halts the countdown
+	/// timer and the worker thread.
+	/// </summary>
+	private void IIIIIIII111397()
+	{
+		try
+		{
+			countStop++;
+			AutoModun.CommonData.IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(Convert.ToInt32(IIIIIIII111196.EditValue)), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+			IIIIIIII111344(true);
+			Invoke(new MethodInvoker(delegate
+			{
+				Text = IIIIIIII111196.Text + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-121-0-111-0-79-0-57-0-43-0-85-0-110-0-56-0-98-0-98-0-103-0-103-0-72-0-97-0-72-0-57-0-85-0-73-0-76-0-50-0-99-0");
+				IIIIIIII111349.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
+			}));
+			// IIIIIIII111138 is called with the account's ZaloName only when a browser object
+			// exists.
+			if (chrome != null)
+			{
+				ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+			}
+			try
+			{
+				// Stopping the timer has its own try, so a failure there does not prevent the
+				// thread abort below.
+				IIIIIIII111358.Stop();
+			}
+			catch
+			{
+			}
+			// If IIIIIIII111513 is null or the abort throws, the outer catch swallows the error.
+			IIIIIIII111513.Abort();
+		}
+		catch (Exception)
+		{
+		}
+	}
+
+	/// <summary>
+	/// Sets up the file dialog so several files can be picked at once.
+	/// </summary>
+	private void IIIIIIII111400()
+	{
+		IIIIIIII111504.Multiselect = true;
+		IIIIIIII111504.Title = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-86-0-84-0-83-0-90-0-47-0-113-0-84-0-55-0-81-0-116-0-57-0-112-0-116-0-54-0-71-0-73-0-102-0-56-0-53-0-65-0-57-0-89-0-112-0-88-0-103-0-77-0-47-0-74-0-84-0-119-0-101-0-101-0-119-0-110-0-97-0-57-0-67-0-82-0-68-0-100-0-116-0-83-0-52-0-87-0-110-0-104-0-104-0-51-0-100-0-101-0-52-0-99-0-119-0-61-0-61-0");
+	}
+
+	private void IIIIIIII111383_Click(object sender, EventArgs e)
+	{
+		// Clearing FileName stops the previous choice from being filled in again.
+		IIIIIIII111504.FileName = null;
+		IIIIIIII111504.RestoreDirectory = true;
+		IIIIIIII111504.Multiselect = true;
+		if (IIIIIIII111504.ShowDialog() == DialogResult.OK)
+		{
+			// The shown text, the joined string and the path list are rebuilt from nothing on each
+			// confirmed pick.
+			IIIIIIII111367.Text = null;
+			IIIIIIII111399 = null;
+			IIIIIIII111674.Clear();
+			IIIIIIII111674.AddRange(IIIIIIII111504.FileNames);
+			// The first path goes in alone, and each later one is added after the fixed separator.
+			// For files a, b and c this gives a, separator, b, separator, c.
+			foreach (string i in IIIIIIII111674)
+			{
+				if (string.IsNullOrEmpty(IIIIIIII111399))
+				{
+					IIIIIIII111399 = i;
+					continue;
+				}
+				IIIIIIII111399 = IIIIIIII111399 + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") + i;
+			}
+			// The label shows only the file names, while IIIIIIII111399 keeps the full paths.
+			IIIIIIII111367.Text = ConvertListPath2String(IIIIIIII111399);
+		}
+	}
+
+	/// <summary>
+	/// Splits on the '|' character, turns each piece into its file name with Path.GetFileName, and
+	/// joins the pieces again with the same separator used when the list was built. A null argument
+	/// throws at Contains, because that call is outside the try.
+	/// </summary>
+	private string ConvertListPath2String(string str)
+	{
+		if (str.Contains(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
+		{
+			string[] value = str.Split('|');
+			return string.Join(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0"), Array.ConvertAll(value, Path.GetFileName));
+		}
+		try
+		{
+			// Path.GetFileName can throw on a path with invalid characters; in that case the
+			// method returns null.
+			return Path.GetFileName(str);
+		}
+		catch (Exception)
+		{
+		}
+		return null;
+	}
+
+	private void IIIIIIII111196_EditValueChanged(object sender, EventArgs e)
+	{
+		try
+		{
+			IIIIIIII111144 = new TaiKhoanZalo();
+			// Loads the selected account's record by its ID, so IIIIIIII111144 is set before the
+			// loader thread reads it.
+			IIIIIIII111144 = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111240(Convert.ToInt32(IIIIIIII111196.EditValue));
+			if (localIDCAM == 0)
+			{
+				// Groups are loaded only when localIDCAM is 0. A fixed text in the selector makes
+				// the handler return before the wait form appears.
+				if (IIIIIIII111196.Text == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-108-0-88-0-72-0-119-0-84-0-102-0-108-0-70-0-83-0-69-0-98-0-76-0-71-0-54-0-97-0-57-0-82-0-103-0-75-0-52-0-81-0-61-0-61-0"))
+				{
+					return;
+				}
+				IIIIIIII111421.ShowWaitForm();
+				lblThongBao.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("84-0-54-0-105-0-80-0-78-0-72-0-103-0-48-0-50-0-85-0-88-0-118-0-88-0-86-0-118-0-117-0-72-0-99-0-105-0-48-0-83-0-81-0-51-0-112-0-102-0-66-0-120-0-88-0-77-0-79-0-122-0-73-0-86-0-49-0-66-0-117-0-77-0-83-0-108-0-107-0-116-0-68-0-51-0-54-0-76-0-74-0-84-0-88-0-47-0-113-0-88-0-82-0-89-0-114-0-109-0-113-0-53-0-111-0-112-0-100-0-89-0-112-0-118-0-48-0-120-0-107-0-89-0-78-0-76-0-82-0-76-0-101-0-106-0-114-0-99-0-61-0");
+				loadNhom = new Thread(IIIIIIII111412);
+				// A foreground thread keeps the process alive until loading ends, even if the form
+				// is closed.
+				loadNhom.IsBackground = false;
+				loadNhom.Start();
+			}
+		}
+		catch (Exception ex)
+		{
+			MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-111-0-72-0-103-0-113-0-48-0-66-0-69-0-73-0-80-0-89-0-89-0-122-0-43-0-109-0-68-0-51-0-112-0-112-0-84-0-121-0-77-0-70-0-89-0-81-0-117-0-43-0-114-0-105-0-55-0-80-0-48-0-68-0-107-0-104-0-69-0-57-0-47-0-68-0-85-0-122-0-82-0-106-0-78-0-119-0-61-0-61-0") + ex.Message);
+		}
+	}
+
+	private void IIIIIIII111412()
+	{
+		try
+		{
+			// The profile folder is the base path from IIIIIIII111147, then a fixed segment, then
+			// the account's TenProfile.
+			string path = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+			chrome = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111137(path, IIIIIIII111144);
+			// Two-second pauses come after opening the browser and after navigating, before the
+			// page is read.
+			Thread.Sleep(2000);
+			chrome.Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
+			Thread.Sleep(2000);
+			IIIIIIII111401 = new List<DSTenNhom>();
+			string tinNhan = chrome.IIIIIIII111153();
+			// When IIIIIIII111153 returns the fixed text, the groups are not read. The browser is
+			// passed to IIIIIIII111138 and a message is shown instead.
+			if (tinNhan != ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-122-0-43-0-83-0-54-0-104-0-85-0-75-0-87-0-70-0-86-0-84-0-51-0-84-0-90-0-54-0-76-0-75-0-79-0-85-0-112-0-70-0-74-0-106-0-55-0-85-0-112-0-119-0-74-0-54-0-80-0-115-0"))
+			{
+				IIIIIIII111401 = chrome.IIIIIIII111163();
+				// A null group list enables two controls instead of binding the grid.
+				if (IIIIIIII111401 == null)
+				{
+					Invoke(new MethodInvoker(delegate
+					{
+						IIIIIIII1115280.Enabled = true;
+						IIIIIIII111198.Enabled = true;
+					}));
+				}
+				else
+				{
+					IIIIIIII111394Nhom(0);
+				}
+			}
+			else
+			{
+				if (chrome != null)
+				{
+					ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+				}
+				MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-51-0-72-0-87-0-72-0-106-0-85-0-84-0-113-0-77-0-43-0-54-0-118-0-103-0-55-0-101-0-116-0-107-0-81-0-77-0-47-0-117-0-105-0-98-0-73-0-54-0-99-0-73-0-100-0-75-0-116-0-47-0-85-0-79-0-55-0-97-0-48-0-117-0-65-0-76-0-88-0-88-0-69-0-77-0-110-0-122-0-114-0-90-0-122-0-115-0-82-0-78-0-80-0-53-0"), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+			}
+			// This runs after either branch, so on the branch that matched the fixed text
+			// IIIIIIII111138 runs twice.
+			if (chrome != null)
+			{
+				ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+			}
+			// The label reset and closing the wait form go through Invoke, because this code runs
+			// on the loader thread.
+			Invoke(new MethodInvoker(delegate
+			{
+				lblThongBao.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("53-0-72-0-83-0-77-0-115-0-87-0-79-0-110-0-67-0-70-0-115-0-61-0");
+				IIIIIIII111421.CloseWaitForm();
+			}));
+		}
+		catch (Exception ex)
+		{
+			// Wrapped in a try so that a failing Invoke, such as one on a closed form, cannot
+			// escape the thread.
+			try
+			{
+				Invoke(new MethodInvoker(delegate
+				{
+					lblThongBao.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("53-0-72-0-83-0-77-0-115-0-87-0-79-0-110-0-67-0-70-0-115-0-61-0");
+					IIIIIIII111421.CloseWaitForm();
+					if (chrome != null)
+					{
+						ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+					}
+				}));
+				// The error is shown unless its message contains a fixed text.
+				if (!ex.Message.Contains(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("85-0-85-0-110-0-119-0-119-0-97-0-70-0-50-0-101-0-111-0-82-0-48-0-108-0-76-0-90-0-65-0-118-0-102-0-109-0-68-0-65-0-51-0-90-0-121-0-101-0-83-0-110-0-66-0-52-0-107-0-109-0-119-0-76-0-52-0-69-0-89-0-108-0-57-0-51-0-50-0-57-0-106-0-65-0-61-0")))
+				{
+					MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-113-0-77-0-69-0-69-0-81-0-75-0-56-0-103-0-108-0-113-0-76-0-66-0-81-0-84-0-90-0-113-0-105-0-100-0-80-0-109-0-110-0-112-0") + ex.Message);
+				}
+			}
+			catch
+			{
+			}
+		}
+	}
+
+	private void IIIIIIII111196_MouseDown(object sender, MouseEventArgs e)
+	{
+	}
+
+	private void IIIIIIII111370_SelectedIndexChanged(object sender, EventArgs e)
+	{
+		// Index 1 hides layoutControlItem9 and shows the extra settings. Index 0 does the
+		// opposite. Any other index leaves the layout as it is.
+		if (IIIIIIII111370.SelectedIndex == 1)
+		{
+			layoutControlItem9.Visibility = LayoutVisibility.Never;
+			EnableLayout(b: true);
+		}
+		if (IIIIIIII111370.SelectedIndex == 0)
+		{
+			layoutControlItem9.Visibility = LayoutVisibility.Always;
+			EnableLayout(b: false);
+		}
+	}
+
+	/// <summary>
+	/// Shows five layout items and hides two others when b is true, and does the reverse when b is
+	/// false.
+	/// </summary>
+	private void EnableLayout(bool b)
+	{
+		if (b)
+		{
+			layoutIIIIIIII111372.Visibility = LayoutVisibility.Always;
+			layoutIIIIIIII111373.Visibility = LayoutVisibility.Always;
+			layoutIIIIIIII111374.Visibility = LayoutVisibility.Always;
+			layoutIIIIIIII111375.Visibility = LayoutVisibility.Always;
+			layoutThoiGianGiuaCacNoiDung.Visibility = LayoutVisibility.Always;
+			IIIIIIII1115253.Visibility = LayoutVisibility.Never;
+			IIIIIIII1115252.Visibility = LayoutVisibility.Never;
+		}
+		else
+		{
+			layoutIIIIIIII111372.Visibility = LayoutVisibility.Never;
+			layoutIIIIIIII111373.Visibility = LayoutVisibility.Never;
+			layoutIIIIIIII111374.Visibility = LayoutVisibility.Never;
+			layoutIIIIIIII111375.Visibility = LayoutVisibility.Never;
+			layoutThoiGianGiuaCacNoiDung.Visibility = LayoutVisibility.Never;
+			IIIIIIII1115253.Visibility = LayoutVisibility.Always;
+			IIIIIIII1115252.Visibility = LayoutVisibility.Always;
+		}
+	}
+
+	private void IIIIIIII111573_Click(object sender, EventArgs e)
+	{
+	}
+
+	private void IIIIIIII111358_Tick(object sender, EventArgs e)
+	{
+		// Counts down once per tick and shows the number with a fixed suffix. Starting at 3, the
+		// ticks show 2, 1 and 0, and the timer stops on the third tick. Starting at 0, it shows -1
+		// and stops at once.
+		IIIIIIII111393--;
+		Invoke(new Action(() => lblDemNguoc.Text = IIIIIIII111393 + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("57-0-53-0-120-0-122-0-114-0-110-0-77-0-55-0-105-0-68-0-111-0-61-0")));
+		if (IIIIIIII111393 <= 0)
+		{
+			IIIIIIII111358.Stop();
+		}
+	}
+}

@@ -1,0 +1,14 @@
+/*
+ * Declares a static wait handle, shared by every instance, created signaled so waits return
+ * immediately.
+ */
+using System.Threading;
+using System.Windows.Forms;
+
+namespace ZaloMarketing
+{
+    public partial class IIIIIIII111462 : Form
+    {
+        private static EventWaitHandle IIIIIIII111193 = new ManualResetEvent(true);
+    }
+}

@@ -1,0 +1,374 @@
+/*
+ * Windows Forms code that saves, updates and locks a group-messaging campaign. OnAdd writes a new
+ * GuiTinGroup_DanhMuc row, then an optional GuiTinGroup_NoiDung row with alternate texts, then one
+ * DSTenNhom row per selected group. Each of these steps uses a fresh IIIIIIII111703 context. The
+ * new campaign ID lives in IIIIIIII111379 and in the text of IIIIIIII111385, and later steps and
+ * IIIIIIII111341 read it back from that text. IIIIIIII111344 and CheckIIIIIIII1112071 gate a send
+ * run, which the click handler starts on a background thread, and UI changes go through Invoke so
+ * they can be made from that thread.
+ */
+using System;
+using System.Data;
+using System.Linq;
+using System.Windows.Forms;
+using System.Threading;
+using Newtonsoft.Json;
+
+using ZaloMarketing.CommonClass;
+using AutoModun.CommonData;
+using AutoModun.Framework;
+using RestSharp;
+using System.Net.Http;
+using System.Net.Http.Headers;
+using System.Net.Http.Formatting;
+using DevExpress.XtraEditors.Mask;
+using DevExpress.Utils.Frames;
+using System.Management;
+using System.Data.Entity;
+using System.Net.Http.Handlers;
+
+namespace ZaloMarketing
+{
+    public partial class IIIIIIII111462 : Form
+    {
+        /// <summary>
+        /// Builds the campaign from the form's current values. Convert.ToInt32 on an empty or
+        /// non-numeric box throws a FormatException, which ends in the outer catch before anything
+        /// is saved.
+        /// </summary>
+        private void OnAdd()
+        {
+            try
+            {
+                // The ID is reset to 0 first, so a failure before the save makes the cleanup call
+                // in the catch receive 0.
+                IIIIIIII111379 = 0;
+                IIIIIIII111695 = new IIIIIIII111703();
+                GuiTinGroup_DanhMuc danhMuc = new GuiTinGroup_DanhMuc();
+                danhMuc.TenChienDich = IIIIIIII111199.Text;
+                danhMuc.IDTaiKhoanZalo = Convert.ToInt32(IIIIIIII111196.EditValue);
+                danhMuc.ZaloName = IIIIIIII111196.Text;
+                danhMuc.MaKH = IIIIIIII111141.IIIIIIII111635;
+                danhMuc.NoiDungGui = IIIIIIII111200.Text;
+                danhMuc.TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
+                danhMuc.ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text);
+                danhMuc.TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text);
+                danhMuc.ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text);
+                danhMuc.GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text);
+                danhMuc.LinkMediaFileV2 = IIIIIIII111399;
+                danhMuc.NgayTao = DateTime.Now;
+                danhMuc.NoLeader = cbLeader.Checked;
+                danhMuc.NoViceTeam = cbViceTeam.Checked;
+                danhMuc.ThoiGian2NoiDung = Convert.ToInt32(IIIIIIII111371.Text);
+                danhMuc.isOpenBrowser = IIIIIIII111206.Checked;
+                danhMuc.KhongGuiToi = IIIIIIII111660.Checked;
+                // Index 0 of IIIIIIII111370 picks the first CampType value and every other index
+                // picks the second. Index 1 also gets an alternate-content row further down.
+                if (IIIIIIII111370.SelectedIndex == 0)
+                {
+                    danhMuc.CampType = CommonClass.IIIIIIII111451.IIIIIIII111511("99-0-57-0-120-0-122-0-47-0-101-0-108-0-120-0-103-0-119-0-103-0-61-0");
+                }
+                else
+                {
+                    danhMuc.CampType = CommonClass.IIIIIIII111451.IIIIIIII111511("117-0-98-0-77-0-68-0-115-0-66-0-113-0-106-0-122-0-77-0-55-0-121-0-111-0-66-0-50-0-81-0-111-0-81-0-113-0-90-0-43-0-81-0-61-0-61-0");
+                }
+                // Save the campaign alone first, so the row exists before the content and group
+                // rows that point to its ID are written.
+                IIIIIIII111695.GuiTinGroup_DanhMuc.Add(danhMuc);
+                IIIIIIII111695.SaveChanges();
+                // The ID comes from IIIIIIII111446.IIIIIIII111279 after the save, not from the
+                // saved entity. It is shown in IIIIIIII111385, and the group loop and
+                // IIIIIIII111341 read it back from there.
+                IIIIIIII111379 = CommonData.IIIIIIII111446.IIIIIIII111279();
+                this.Invoke(new MethodInvoker(() =>
+                {
+                    IIIIIIII111385.Text = IIIIIIII111379.ToString();
+                }));
+                // Only in the second mode are the four alternate texts and the pause ThoiGian
+                // stored. They are linked to the campaign through IDGuiTinDB_DanhMuc.
+                if (IIIIIIII111370.SelectedIndex == 1)
+                {
+                    IIIIIIII111695 = new IIIIIIII111703();
+                    GuiTinGroup_NoiDung noiDung = new GuiTinGroup_NoiDung();
+                    noiDung.IDGuiTinDB_DanhMuc = IIIIIIII111379;
+                    noiDung.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
+                    noiDung.IIIIIIII111372 = IIIIIIII1112001.Text;
+                    noiDung.IIIIIIII111373 = IIIIIIII1112002.Text;
+                    noiDung.IIIIIIII111374 = IIIIIIII1112003.Text;
+                    noiDung.IIIIIIII111375 = IIIIIIII1112004.Text;
+                    noiDung.ThoiGian = Convert.ToInt32(IIIIIIII111371.Text);
+                    IIIIIIII111695.GuiTinGroup_NoiDung.Add(noiDung);
+                    IIIIIIII111695.SaveChanges();
+                }
+
+                // A fresh context keeps the group inserts apart from entities tracked by the
+                // earlier saves.
+                IIIIIIII111695 = new IIIIIIII111703();
+
+                // Group IDs continue from IIIIIIII111446.IIIIIIII111286. If it returns 40 and
+                // three groups are selected, they get 41, 42 and 43.
+                int ID = CommonData.IIIIIIII111446.IIIIIIII111286() + 1;
+                foreach (DSTenNhom item in IIIIIIII111401Selected)
+                {
+                    // Each group is saved on its own. A failed group is skipped silently, and its
+                    // ID is still used up, so a failure on the second of three leaves 41 and 43.
+                    try
+                    {
+                        item.IDNhom = ID;
+                        item.IDGuiTinGroup_DanhMuc = Convert.ToInt32(IIIIIIII111385.Text);
+                        item.IDTaiKhoanZalo = Convert.ToInt32(IIIIIIII111196.EditValue);
+                        item.ZaloName = IIIIIIII111196.Text;
+                        item.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
+                        item.NgayChay = DateTime.Now;
+                        IIIIIIII111695.DSTenNhom.Add(item);
+                        IIIIIIII111695.SaveChanges();
+                    }
+                    catch { }
+                    ID = ID + 1;
+                }
+
+                // Clears the old list before it is replaced with the rows now stored for this
+                // customer and campaign. IIIIIIII111394Nhom(0) then runs with that list.
+                if (IIIIIIII111401 != null)
+                {
+                    IIIIIIII111401.Clear();
+                }
+                IIIIIIII111401 = CommonData.IIIIIIII111446.IIIIIIII111287(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111379);
+                IIIIIIII111394Nhom(0);
+            }
+            catch (Exception ex)
+            {
+                // On any failure the error is shown, then IIIIIIII111316 runs with the current
+                // campaign ID. The ID label is emptied and IIIIIIII111397 is called. Errors during
+                // this cleanup are ignored.
+                MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("67-0-79-0-100-0-122-0-102-0-70-0-111-0-74-0-82-0-105-0-89-0-61-0") + ex.ToString());
+                try
+                {
+                    CommonData.IIIIIIII111446.IIIIIIII111316(IIIIIIII111379);
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        IIIIIIII111385.Text = "";
+                    }));
+                    IIIIIIII111397();
+                }
+                catch
+                {
+                }
+            }
+        }
+
+        /// <summary>
+        /// Updates the campaign whose ID is in IIIIIIII111385. Empty or non-numeric text throws and
+        /// only shows the message. The account, customer, CampType and group rows are not changed
+        /// here.
+        /// </summary>
+        private void IIIIIIII111341()
+        {
+            try
+            {
+                IIIIIIII111695 = new IIIIIIII111703();
+                int IDDanhMuc = Convert.ToInt32(IIIIIIII111385.Text);
+                // If no row has that ID, the campaign fields are left alone and the code goes on
+                // to the content step.
+                GuiTinGroup_DanhMuc danhMuc = IIIIIIII111695.GuiTinGroup_DanhMuc.Where(t => t.IDGuiTinGroup_DanhMuc == IDDanhMuc).FirstOrDefault();
+                if (danhMuc != null)
+                {
+                    danhMuc.TenChienDich = IIIIIIII111199.Text;
+                    danhMuc.NoiDungGui = IIIIIIII111200.Text;
+                    danhMuc.LinkMediaFileV2 = IIIIIIII111399;
+                    danhMuc.ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text);
+                    danhMuc.TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text);
+                    danhMuc.ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text);
+                    danhMuc.GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text);
+                    danhMuc.NoLeader = Convert.ToBoolean(cbLeader.Checked);
+                    danhMuc.NoViceTeam = Convert.ToBoolean(cbViceTeam.Checked);
+                    danhMuc.ThoiGian2NoiDung = Convert.ToInt32(IIIIIIII111371.Text);
+                    danhMuc.isOpenBrowser = IIIIIIII111206.Checked;
+                    danhMuc.KhongGuiToi = IIIIIIII111660.Checked;
+                    // Marking the entity as Modified makes SaveChanges write all of its columns,
+                    // not only the ones that changed.
+                    IIIIIIII111695.Entry(danhMuc).State = EntityState.Modified;
+                    IIIIIIII111695.SaveChanges();
+                }
+
+
+
+
+                // In the second mode the alternate texts are updated. If the campaign has no
+                // content row yet, for example because it was created in the first mode, a new one
+                // is added.
+                if (IIIIIIII111370.SelectedIndex == 1)
+                {
+                    IIIIIIII111695 = new IIIIIIII111703();
+                    GuiTinGroup_NoiDung noiDung = CommonData.IIIIIIII111446.IIIIIIII111289(Convert.ToInt32(IIIIIIII111385.Text));
+                    if (noiDung != null)
+                    {
+                        noiDung.IIIIIIII111372 = IIIIIIII1112001.Text;
+                        noiDung.IIIIIIII111373 = IIIIIIII1112002.Text;
+                        noiDung.IIIIIIII111374 = IIIIIIII1112003.Text;
+                        noiDung.IIIIIIII111375 = IIIIIIII1112004.Text;
+                        noiDung.ThoiGian = Convert.ToInt32(IIIIIIII111371.Text);
+                        IIIIIIII111695.Entry(noiDung).State = EntityState.Modified;
+                        IIIIIIII111695.SaveChanges();
+
+                    }
+                    else
+                    {
+                        if (noiDung == null)
+                        {
+                            IIIIIIII111695 = new IIIIIIII111703();
+                            GuiTinGroup_NoiDung noiDungMoi = new GuiTinGroup_NoiDung();
+                            noiDungMoi.IDGuiTinDB_DanhMuc = danhMuc.IDGuiTinGroup_DanhMuc;
+                            noiDungMoi.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
+                            noiDungMoi.IIIIIIII111372 = IIIIIIII1112001.Text;
+                            noiDungMoi.IIIIIIII111373 = IIIIIIII1112002.Text;
+                            noiDungMoi.IIIIIIII111374 = IIIIIIII1112003.Text;
+                            noiDungMoi.IIIIIIII111375 = IIIIIIII1112004.Text;
+                            noiDungMoi.ThoiGian = Convert.ToInt32(IIIIIIII111371.Text);
+                            IIIIIIII111695.GuiTinGroup_NoiDung.Add(noiDungMoi);
+                            IIIIIIII111695.SaveChanges();
+                        }
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Switches the form between edit state (b true) and run state (b false). IIIIIIII111384
+        /// always gets the opposite of the other controls.
+        /// </summary>
+        private void IIIIIIII111344(bool b)
+        {
+            this.Invoke(new MethodInvoker(() =>
+            {
+                IIIIIIII111368.Enabled = b;
+                IIIIIIII111200.Enabled = b;
+                IIIIIIII111203.Enabled = b;
+                IIIIIIII111199.Enabled = b;
+                IIIIIIII111369.Enabled = b;
+                IIIIIIII111204.Enabled = b;
+                IIIIIIII111345.Enabled = b;
+                IIIIIIII111384.Enabled = !b;
+                IIIIIIII111383.Enabled = b;
+                IIIIIIII111206.Enabled = b;
+                IIIIIIII111411ThanhVien2.Enabled = b;
+                IIIIIIII111660.Enabled = b;
+                // Once a campaign ID is shown, the account picker is disabled whatever b is. This
+                // method never enables it again.
+                if (!string.IsNullOrEmpty(IIIIIIII111385.Text))
+                {
+                    IIIIIIII111196.Enabled = false;
+                }
+                // In run state a layout item is shown and IIIIIIII111386 gets a message built
+                // around IIIIIIII111593.IIIIIIII111591. In edit state that item is hidden.
+                if (!b)
+                {
+                    IIIIIIII1115284.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    IIIIIIII111386.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("66-0-90-0-80-0-48-0-121-0-108-0-114-0-85-0-110-0-57-0-87-0-43-0-100-0-71-0-106-0-115-0-113-0-113-0-78-0-86-0-50-0-76-0-98-0-75-0-65-0-85-0-119-0-84-0-72-0-79-0-99-0-47-0-119-0-54-0-99-0-100-0-52-0-87-0-66-0-106-0-117-0-51-0-90-0-117-0-97-0-108-0-113-0-111-0-53-0-75-0-89-0-51-0-77-0-110-0-75-0-104-0-119-0-54-0-87-0-115-0-90-0-69-0-71-0-78-0-86-0-73-0-49-0-102-0-55-0-80-0-79-0-88-0-106-0-83-0-104-0-102-0-109-0-80-0-114-0-52-0-52-0-78-0-121-0-57-0-75-0-112-0-48-0-110-0-109-0-77-0-84-0-118-0-83-0-48-0-101-0-73-0-115-0-68-0-68-0-112-0-86-0-112-0-120-0-53-0-104-0-76-0-82-0-97-0-101-0-112-0-82-0-99-0-78-0-82-0-87-0-112-0-120-0-81-0-61-0-61-0") + IIIIIIII111593.IIIIIIII111591 + CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-121-0-50-0-72-0-69-0-54-0-72-0-43-0-121-0-67-0-90-0-104-0-56-0-118-0-82-0-71-0-55-0-104-0-112-0-43-0-51-0-65-0-61-0-61-0");
+                }
+                else
+                {
+                    IIIIIIII1115284.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                }
+            }));
+        }
+        /// <summary>
+        /// Returns false when the send limit is already reached, and true otherwise. Before a rerun
+        /// it may clear some row statuses.
+        /// </summary>
+        private bool CheckIIIIIIII1112071()
+        {
+            bool b = false;
+            int Count = 0;
+            // b is set when any row has one of three status values. Count counts rows whose status
+            // is not null or empty.
+            foreach (GuiTinGroup_ChiTiet chiTiet in IIIIIIII1112071)
+            {
+                if (chiTiet.TrangThai == CommonClass.IIIIIIII111451.IIIIIIII111511("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0") || chiTiet.TrangThai == CommonClass.IIIIIIII111451.IIIIIIII111511("122-0-77-0-112-0-113-0-115-0-110-0-48-0-111-0-49-0-65-0-66-0-55-0-98-0-116-0-79-0-113-0-105-0-102-0-75-0-43-0-98-0-119-0-61-0-61-0") || chiTiet.TrangThai == CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-77-0-76-0-114-0-51-0-51-0-43-0-108-0-122-0-73-0-53-0-87-0-69-0-77-0-75-0-89-0-48-0-84-0-66-0-78-0-88-0-105-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0"))
+                    b = true;
+                if (!string.IsNullOrEmpty(chiTiet.TrangThai))
+                {
+                    Count = Count + 1;
+                }
+            }
+            // With a limit of 50 in IIIIIIII111368 and 50 rows with a status, the count reaches
+            // the limit, so the message is shown and false is returned. A non-numeric limit throws
+            // here.
+            if (Count >= Convert.ToInt32(IIIIIIII111368.Text))
+            {
+                MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-77-0-99-0-77-0-90-0-50-0-83-0-80-0-79-0-54-0-100-0-102-0-79-0-99-0-54-0-77-0-116-0-119-0-51-0-105-0-43-0-50-0-89-0-101-0-83-0-83-0-119-0-90-0-50-0-67-0-117-0-66-0-110-0-67-0-69-0-84-0-79-0-90-0-119-0-107-0-104-0-115-0-113-0-54-0-57-0-120-0-79-0-90-0-72-0-98-0-86-0-97-0-49-0-89-0-84-0-115-0-117-0-75-0-114-0-112-0-47-0-98-0-98-0-77-0-66-0-87-0-80-0-49-0-51-0-115-0-87-0-88-0-47-0-76-0-66-0-111-0-79-0-86-0-119-0-100-0-49-0-117-0-115-0-100-0-56-0-72-0-103-0-81-0-68-0-70-0-111-0-102-0-81-0-98-0-52-0-89-0-87-0-109-0-53-0-57-0-113-0-65-0-97-0-113-0-106-0-89-0-74-0-112-0-109-0-102-0-113-0-119-0-81-0-69-0-72-0-72-0-51-0-121-0-87-0-71-0-108-0-81-0-85-0-70-0-121-0-53-0-79-0-101-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("81-0-89-0-80-0-65-0-106-0-72-0-47-0-74-0-113-0-106-0-109-0-84-0-89-0-43-0-118-0-117-0-66-0-69-0-68-0-121-0-120-0-48-0-67-0-69-0-86-0-82-0-47-0-105-0-107-0-101-0-98-0-105-0-79-0-109-0-57-0-115-0-88-0-80-0-100-0-102-0-119-0-66-0-89-0-61-0"));
+                return false;
+            }
+            else
+            {
+                if (b)
+                {
+                    // The Yes/No answer only decides whether statuses are cleared. True is
+                    // returned either way.
+                    if (MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("43-0-84-0-66-0-100-0-73-0-118-0-109-0-81-0-113-0-75-0-77-0-47-0-86-0-109-0-69-0-57-0-88-0-104-0-105-0-97-0-66-0-73-0-76-0-119-0-110-0-104-0-72-0-74-0-116-0-78-0-87-0-101-0-84-0-82-0-50-0-81-0-100-0-114-0-68-0-51-0-98-0-82-0-112-0-120-0-85-0-112-0-115-0-109-0-67-0-51-0-83-0-75-0-80-0-78-0-43-0-65-0-52-0-102-0-109-0-109-0-68-0-66-0-83-0-82-0-43-0-76-0-69-0-53-0-100-0-74-0-105-0-102-0-97-0-88-0-50-0-66-0-76-0-69-0-48-0-56-0-77-0-81-0-54-0-89-0-102-0-81-0-52-0-117-0-48-0-48-0-120-0-99-0-74-0-57-0-103-0-82-0-101-0-116-0-66-0-110-0-118-0-121-0-112-0-67-0-119-0-67-0-85-0-61-0") + System.Environment.NewLine + CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-71-0-70-0-114-0-81-0-98-0-65-0-72-0-118-0-51-0-67-0-105-0-110-0-73-0-120-0-112-0-109-0-52-0-48-0-43-0-70-0-122-0-78-0-74-0-107-0-78-0-48-0-122-0-69-0-114-0-87-0-75-0-54-0-57-0-76-0-79-0-110-0-110-0-79-0-43-0-86-0-87-0-119-0-61-0") + System.Environment.NewLine + CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-66-0-49-0-111-0-69-0-71-0-115-0-86-0-101-0-90-0-99-0-68-0-78-0-65-0-86-0-88-0-116-0-99-0-106-0-90-0-74-0-99-0-88-0-77-0-83-0-120-0-110-0-82-0-108-0-99-0-73-0-82-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
+                    {
+                        foreach (GuiTinGroup_ChiTiet item in IIIIIIII1112071)
+                        {
+                            if (item.TrangThai == CommonClass.IIIIIIII111451.IIIIIIII111511("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0") || item.TrangThai == CommonClass.IIIIIIII111451.IIIIIIII111511("122-0-77-0-112-0-113-0-115-0-110-0-48-0-111-0-49-0-65-0-66-0-55-0-98-0-116-0-79-0-113-0-105-0-102-0-75-0-43-0-98-0-119-0-61-0-61-0") || item.TrangThai == CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-77-0-76-0-114-0-51-0-51-0-43-0-108-0-122-0-73-0-53-0-87-0-69-0-77-0-75-0-89-0-48-0-84-0-66-0-78-0-88-0-105-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0"))
+                            {
+                                // The row is looked up again by its ID and its status set to null,
+                                // so it counts as unsent. The Where query returns the first row
+                                // with that ID.
+                                IIIIIIII1112071.Where(t => t.IDGuiTinGroup_ChiTiet == item.IDGuiTinGroup_ChiTiet).FirstOrDefault().TrangThai = null;
+                            }
+                        }
+                        // The grid control and its view are refreshed on the UI thread, so the
+                        // cleared statuses show up.
+                        this.Invoke(new MethodInvoker(() =>
+                        {
+                            IIIIIIII111337.Refresh();
+                            IIIIIIII111338.RefreshData();
+                        }));
+
+                    }
+                }
+                return true;
+            }
+        }
+        /// <summary>
+        /// Runs IIIIIIII111387 on a new thread so the form keeps responding. IsBackground stops
+        /// that thread from keeping the process alive after the form's threads end. The catch only
+        /// covers failures to start the thread, not errors inside IIIIIIII111387.
+        /// </summary>
+        private void IIIIIIII111345_Click(object sender, EventArgs e)
+        {
+
+            try
+            {
+                IIIIIIII111513 = new Thread(IIIIIIII111387);
+                IIIIIIII111513.IsBackground = true;
+                IIIIIIII111513.Start();
+
+            }
+            catch (Exception ex)
+            {
+
+                MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-65-0-113-0-73-0-99-0-83-0-52-0-76-0-56-0-56-0-101-0-55-0-99-0-98-0-84-0-51-0-74-0-119-0-72-0-77-0-121-0-48-0") + ex.Message);
+            }
+
+
+        }
+
+
+        /// <summary>
+        /// Shows a status text in IIIIIIII111349. Invoke lets worker threads call this, and it
+        /// waits until the UI thread has set the text.
+        /// </summary>
+        private void IIIIIIII111212(string status)
+        {
+            this.Invoke(new MethodInvoker(() =>
+            {
+                IIIIIIII111349.Text = status;
+            }));
+        }
+    }
+}
