@@ -22,13 +22,14 @@ using System.Data.Sql;
 using System.Media;
 using DevExpress.Utils;
 using ZaloMarketing.CommonClass;
+using ZaloMarketingEntities = AutoModun.Framework.IIIIIIII111703;
 using DevExpress.XtraEditors.Repository;
 using System.Net.Http;
 using RestSharp;
 
 namespace ZaloMarketing
 {
-    public partial class CampaignMessageSender : Form
+    public partial class IIIIIIII111463 : Form
     {
         /// <summary>
         /// Creates the campaign row from the form, then one recipient row per entry in
@@ -52,12 +53,12 @@ namespace ZaloMarketing
                     campaign.TenChienDich = IIIIIIII111199.Text;
                     // The selected accounts are stored on the campaign as one string built from
                     // IIIIIIII111145ZaloSelected.
-                    campaign.ListIDZalo = BuildZaloAccountString(IIIIIIII111145ZaloSelected);
-                    campaign.MaKH = CommonVar.COM_VAR_LICENSEKEY;
+                    campaign.ListIDZalo = ZaloListToString(IIIIIIII111145ZaloSelected);
+                    campaign.MaKH = IIIIIIII111141.IIIIIIII111635;
                     campaign.NoiDungGui = IIIIIIII111200.Text;
                     // The campaign starts with a fixed status value. LaunchBrowserForZaloLogin
                     // writes the same encoded value as an account status.
-                    campaign.TrangThaiChienDich = CommonFunction.DecodeText("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
+                    campaign.TrangThaiChienDich = IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
                     // Convert.ToInt32 throws FormatException for empty or non-numeric text. That
                     // lands in the inner catch, so no campaign row is saved.
                     campaign.ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text);
@@ -89,13 +90,13 @@ namespace ZaloMarketing
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(CommonFunction.DecodeText("120-0-102-0-66-0-113-0-104-0-113-0-55-0-100-0-70-0-115-0-56-0-97-0-119-0-116-0-100-0-73-0-85-0-68-0-70-0-52-0-106-0-48-0-113-0-65-0-71-0-79-0-82-0-102-0-87-0-43-0-77-0-80-0") + ex.ToString());
+                    MessageBox.Show(IIIIIIII111451.IIIIIIII111511("120-0-102-0-66-0-113-0-104-0-113-0-55-0-100-0-70-0-115-0-56-0-97-0-119-0-116-0-100-0-73-0-85-0-68-0-70-0-52-0-106-0-48-0-113-0-65-0-71-0-79-0-82-0-102-0-87-0-43-0-77-0-80-0") + ex.ToString());
                 }
 
                 // The id comes from CommonDataRetriever.GetLatestMessageCampaignId, not from the
                 // entity just saved. Every recipient below is linked to whatever id this call
                 // returns.
-                IIIIIIII111379 = CommonDataRetriever.GetLatestMessageCampaignId();
+                IIIIIIII111379 = IIIIIIII111446.GetLatestMessageCampaignId();
 
                 this.Invoke(new MethodInvoker(() =>
                 {
@@ -107,7 +108,7 @@ namespace ZaloMarketing
                 // Recipient ids are set by the client as the current maximum plus one. If the
                 // highest stored id is 120, the first recipient gets 121 and the next 122. The
                 // counter moves on only after a save succeeds.
-                int recipientId = CommonDataRetriever.GetMaxRecipientIndex() +1;
+                int recipientId = IIIIIIII111446.IIIIIIII111273V2() +1;
                 foreach (var recipient in IIIIIIII111207)
                 {
                     try
@@ -115,7 +116,7 @@ namespace ZaloMarketing
                         GuiTinPhone_ChiTietV2 recipientDetail = new GuiTinPhone_ChiTietV2();
                         recipientDetail.IDGuiTinPhone_ChiTiet = recipientId;
                         recipientDetail.IDGuiTinPhone_DanhMuc = IIIIIIII111379;
-                        recipientDetail.MaKH = CommonVar.COM_VAR_LICENSEKEY;
+                        recipientDetail.MaKH = IIIIIIII111141.IIIIIIII111635;
                         recipientDetail.SoDienThoai = recipient.SoDienThoai;
                         recipientDetail.TenKH = recipient.TenKH;
                         recipientDetail.ThongTin1 = recipient.ThongTin1;
@@ -136,24 +137,24 @@ namespace ZaloMarketing
                 // their database ids and their empty TrangThai.
                 IIIIIIII111207.Clear();
                 List<GuiTinPhone_ChiTietV2> messageRecipients = new List<GuiTinPhone_ChiTietV2>();
-                messageRecipients = CommonDataRetriever.GetRecipientsByCampaignId(IIIIIIII111379, CommonVar.COM_VAR_LICENSEKEY);
+                messageRecipients = IIIIIIII111446.IIIIIIII111274V2(IIIIIIII111379, IIIIIIII111141.IIIIIIII111635);
                 IIIIIIII111207 = messageRecipients;
-                DisplayRecipients(0);
+                RefreshGrid(0);
 
             }
             catch (Exception ex)
             {
                 // Cleanup after a failure: deletes the campaign row by IIIIIIII111379, empties the
                 // id box and resets the form. Errors during cleanup are swallowed.
-                MessageBox.Show(CommonFunction.DecodeText("67-0-79-0-100-0-122-0-102-0-70-0-111-0-74-0-82-0-105-0-89-0-61-0") + ex.Message);
+                MessageBox.Show(IIIIIIII111451.IIIIIIII111511("67-0-79-0-100-0-122-0-102-0-70-0-111-0-74-0-82-0-105-0-89-0-61-0") + ex.Message);
                 try
                 {
-                    CommonDataRetriever.RemoveMessageTemplate(IIIIIIII111379);
+                    IIIIIIII111446.RemoveMessageTemplate(IIIIIIII111379);
                     this.Invoke(new MethodInvoker(() =>
                     {
                         IIIIIIII111385.Text = "";
                     }));
-                    ClearForm();
+                    StopSending();
                 }
                 catch
                 {
@@ -226,13 +227,13 @@ namespace ZaloMarketing
                 IIIIIIII111199.Enabled = b;
                 IIIIIIII111369.Enabled = b;
                 IIIIIIII111204.Enabled = b;
-                IIIIIIII111345.Enabled = b;
-                IIIIIIII111384.Enabled = !b;
-                IIIIIIII111383.Enabled = b;
+                btnBatDau.Enabled = b;
+                btnDung.Enabled = !b;
+                btnChonAnh.Enabled = b;
                 IIIIIIII111411.Enabled = b;
                 IIIIIIII111655.Enabled = b;
                 IIIIIIII111206.Enabled = b;
-                IIIIIIII111146.Enabled = b;
+                btnLayDanhSach.Enabled = b;
                 IIIIIIII111211.Enabled = b;
                 btnRefesh.Enabled = b;
                 IIIIIIII111660.Enabled = b;
@@ -242,7 +243,7 @@ namespace ZaloMarketing
                 if (!b)
                 {
                     IIIIIIII1115282.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                    IIIIIIII111386.Text = CommonFunction.DecodeText("66-0-90-0-80-0-48-0-121-0-108-0-114-0-85-0-110-0-57-0-87-0-43-0-100-0-71-0-106-0-115-0-113-0-113-0-78-0-86-0-50-0-76-0-98-0-75-0-65-0-85-0-119-0-84-0-72-0-79-0-99-0-47-0-119-0-54-0-99-0-100-0-52-0-87-0-66-0-106-0-117-0-51-0-90-0-117-0-97-0-108-0-113-0-111-0-53-0-75-0-89-0-51-0-77-0-110-0-75-0-104-0-119-0-54-0-87-0-115-0-90-0-69-0-71-0-78-0-86-0-73-0-49-0-102-0-55-0-80-0-79-0-88-0-106-0-83-0-104-0-102-0-109-0-80-0-114-0-52-0-52-0-78-0-121-0-57-0-75-0-112-0-48-0-110-0-109-0-77-0-84-0-118-0-83-0-48-0-101-0-73-0-115-0-68-0-68-0-112-0-86-0-112-0-120-0-53-0-104-0-76-0-82-0-97-0-101-0-112-0-82-0-99-0-78-0-82-0-87-0-112-0-120-0-81-0-61-0-61-0") + QRLoginInfo.ProfileName + CommonFunction.DecodeText("120-0-121-0-50-0-72-0-69-0-54-0-72-0-43-0-121-0-67-0-90-0-104-0-56-0-118-0-82-0-71-0-55-0-104-0-112-0-43-0-51-0-65-0-61-0-61-0");
+                    label1.Text = IIIIIIII111451.IIIIIIII111511("66-0-90-0-80-0-48-0-121-0-108-0-114-0-85-0-110-0-57-0-87-0-43-0-100-0-71-0-106-0-115-0-113-0-113-0-78-0-86-0-50-0-76-0-98-0-75-0-65-0-85-0-119-0-84-0-72-0-79-0-99-0-47-0-119-0-54-0-99-0-100-0-52-0-87-0-66-0-106-0-117-0-51-0-90-0-117-0-97-0-108-0-113-0-111-0-53-0-75-0-89-0-51-0-77-0-110-0-75-0-104-0-119-0-54-0-87-0-115-0-90-0-69-0-71-0-78-0-86-0-73-0-49-0-102-0-55-0-80-0-79-0-88-0-106-0-83-0-104-0-102-0-109-0-80-0-114-0-52-0-52-0-78-0-121-0-57-0-75-0-112-0-48-0-110-0-109-0-77-0-84-0-118-0-83-0-48-0-101-0-73-0-115-0-68-0-68-0-112-0-86-0-112-0-120-0-53-0-104-0-76-0-82-0-97-0-101-0-112-0-82-0-99-0-78-0-82-0-87-0-112-0-120-0-81-0-61-0-61-0") + LoginInfo.ProfileName + IIIIIIII111451.IIIIIIII111511("120-0-121-0-50-0-72-0-69-0-54-0-72-0-43-0-121-0-67-0-90-0-104-0-56-0-118-0-82-0-71-0-55-0-104-0-112-0-43-0-51-0-65-0-61-0-61-0");
                 }
                 else
                 {
@@ -264,7 +265,7 @@ namespace ZaloMarketing
             {
                 // isAnyMessageSent is set only for one exact status value, while messagesSent
                 // counts every recipient with a non-empty status.
-                if (recipient.TrangThai == CommonFunction.DecodeText("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0"))
+                if (recipient.TrangThai == IIIIIIII111451.IIIIIIII111511("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0"))
                 {
                     isAnyMessageSent = true;
                 }
@@ -278,24 +279,24 @@ namespace ZaloMarketing
             // shows.
             if (messagesSent >= Convert.ToInt32(IIIIIIII111368.Text))
             {
-                MessageBox.Show(CommonFunction.DecodeText("108-0-77-0-99-0-77-0-90-0-50-0-83-0-80-0-79-0-54-0-100-0-102-0-79-0-99-0-54-0-77-0-116-0-119-0-51-0-105-0-43-0-50-0-89-0-101-0-83-0-83-0-119-0-90-0-50-0-67-0-117-0-66-0-110-0-67-0-69-0-84-0-79-0-90-0-119-0-107-0-104-0-115-0-113-0-54-0-57-0-120-0-79-0-90-0-72-0-98-0-86-0-97-0-49-0-89-0-84-0-115-0-117-0-75-0-114-0-112-0-47-0-98-0-98-0-77-0-66-0-87-0-80-0-49-0-51-0-115-0-87-0-88-0-47-0-76-0-66-0-111-0-79-0-86-0-119-0-100-0-49-0-117-0-115-0-100-0-56-0-72-0-103-0-81-0-68-0-70-0-111-0-102-0-81-0-98-0-52-0-89-0-87-0-109-0-53-0-57-0-113-0-65-0-97-0-113-0-106-0-89-0-74-0-112-0-109-0-102-0-113-0-119-0-81-0-69-0-72-0-72-0-51-0-121-0-87-0-71-0-108-0-81-0-85-0-70-0-121-0-53-0-79-0-101-0"), CommonFunction.DecodeText("81-0-89-0-80-0-65-0-106-0-72-0-47-0-74-0-113-0-106-0-109-0-84-0-89-0-43-0-118-0-117-0-66-0-69-0-68-0-121-0-120-0-48-0-67-0-69-0-86-0-82-0-47-0-105-0-107-0-101-0-98-0-105-0-79-0-109-0-57-0-115-0-88-0-80-0-100-0-102-0-119-0-66-0-89-0-61-0"));
+                MessageBox.Show(IIIIIIII111451.IIIIIIII111511("108-0-77-0-99-0-77-0-90-0-50-0-83-0-80-0-79-0-54-0-100-0-102-0-79-0-99-0-54-0-77-0-116-0-119-0-51-0-105-0-43-0-50-0-89-0-101-0-83-0-83-0-119-0-90-0-50-0-67-0-117-0-66-0-110-0-67-0-69-0-84-0-79-0-90-0-119-0-107-0-104-0-115-0-113-0-54-0-57-0-120-0-79-0-90-0-72-0-98-0-86-0-97-0-49-0-89-0-84-0-115-0-117-0-75-0-114-0-112-0-47-0-98-0-98-0-77-0-66-0-87-0-80-0-49-0-51-0-115-0-87-0-88-0-47-0-76-0-66-0-111-0-79-0-86-0-119-0-100-0-49-0-117-0-115-0-100-0-56-0-72-0-103-0-81-0-68-0-70-0-111-0-102-0-81-0-98-0-52-0-89-0-87-0-109-0-53-0-57-0-113-0-65-0-97-0-113-0-106-0-89-0-74-0-112-0-109-0-102-0-113-0-119-0-81-0-69-0-72-0-72-0-51-0-121-0-87-0-71-0-108-0-81-0-85-0-70-0-121-0-53-0-79-0-101-0"), IIIIIIII111451.IIIIIIII111511("81-0-89-0-80-0-65-0-106-0-72-0-47-0-74-0-113-0-106-0-109-0-84-0-89-0-43-0-118-0-117-0-66-0-69-0-68-0-121-0-120-0-48-0-67-0-69-0-86-0-82-0-47-0-105-0-107-0-101-0-98-0-105-0-79-0-109-0-57-0-115-0-88-0-80-0-100-0-102-0-119-0-66-0-89-0-61-0"));
                 return false;
             }
 
             if (isAnyMessageSent)
             {
                 if (MessageBox.Show(
-                    CommonFunction.DecodeText("43-0-84-0-66-0-100-0-73-0-118-0-109-0-81-0-113-0-75-0-77-0-47-0-86-0-109-0-69-0-57-0-88-0-104-0-105-0-97-0-66-0-73-0-76-0-119-0-110-0-104-0-72-0-74-0-116-0-78-0-87-0-101-0-84-0-82-0-50-0-81-0-100-0-114-0-68-0-51-0-98-0-82-0-112-0-120-0-85-0-112-0-115-0-109-0-67-0-51-0-83-0-75-0-80-0-78-0-43-0-65-0-52-0-102-0-109-0-109-0-68-0-66-0-83-0-82-0-43-0-76-0-69-0-53-0-100-0-74-0-105-0-102-0-97-0-88-0-50-0-66-0-76-0-69-0-48-0-56-0-77-0-81-0-54-0-89-0-102-0-81-0-52-0-117-0-48-0-48-0-120-0-99-0-74-0-57-0-103-0-82-0-101-0-116-0-66-0-110-0-118-0-121-0-112-0-67-0-119-0-67-0-85-0-61-0") + Environment.NewLine +
-                    CommonFunction.DecodeText("110-0-71-0-70-0-114-0-81-0-98-0-65-0-72-0-118-0-51-0-67-0-105-0-110-0-73-0-120-0-112-0-109-0-52-0-48-0-43-0-70-0-122-0-78-0-74-0-107-0-78-0-48-0-122-0-69-0-114-0-87-0-75-0-54-0-57-0-76-0-79-0-110-0-110-0-79-0-43-0-86-0-87-0-119-0-61-0") + Environment.NewLine +
-                    CommonFunction.DecodeText("76-0-66-0-49-0-111-0-69-0-71-0-115-0-86-0-101-0-90-0-99-0-68-0-78-0-65-0-86-0-88-0-116-0-99-0-106-0-90-0-74-0-99-0-88-0-77-0-83-0-120-0-110-0-82-0-108-0-99-0-73-0-82-0"),
-                    CommonFunction.DecodeText("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"),
+                    IIIIIIII111451.IIIIIIII111511("43-0-84-0-66-0-100-0-73-0-118-0-109-0-81-0-113-0-75-0-77-0-47-0-86-0-109-0-69-0-57-0-88-0-104-0-105-0-97-0-66-0-73-0-76-0-119-0-110-0-104-0-72-0-74-0-116-0-78-0-87-0-101-0-84-0-82-0-50-0-81-0-100-0-114-0-68-0-51-0-98-0-82-0-112-0-120-0-85-0-112-0-115-0-109-0-67-0-51-0-83-0-75-0-80-0-78-0-43-0-65-0-52-0-102-0-109-0-109-0-68-0-66-0-83-0-82-0-43-0-76-0-69-0-53-0-100-0-74-0-105-0-102-0-97-0-88-0-50-0-66-0-76-0-69-0-48-0-56-0-77-0-81-0-54-0-89-0-102-0-81-0-52-0-117-0-48-0-48-0-120-0-99-0-74-0-57-0-103-0-82-0-101-0-116-0-66-0-110-0-118-0-121-0-112-0-67-0-119-0-67-0-85-0-61-0") + Environment.NewLine +
+                    IIIIIIII111451.IIIIIIII111511("110-0-71-0-70-0-114-0-81-0-98-0-65-0-72-0-118-0-51-0-67-0-105-0-110-0-73-0-120-0-112-0-109-0-52-0-48-0-43-0-70-0-122-0-78-0-74-0-107-0-78-0-48-0-122-0-69-0-114-0-87-0-75-0-54-0-57-0-76-0-79-0-110-0-110-0-79-0-43-0-86-0-87-0-119-0-61-0") + Environment.NewLine +
+                    IIIIIIII111451.IIIIIIII111511("76-0-66-0-49-0-111-0-69-0-71-0-115-0-86-0-101-0-90-0-99-0-68-0-78-0-65-0-86-0-88-0-116-0-99-0-106-0-90-0-74-0-99-0-88-0-77-0-83-0-120-0-110-0-82-0-108-0-99-0-73-0-82-0"),
+                    IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"),
                     MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
                     // On Yes, TrangThai and ZaloNameSent are cleared for rows with either of two
                     // status values. This changes only the in-memory list, not the database.
                     foreach (var recipient in IIIIIIII111207)
                     {
-                        if (recipient.TrangThai == CommonFunction.DecodeText("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0") || recipient.TrangThai == CommonFunction.DecodeText("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0"))
+                        if (recipient.TrangThai == IIIIIIII111451.IIIIIIII111511("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0") || recipient.TrangThai == IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0"))
                         {
                             // Finds the row by its IDGuiTinPhone_ChiTiet. With unique ids this is
                             // the same object as recipient, so the change is made to it.
@@ -321,13 +322,16 @@ namespace ZaloMarketing
         {
             try
             {
-                DisconnectBrowserForTaskMonitoring();
-                if (!ValidateMessageTemplate()) return;
+                IIIIIIII111378();
+                if (!IIIIIIII111340()) return;
                 if (!ValidateBeforeSending()) return;
+                threadGuiTin = new Thread(GuiTinZalo);
+                threadGuiTin.IsBackground = true;
+                threadGuiTin.Start();
             }
             catch (Exception ex)
             {
-                MessageBox.Show(CommonFunction.DecodeText("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-65-0-113-0-73-0-99-0-83-0-52-0-76-0-56-0-56-0-101-0-55-0-99-0-98-0-84-0-51-0-74-0-119-0-72-0-77-0-121-0-48-0") + ex.Message);
+                MessageBox.Show(IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-65-0-113-0-73-0-99-0-83-0-52-0-76-0-56-0-56-0-101-0-55-0-99-0-98-0-84-0-51-0-74-0-119-0-72-0-77-0-121-0-48-0") + ex.Message);
             }
         }
         /// <summary>
@@ -350,36 +354,36 @@ namespace ZaloMarketing
         {
             // The account is kept in IIIIIIII111144, and the lambdas below read it from there.
             IIIIIIII111144 = taiKhoanZalo;
-            UpdateStatusLabel(CommonFunction.DecodeText("118-0-82-0-89-0-117-0-80-0-72-0-118-0-78-0-83-0-81-0-49-0-104-0-74-0-118-0-120-0-111-0-83-0-120-0-56-0-103-0-112-0-54-0-104-0-117-0-75-0-70-0-89-0-49-0-67-0-111-0-76-0-109-0-88-0-102-0-51-0-77-0-57-0-67-0-112-0-73-0-89-0-112-0-86-0-84-0-51-0-84-0-90-0-54-0-76-0-75-0-79-0-85-0-112-0-70-0-74-0-106-0-55-0-85-0-112-0-119-0-74-0-54-0-80-0-115-0"));
+            UpdateStatusLabel(IIIIIIII111451.IIIIIIII111511("118-0-82-0-89-0-117-0-80-0-72-0-118-0-78-0-83-0-81-0-49-0-104-0-74-0-118-0-120-0-111-0-83-0-120-0-56-0-103-0-112-0-54-0-104-0-117-0-75-0-70-0-89-0-49-0-67-0-111-0-76-0-109-0-88-0-102-0-51-0-77-0-57-0-67-0-112-0-73-0-89-0-112-0-86-0-84-0-51-0-84-0-90-0-54-0-76-0-75-0-79-0-85-0-112-0-70-0-74-0-106-0-55-0-85-0-112-0-119-0-74-0-54-0-80-0-115-0"));
             // The profile folder is the executable's folder plus a fixed segment plus the
             // account's TenProfile, so each account uses its own browser profile.
-            string profilePath = AutoModun.CommonCode.FilePath.ExecutablePath.FolderExecute + CommonFunction.DecodeText("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + taiKhoanZalo.TenProfile;
+            string profilePath = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + taiKhoanZalo.TenProfile;
             // The chrome field is replaced, so it now refers to the browser for this account.
-            chrome = CommonFunction.CreateChromeService(profilePath, taiKhoanZalo);
-            chrome.Navigate(CommonFunction.DecodeText("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
+            chrome = IIIIIIII111451.IIIIIIII111137(profilePath, taiKhoanZalo);
+            chrome.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
             // A fixed 2000 ms wait. The page must have loaded within that time, because its HTML
             // is read straight after.
             System.Threading.Thread.Sleep(2000);
-            string possibleError = chrome.GetCurrentHtml();
+            string possibleError = chrome.IIIIIIII111153();
             // This compares the whole page HTML for equality with the fixed value, not a
             // substring.
-            if (possibleError == CommonFunction.DecodeText("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
+            if (possibleError == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
             {
                 this.Invoke(new MethodInvoker(() =>
                 {
-                    this.Text = IIIIIIII111144.ZaloName + CommonFunction.DecodeText("82-0-66-0-115-0-105-0-67-0-122-0-101-0-48-0-54-0-106-0-110-0-112-0-89-0-103-0-78-0-86-0-86-0-43-0-48-0-121-0-67-0-85-0-122-0-76-0-118-0-86-0-107-0-49-0-56-0-65-0-118-0-84-0");
+                    this.Text = IIIIIIII111144.ZaloName + IIIIIIII111451.IIIIIIII111511("82-0-66-0-115-0-105-0-67-0-122-0-101-0-48-0-54-0-106-0-110-0-112-0-89-0-103-0-78-0-86-0-86-0-43-0-48-0-121-0-67-0-85-0-122-0-76-0-118-0-86-0-107-0-49-0-56-0-65-0-118-0-84-0");
                 }));
 
                 // Assumes the account is in IIIIIIII111145. If it is missing, FirstOrDefault
                 // returns null and this assignment throws NullReferenceException.
-                IIIIIIII111145.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = CommonFunction.DecodeText("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
+                listTaiKhoanZalo.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
                 // The same status is also saved for the account, together with the campaign name
                 // from IIIIIIII111199.
-                CommonDataRetriever.UpdateZaloAccountStatus(taiKhoanZalo.IDTaiKhoanZalo, CommonFunction.DecodeText("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
+                IIIIIIII111446.IIIIIIII111238(taiKhoanZalo.IDTaiKhoanZalo, IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
 
                 this.Invoke(new MethodInvoker(() =>
                 {
-                    IIIIIIII111650.Update();
+                    gridControl2.Update();
                     IIIIIIII111698.RefreshData();
                 }));
 
@@ -389,20 +393,131 @@ namespace ZaloMarketing
             {
                 // On a mismatch, the account's data is reset by ZaloName and the account is
                 // removed from the selection, so it is not used for this campaign.
-                CommonFunction.ResetZaloData(IIIIIIII111144.ZaloName);
+                IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
                 IIIIIIII111145ZaloSelected.Remove(IIIIIIII111144);
 
                 // This second status is set only on the in-memory account list. Unlike the success
                 // path, nothing is written to the database here.
-                IIIIIIII111145.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = CommonFunction.DecodeText("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-101-0-118-0-89-0-109-0-99-0-68-0-82-0-80-0-65-0-104-0-53-0-120-0-53-0-117-0-87-0-98-0-118-0-82-0-101-0-65-0-56-0-70-0");
+                listTaiKhoanZalo.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-101-0-118-0-89-0-109-0-99-0-68-0-82-0-80-0-65-0-104-0-53-0-120-0-53-0-117-0-87-0-98-0-118-0-82-0-101-0-65-0-56-0-70-0");
 
                 this.Invoke(new MethodInvoker(() =>
                 {
-                    IIIIIIII111650.Update();
+                    gridControl2.Update();
                     IIIIIIII111698.RefreshData();
                 }));
-                UpdateStatusLabel(CommonFunction.DecodeText("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-78-0-53-0-55-0-118-0-78-0-83-0-89-0-110-0-82-0-48-0-115-0-81-0-61-0-61-0") + taiKhoanZalo.ZaloName + CommonFunction.DecodeText("67-0-97-0-114-0-111-0-52-0-116-0-98-0-87-0-118-0-53-0-57-0-88-0-47-0-80-0-48-0-50-0-84-0-65-0-50-0-72-0-111-0-112-0-88-0-47-0-78-0-81-0-57-0-83-0-97-0-73-0-85-0-98-0-114-0-85-0-56-0-107-0-49-0-56-0-85-0-106-0-115-0-113-0-107-0-61-0"));
+                UpdateStatusLabel(IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-78-0-53-0-55-0-118-0-78-0-83-0-89-0-110-0-82-0-48-0-115-0-81-0-61-0-61-0") + taiKhoanZalo.ZaloName + IIIIIIII111451.IIIIIIII111511("67-0-97-0-114-0-111-0-52-0-116-0-98-0-87-0-118-0-53-0-57-0-88-0-47-0-80-0-48-0-50-0-84-0-65-0-50-0-72-0-111-0-112-0-88-0-47-0-78-0-81-0-57-0-83-0-97-0-73-0-85-0-98-0-114-0-85-0-56-0-107-0-49-0-56-0-85-0-106-0-115-0-113-0-107-0-61-0"));
                 return false;
+            }
+        }
+        int IIIIIIII111379;
+        int IIIIIIII111393;
+        /// <summary>
+        /// The send loop, run on threadGuiTin: saves the campaign, checks each chosen account's
+        /// login, then sends to every number without a status through the logged-in accounts in
+        /// turn and records each result, until a limit is reached or the list ends.
+        /// </summary>
+        private void GuiTinZalo()
+        {
+            try
+            {
+                LockFormControls(false);
+                if (string.IsNullOrEmpty(IIIIIIII111385.Text))
+                {
+                    OnAdd();
+                }
+                else
+                {
+                    UpdateExistingMessageTemplate();
+                }
+                Dictionary<int, IIIIIIII111447> dsChrome = new Dictionary<int, IIIIIIII111447>();
+                foreach (TaiKhoanZalo item in IIIIIIII111145ZaloSelected.ToList())
+                {
+                    if (LaunchBrowserForZaloLogin(item))
+                    {
+                        dsChrome[item.IDTaiKhoanZalo] = chrome;
+                    }
+                }
+                soDaGui = 0;
+                dem = 0;
+                viTri = 0;
+                foreach (GuiTinPhone_ChiTietV2 item in IIIIIIII111207)
+                {
+                    if (IIIIIIII111145ZaloSelected.Count == 0 || soDaGui >= Convert.ToInt32(IIIIIIII111368.Text) || soDaGui >= Convert.ToInt32(txtGioiHan.Text) * IIIIIIII111145ZaloSelected.Count)
+                    {
+                        break;
+                    }
+                    if (!string.IsNullOrEmpty(item.TrangThai))
+                    {
+                        continue;
+                    }
+                    IIIIIIII111144 = IIIIIIII111145ZaloSelected[viTri % IIIIIIII111145ZaloSelected.Count];
+                    viTri++;
+                    chrome = dsChrome[IIIIIIII111144.IDTaiKhoanZalo];
+                    UpdateStatusLabel(IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0"));
+                    SendResult result = chrome.SendMessageToPhone(item.SoDienThoai, BuildMessage(IIIIIIII111200.Text, item), IIIIIIII111399, IIIIIIII111144.DelayTime);
+                    if (IIIIIIII111655.Checked)
+                    {
+                        chrome.AddFriend(item.SoDienThoai, BuildMessage(IIIIIIII111200KetBan.Text, item), IIIIIIII111144.DelayTime);
+                    }
+                    if (IIIIIIII111654.Checked)
+                    {
+                        chrome.SetContactName(item.SoDienThoai, BuildMessage(IIIIIIII111676.Text, item));
+                    }
+                    trangthaigui = null;
+                    if (result.Status == 2)
+                    {
+                        trangthaigui = IIIIIIII111451.IIIIIIII111511("75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-54-0-99-0-107-0-78-0-68-0-75-0-77-0-51-0-51-0-107-0-119-0-61-0-61-0");
+                    }
+                    if (result.Status == 10)
+                    {
+                        trangthaigui = IIIIIIII111451.IIIIIIII111511("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0");
+                    }
+                    if (result.Status == 13)
+                    {
+                        trangthaigui = IIIIIIII111451.IIIIIIII111511("103-0-88-0-43-0-102-0-116-0-111-0-68-0-108-0-89-0-117-0-56-0-53-0-69-0-72-0-83-0-70-0-48-0-110-0-102-0-65-0-76-0-112-0-85-0-67-0-85-0-108-0-47-0-66-0-104-0-43-0-101-0-68-0");
+                    }
+                    if (result.Status == 53)
+                    {
+                        trangthaigui = IIIIIIII111451.IIIIIIII111511("110-0-65-0-85-0-122-0-105-0-87-0-89-0-81-0-67-0-120-0-79-0-55-0-52-0-71-0-73-0-67-0-77-0-72-0-76-0-56-0-84-0-83-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0");
+                    }
+                    item.TrangThai = trangthaigui;
+                    item.ZaloNameSent = IIIIIIII111144.ZaloName;
+                    GuiTinPhone_ChiTietV2 row = IIIIIIII111695.GuiTinPhone_ChiTietV2.Find(item.IDGuiTinPhone_ChiTiet);
+                    row.TrangThai = item.TrangThai;
+                    row.ZaloNameSent = item.ZaloNameSent;
+                    IIIIIIII111695.SaveChanges();
+                    soDaGui++;
+                    IIIIIIII111459.IIIIIIII111348++;
+                    this.Invoke(new MethodInvoker(() =>
+                    {
+                        lblDaGui.Text = IIIIIIII111207.Count(t => !string.IsNullOrEmpty(t.TrangThai)).ToString();
+                        IIIIIIII111338.RefreshData();
+                    }));
+                    if (result.Status == 53)
+                    {
+                        break;
+                    }
+                    // A rest after every send; after each batch of IIIIIIII111203 sends the longer
+                    // rest, then the night hold.
+                    dem++;
+                    int nghi = Convert.ToInt32(dem % Convert.ToInt32(IIIIIIII111203.Text) == 0 ? IIIIIIII111204.Text : IIIIIIII111369.Text);
+                    IIIIIIII111393 = nghi;
+                    this.Invoke(new MethodInvoker(() => timerThoiGianNghi.Start()));
+                    Thread.Sleep(nghi * 1000);
+                    if (dem % Convert.ToInt32(IIIIIIII111203.Text) == 0)
+                    {
+                        CheckAtNight();
+                    }
+                }
+                StopSending();
+            }
+            catch (ThreadAbortException)
+            {
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-65-0-113-0-73-0-99-0-83-0-52-0-76-0-56-0-56-0-101-0-55-0-99-0-98-0-84-0-51-0-74-0-119-0-72-0-77-0-121-0-48-0") + ex.Message);
+                StopSending();
             }
         }
     }

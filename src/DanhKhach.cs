@@ -2,10 +2,10 @@
  * Loads a chosen messenger account's browser profile on a background thread, reads the contact
  * names from its chats, replaces that account's stored names for the current customer, and shows
  * them as pre-selected grid rows. NhapCapNhatBanBe runs on the thread that the import button
- * starts and sends every control change back through Invoke. changeApartment rebinds the grid to
+ * starts and sends every control change back through Invoke. IIIIIIII111394 rebinds the grid to
  * the shared IIIIIIII111207 list after each import. The delete handler works on the same context
  * field IIIIIIII111695 and the same list, removing selected rows from the grid, from the list and,
- * when IIIIIIII111385 has text, from the database.
+ * when txtMaChienDich has text, from the database.
  */
 using AutoModun;
 using AutoModun.CommonCode;
@@ -29,13 +29,13 @@ using ZaloMarketing.Properties;
 
 namespace ZaloMarketing
 {
-    public partial class DanhKhach : Form
+    public partial class IIIIIIII111461 : Form
     {
         /// <summary>
         /// Rebinds the grid to IIIIIIII111207 on the UI thread and focuses the row at visible index
         /// n. Any exception is swallowed, so a late call from the worker thread never propagates.
         /// </summary>
-        void changeApartment(int n)
+        void IIIIIIII111394(int n)
         {
             try
             {
@@ -43,8 +43,8 @@ namespace ZaloMarketing
                 {
                     // DataSource is reassigned, not just refreshed, because the list field can be
                     // replaced by a new list object that the old binding would not follow.
-                    IIIIIIII111337.DataSource = IIIIIIII111207;
-                    IIIIIIII111337.Refresh();
+                    gcDanhSach.DataSource = IIIIIIII111207;
+                    gcDanhSach.Refresh();
                     IIIIIIII111338.RefreshData();
                     IIIIIIII111338.FocusedRowHandle = IIIIIIII111338.GetRowHandle(n);
                 }));
@@ -90,12 +90,13 @@ namespace ZaloMarketing
             try
             {
                 // Clears progress messages left from an earlier run before new ones are added.
-                CommonCode.stopDequeue.Clear();
+                IIIIIIII111441.IIIIIIII111151.Clear();
                 // Each run gets a new context and keeps it in the field, where the delete handler
                 // later uses it.
-                IIIIIIII111695 = new DatabaseDataContext();
+                IIIIIIII111695 = new IIIIIIII111703();
                 IIIIIIII111143 = new List<TenZaloTrongDanhBa>();
-                IIIIIIII111143 = IIIIIIII111695.TenZaloTrongDanhBa.Where(t => t.MaKH == CommonClass.LuuConfig.banquyen.MaKH && t.IDTaiKhoanZalo == IIIIIIII111196.EditValue.ToString()).ToList();
+                string idTaiKhoan = IIIIIIII111196.EditValue.ToString();
+                IIIIIIII111143 = IIIIIIII111695.TenZaloTrongDanhBa.Where(t => t.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635 && t.IDTaiKhoanZalo == idTaiKhoan).ToList();
                 if (IIIIIIII111143.Count > 0)
                 {
                     // Declining stops the timer and re-enables the import button, leaving the
@@ -112,26 +113,26 @@ namespace ZaloMarketing
                 }
                 this.Invoke(new MethodInvoker(delegate ()
                 {
-                    IIIIIIII1115274.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                    IIIIIIII111421.ShowWaitForm();
-                    IIIIIIII1115268.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    splashScreenManager1.ShowWaitForm();
+                    layoutLayDanhSach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 }));
                 // Old names are deleted and saved here, separately from the insert transaction
                 // below and before the browser is opened.
                 if (IIIIIIII111143.Count > 0)
                 {
-                    CommonCode.stopDequeue.Add("Xóa dữ liệu của tài khoản : ");
+                    IIIIIIII111441.IIIIIIII111151.Add("Xóa dữ liệu của tài khoản : ");
                     IIIIIIII111695.TenZaloTrongDanhBa.RemoveRange(IIIIIIII111143);
                     IIIIIIII111695.SaveChanges();
                 }
                 // Both lists are emptied so the grid shows only this run's names.
                 IIIIIIII111143.Clear();
                 IIIIIIII111207.Clear();
-                // The profile folder is the configured root path joined with the account's profile
-                // name.
-                string pathprofile = CommonCode.luu.chromeProfilePath + @"\" + IIIIIIII111144.TenProfile;
-                CommonCode.stopDequeue.Add("Danh sách tên trùng lập của tài khoản:" + Environment.NewLine + "" + Environment.NewLine + "");
-                chrome = CommonClass.LuuConfig.SetUpChrome(pathprofile, IIIIIIII111144);
+                // The profile folder is the configured root path, the fixed profile segment and the
+                // account's profile name, as the other forms build it.
+                string pathprofile = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+                IIIIIIII111441.IIIIIIII111151.Add("Danh sách tên trùng lập của tài khoản:" + Environment.NewLine + "" + Environment.NewLine + "");
+                chrome = CommonClass.IIIIIIII111451.IIIIIIII111137(pathprofile, IIIIIIII111144);
                 chrome.Navigate("https://chat.zalo.me/");
                 // The fixed wait gives the page time to load before its title is read. Any title
                 // other than "Zalo" takes the failed-login branch.
@@ -140,7 +141,7 @@ namespace ZaloMarketing
                 if (title == "Zalo")
                 {
                     List<QuetTenzaloTinNhan> lsttn = chrome.GetTenTinNhanDaThucHien(IIIIIIII111144.DelayTime);
-                    CommonCode.stopDequeue.Add("Xử lý tênzalo nguồn tin nhắn danh bạ");
+                    IIIIIIII111441.IIIIIIII111151.Add("Xử lý tênzalo nguồn tin nhắn danh bạ");
                     // All new names are inserted in one transaction. On failure it is rolled back,
                     // the error goes only to the console, and the method still goes on to fetch
                     // names and fill the grid.
@@ -151,7 +152,7 @@ namespace ZaloMarketing
                             foreach (var itemTenTam in lsttn)
                             {
                                 TenZaloTrongDanhBa tt = new TenZaloTrongDanhBa();
-                                tt.MaKH = CommonClass.LuuConfig.banquyen.MaKH;
+                                tt.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
                                 tt.IDTaiKhoanZalo = Convert.ToString(IIIIIIII111196.EditValue);
                                 tt.TenZaloDanhBa = itemTenTam.Name;
                                 tt.Tag = itemTenTam.Tag;
@@ -171,12 +172,12 @@ namespace ZaloMarketing
                     this.Invoke(new MethodInvoker(delegate ()
                     {
                         if (chrome != null)
-                            CommonClass.LuuConfig.QuitChrome(IIIIIIII111144.ZaloName);
+                            CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
                     }));
-                    // Names are fetched again through NhatKy.LaycacTenZaloTrongDanhBa for this
+                    // Names are fetched again through IIIIIIII111446.IIIIIIII111256 for this
                     // customer and account instead of being taken from lsttn.
-                    IIIIIIII111143 = NhatKy.LaycacTenZaloTrongDanhBa(CommonClass.LuuConfig.banquyen.MaKH, IIIIIIII111196.EditValue.ToString());
-                    CommonCode.stopDequeue.Add("Lấy lại danh sách từ shop : ");
+                    IIIIIIII111143 = IIIIIIII111446.IIIIIIII111256(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
+                    IIIIIIII111441.IIIIIIII111151.Add("Lấy lại danh sách từ shop : ");
                     Thread.Sleep(300);
                     // Grid rows get IDs from a counter in fetch order, and the delete handler
                     // matches on these IDs. For example, three names get IDs 0, 1 and 2, each
@@ -186,7 +187,7 @@ namespace ZaloMarketing
                     {
                         GuiTinDanhBa_ChiTiet ct = new GuiTinDanhBa_ChiTiet();
                         ct.IDGuiTinDB_ChiTiet = i;
-                        ct.MaKH = CommonClass.LuuConfig.banquyen.MaKH;
+                        ct.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
                         ct.TenKH = item.TenZaloDanhBa;
                         ct.TrangThai = null;
                         ct.Selected = true;
@@ -194,23 +195,23 @@ namespace ZaloMarketing
                         IIIIIIII111207.Add(ct);
                         i++;
                     }
-                    luuDanhBa(IIIIIIII111143);
+                    IIIIIIII111665(IIIIIIII111143);
                 }
                 else
                 {
-                    if (chrome != null) CommonClass.LuuConfig.QuitChrome(IIIIIIII111144.ZaloName);
+                    if (chrome != null) CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
                     MessageBox.Show("Đăng nhập thất bại : " + IIIIIIII111144.ZaloName + "\r\nVui lòng kiểm tra lại.", "Cảnh báo");
                 }
                 // Runs after both the success and the failed-login branch. It rebinds the grid and
                 // focuses the first row before the UI is reset and all rows are selected.
-                changeApartment(0);
+                IIIIIIII111394(0);
                 this.Invoke(new MethodInvoker(delegate ()
                 {
                     IIIIIIII111338.SelectAll();
                     timer2.Stop();
-                    IIIIIIII111421.CloseWaitForm();
-                    IIIIIIII1115274.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                    IIIIIIII1115268.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    splashScreenManager1.CloseWaitForm();
+                    layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    layoutLayDanhSach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     buttonCapNhatBanBe(false);
                 }));
             }
@@ -219,11 +220,11 @@ namespace ZaloMarketing
                 this.Invoke(new MethodInvoker(delegate ()
                 {
                     timer2.Stop();
-                    IIIIIIII111421.CloseWaitForm();
-                    IIIIIIII1115274.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                    IIIIIIII1115268.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    splashScreenManager1.CloseWaitForm();
+                    layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    layoutLayDanhSach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     if (chrome != null)
-                        CommonClass.LuuConfig.QuitChrome(IIIIIIII111144.ZaloName);
+                        CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
                 }));
                 // An error is shown only when its message lacks the first marker text and contains
                 // the second. Every other error ends silently after the cleanup above.
@@ -241,7 +242,7 @@ namespace ZaloMarketing
         /// IDGuiTinDB_ChiTiet is matched against IIIIIIII111207 to collect the items, then the rows
         /// leave the view and the list is replaced without them.
         /// </summary>
-        private void btnDung_Click(object sender, EventArgs e)
+        private void btnXoaChon_Click(object sender, EventArgs e)
         {
             try
             {
@@ -271,16 +272,17 @@ namespace ZaloMarketing
                 }
                 IIIIIIII111338.DeleteSelectedRows();
                 IIIIIIII111338.ClearSelection();
-                // Except builds a new list object, which is why changeApartment assigns DataSource
+                // Except builds a new list object, which is why IIIIIIII111394 assigns DataSource
                 // again.
                 IIIIIIII111207 = (IIIIIIII111207.Except(tam)).ToList();
-                if (!string.IsNullOrEmpty(IIIIIIII111385.Text))
+                if (!string.IsNullOrEmpty(txtMaChienDich.Text))
                 {
                     foreach (var item in tam)
                     {
                         // Each item is saved on its own, so an exception partway leaves the
                         // earlier removals saved and is reported by the catch below.
-                        var itemXoa = IIIIIIII111695.GuiTinDanhBa_ChiTiet.Where(m => m.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault();
+                        var itemXoa = IIIIIIII111695.GuiTinDanhBa_ChiTiet.Where(m => m.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet && m.IDGuiTinDB_DanhMuc == item.IDGuiTinDB_DanhMuc).FirstOrDefault();
+                        if (itemXoa == null) continue;
                         IIIIIIII111695.GuiTinDanhBa_ChiTiet.Remove(itemXoa);
                         IIIIIIII111695.SaveChanges();
                     }
@@ -296,23 +298,23 @@ namespace ZaloMarketing
         /// Colours the status label by its exact text: green, blue or red for three known messages,
         /// black for anything else.
         /// </summary>
-        private void lblThongTinTaiKhoan_TextChanged(object sender, EventArgs e)
+        private void txt_TrangThai_TextChanged(object sender, EventArgs e)
         {
-            if (IIIIIIII111349.Text == "Tải đúng nhóm")
+            if (txt_TrangThai.Text == "Tải đúng nhóm")
             {
-                IIIIIIII111349.ForeColor = Color.Green;
+                txt_TrangThai.ForeColor = Color.Green;
             }
-            else if (IIIIIIII111349.Text == "Tải đã 80%")
+            else if (txt_TrangThai.Text == "Tải đã 80%")
             {
-                IIIIIIII111349.ForeColor = Color.Blue;
+                txt_TrangThai.ForeColor = Color.Blue;
             }
-            else if (IIIIIIII111349.Text == "Chưa vào nhóm")
+            else if (txt_TrangThai.Text == "Chưa vào nhóm")
             {
-                IIIIIIII111349.ForeColor = Color.Red;
+                txt_TrangThai.ForeColor = Color.Red;
             }
             else
             {
-                IIIIIIII111349.ForeColor = Color.Black;
+                txt_TrangThai.ForeColor = Color.Black;
             }
         }
     }

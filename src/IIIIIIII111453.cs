@@ -1,9 +1,9 @@
 /*
  * Shows the current user's unfinished friend-request campaigns in a read-only grid and lets the
- * user leave with one of two outcomes. On construction it loads the campaigns for the user id kept
- * in CommonClass. If none come back, it shows a message and closes its host form. The New Campaign
- * and Exit buttons only set flags in CommonClass.IIIIIIII111142 and close the host form, so the
- * outcome is passed through that shared state.
+ * user leave with one of three outcomes. On construction it loads the campaigns for the user id kept
+ * in CommonClass. If none come back, it shows a message and closes its host form. The New Campaign,
+ * Rerun and Exit buttons only set flags in CommonClass.IIIIIIII111142 and close the host form, so the
+ * outcome is passed through that shared state. Mark done saves the done status and reloads.
  */
 namespace ZaloMarketing
 {
@@ -90,6 +90,9 @@ namespace ZaloMarketing
         }
         private void btnRerunCampaign_Click(object sender, EventArgs e)
         {
+            CommonClass.IIIIIIII111142.IIIIIIII111105 = false;
+            CommonClass.IIIIIIII111142.IIIIIIII111194 = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, "IDKetBanSDT_DanhMuc");
+            ((Form)this.TopLevelControl).Close();
         }
         private void btnNewCampaign_Click(object sender, EventArgs e)
         {
@@ -102,6 +105,12 @@ namespace ZaloMarketing
         }
         private void btnMarkCompleted_Click(object sender, EventArgs e)
         {
+            int id = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, "IDKetBanSDT_DanhMuc");
+            IIIIIIII111703 db = new IIIIIIII111703();
+            db.KetBanSDT_DanhMuc.Find(id).TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
+            db.SaveChanges();
+            this.LoadCampaigns();
+            MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-47-0-97-0-108-0-55-0-120-0-84-0-114-0-86-0-85-0-102-0-119-0-70-0-89-0-100-0-53-0-111-0-106-0-65-0-73-0-74-0-65-0-61-0-61-0"));
         }
 
         /// <summary>

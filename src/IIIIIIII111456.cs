@@ -3,7 +3,7 @@ using AutoModun.Services;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using Excel;
+using ExcelDataReader;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -196,7 +196,7 @@ namespace ZaloMarketing
                 CommonClass.IIIIIIII111451.IIIIIIII111134();
                 return false;
             }
-            else if (!string.IsNullOrEmpty(txtIDCamp.Text)) if (CommonData.IIIIIIII111446.IIIIIIII111297(txtTenChienDich.Text, CommonClass.IIIIIIII111141.IIIIIIII111635)) { MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-88-0-119-0-100-0-108-0-97-0-98-0-72-0-43-0-118-0-103-0-73-0-119-0-112-0-88-0-118-0-84-0-83-0-107-0-113-0-118-0-88-0-75-0-57-0-106-0-109-0-84-0-54-0-82-0-102-0-71-0-113-0-43-0-70-0-57-0-100-0-86-0-101-0-70-0-78-0-108-0-90-0-69-0-86-0-67-0-76-0-81-0-89-0-51-0-77-0-65-0-73-0-67-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0")); return false; }
+            else if (string.IsNullOrEmpty(txtIDCamp.Text)) if (CommonData.IIIIIIII111446.IIIIIIII111297(txtTenChienDich.Text, CommonClass.IIIIIIII111141.IIIIIIII111635)) { MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-88-0-119-0-100-0-108-0-97-0-98-0-72-0-43-0-118-0-103-0-73-0-119-0-112-0-88-0-118-0-84-0-83-0-107-0-113-0-118-0-88-0-75-0-57-0-106-0-109-0-84-0-54-0-82-0-102-0-71-0-113-0-43-0-70-0-57-0-100-0-86-0-101-0-70-0-78-0-108-0-90-0-69-0-86-0-67-0-76-0-81-0-89-0-51-0-77-0-65-0-73-0-67-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0")); return false; }
             if (lkeAccount.Text == CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-108-0-88-0-72-0-119-0-84-0-102-0-108-0-70-0-83-0-69-0-98-0-76-0-71-0-54-0-97-0-57-0-82-0-103-0-75-0-52-0-81-0-61-0-61-0"))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-56-0-114-0-74-0-86-0-88-0-121-0-119-0-108-0-114-0-78-0-121-0-120-0-99-0-82-0-80-0-78-0-68-0-71-0-75-0-76-0-79-0-65-0-87-0-78-0-52-0-68-0-48-0-72-0-55-0-86-0-48-0-115-0-73-0-119-0-85-0-78-0-107-0-54-0-78-0-111-0-81-0-80-0-65-0-86-0-73-0-84-0-85-0-99-0-117-0-113-0-98-0-112-0-100-0-86-0-89-0-66-0-78-0-117-0-98-0-82-0-69-0-83-0-106-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
@@ -320,6 +320,8 @@ namespace ZaloMarketing
         {
             try
             {
+                if (!ValidateInput())
+                    return;
                 this.Text = lkeAccount.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-77-0-104-0-89-0-98-0-70-0-86-0-113-0-121-0-87-0-77-0-68-0-105-0-113-0-122-0-104-0-67-0-84-0-67-0-79-0-112-0-47-0-105-0-85-0-105-0-103-0-110-0-71-0-76-0-90-0-65-0-89-0");
                 if (Convert.ToInt32(txtGioiHan.Text) == 0 || (Convert.ToInt32(txtGioiHan.Text) > groupLinks.Count))
                 {
@@ -329,6 +331,9 @@ namespace ZaloMarketing
                 {
                     progressBar.Properties.Maximum = Convert.ToInt32(txtGioiHan.Text);
                 }
+                thread = new Thread(RunJoinGroups);
+                thread.IsBackground = true;
+                thread.Start();
             }
             catch (Exception ex)
             {
@@ -374,7 +379,7 @@ namespace ZaloMarketing
                         BindGrid(rowHandle);
                         pauseEvent.WaitOne();
                         ThamGiaNhom_ChiTiet ketQua = new ThamGiaNhom_ChiTiet();
-                        ketQua = chrome.IIIIIIII111154(item.LinkNhom, Convert.ToInt32(txtGioiHan.Text), IIIIIIII111347.DelayTime);
+                        ketQua = chrome.IIIIIIII111154(item.LinkNhom, Convert.ToInt32(txtGioiHanThanhVien.Text), IIIIIIII111347.DelayTime);
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().TrangThai = ketQua.TrangThai;
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().TenNhom = ketQua.TenNhom;
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().SoThanhVien = ketQua.SoThanhVien;
@@ -402,7 +407,6 @@ namespace ZaloMarketing
                         {
                             lblTrangThai.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("43-0-108-0-122-0-70-0-114-0-76-0-48-0-86-0-110-0-112-0-112-0-57-0-43-0-122-0-52-0-82-0-86-0-71-0-103-0-118-0-66-0-71-0-106-0-120-0-122-0-111-0-102-0-104-0-69-0-68-0-102-0-118-0");
                         }));
-                        Thread.Sleep(Convert.ToInt16(txtThoiGianNghi.Text) * 1000);
                     }
                 }
 
@@ -443,6 +447,7 @@ namespace ZaloMarketing
         private void btnStop_Click(object sender, EventArgs e)
         {
             MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-108-0-117-0-71-0-77-0-85-0-47-0-97-0-112-0-73-0-100-0-84-0-105-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+            StopRun();
         }
         private void StopRun()
         {
@@ -645,7 +650,7 @@ namespace ZaloMarketing
 
             int maxIDThamGiaNhom_ChiTiet = CommonData.IIIIIIII111446.IIIIIIII111293();
             ThamGiaNhom_ChiTiet chiTiet = new ThamGiaNhom_ChiTiet();
-            chiTiet.IDThamGiaNhom_ChiTiet = maxIDThamGiaNhom_ChiTiet;
+            chiTiet.IDThamGiaNhom_ChiTiet = maxIDThamGiaNhom_ChiTiet + groupLinks.Count + 1;
             chiTiet.LinkNhom = txtLink.Text;
             groupLinks.Add(chiTiet);
             BindGrid(0);

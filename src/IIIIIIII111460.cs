@@ -176,13 +176,13 @@ namespace ZaloMarketing
             }
         }
         /// <summary>
-        /// The register button's only action is this test. When kq_001 equals the value the back
-        /// ends return on success, the handler shows the success message and returns. For any other
-        /// value the click does nothing. It does not call CreateTrialLicense or any CheckLicense or
-        /// RenewLicense method itself.
+        /// The register button checks the input with messages and submits it through
+        /// CreateTrialLicense. It then tests kq_001: when that equals the value the back ends
+        /// return on success, the handler shows the success message and returns.
         /// </summary>
         private void btnRegister_Click(object sender, EventArgs e)
         {
+            if (ValidateInput()) CreateTrialLicense();
             // Uses the same fixed argument that CreateTrialLicense, CheckLicense2 to 6 and the
             // renew methods use to recognise a successful back-end result.
             if (kq_001 == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
@@ -213,8 +213,9 @@ namespace ZaloMarketing
         {
             // Any close of this form ends the application, whether it comes from the title-bar
             // button, Alt+F4 or the Exit button. Hide does not raise FormClosing, so the success
-            // paths that call Hide leave the program running.
-            System.Windows.Forms.Application.Exit();
+            // paths that call Hide leave the program running. A close raised by that exit itself
+            // does not start it again (under Mono it would recurse).
+            if (e.CloseReason != CloseReason.ApplicationExitCall) System.Windows.Forms.Application.Exit();
         }
 
         /// <summary>
@@ -260,17 +261,15 @@ namespace ZaloMarketing
             // in all the check and renew methods.
             newLicense.IIIIIIII111509(true);
             // Back-end choice. An IIIIIIII111591 equal to this fixed value selects
-            // IIIIIIII111439_EZ, an empty value selects IIIIIIII111439_BZ, and anything else,
-            // including null, falls through to IIIIIIII111439. The check methods test a different
-            // fixed value for the second branch. A setting that matches one of those tests and not
-            // the other therefore sends a create and a check to different classes.
+            // IIIIIIII111439_EZ, the second fixed value selects IIIIIIII111439_BZ, and anything
+            // else, including null, falls through to IIIIIIII111439, as in the check methods.
             if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))
             {
                 // IIIIIIII111704 is the create call. The check and renew methods call
                 // IIIIIIII111535 instead.
                 kq_create = CommonClass.IIIIIIII111439_EZ.IIIIIIII111704(newLicense);
             }
-            else if (IIIIIIII111593.IIIIIIII111591 == "")
+            else if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511("72-0-122-0-104-0-117-0-106-0-110-0-116-0-52-0-118-0-50-0-77-0-61-0"))
             {
                 kq_create = CommonClass.IIIIIIII111439_BZ.IIIIIIII111704(newLicense);
             }
@@ -338,8 +337,7 @@ namespace ZaloMarketing
                 // Same IIIIIIII111509(true) step as every other submission.
                 license1.IIIIIIII111509(true);
 
-                // The first branch uses the same fixed value as CreateTrialLicense. The BZ branch
-                // below tests its own fixed value instead of an empty string.
+                // Both branches use the same fixed values as CreateTrialLicense.
                 if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))
                 {
                     // IIIIIIII111535 returns the result string that the test below compares.

@@ -2,7 +2,7 @@
  * Saves a messaging campaign, its recipient rows and, for the second campaign type, an alternate
  * message set through the IIIIIIII111703 context, then reloads the recipients and reselects them
  * in the grid. OnAdd creates all of these records from the form fields. IIIIIIII111341 writes the
- * edited fields back to the record whose id is in IIIIIIII111385. The fields IIIIIIII111207 (every
+ * edited fields back to the record whose id is in txtMaChienDich. The fields IIIIIIII111207 (every
  * recipient row) and IIIIIIII111388 (the selected subset) are shared, and IIIIIIII111378 rebuilds
  * the selected subset from the grid, so it must run before anything reads it. IIIIIIII111389
  * checks the daily limit before a resend, and UI updates go through Invoke so these methods can
@@ -30,11 +30,6 @@ namespace ZaloMarketing
     public partial class IIIIIIII111461 : Form
     {
         /// <summary>
-        /// Recipient rows bound to the grid; OnAdd replaces this list with the rows read back from
-        /// the database after saving.
-        /// </summary>
-        List<GuiTinDanhBa_ChiTiet> IIIIIIII111207;
-        /// <summary>
         /// Context instance; each save step creates a fresh one, so entities from an earlier step
         /// are not tracked by the next.
         /// </summary>
@@ -48,10 +43,6 @@ namespace ZaloMarketing
         /// Rows of IIIIIIII111207 that are selected in the grid, rebuilt by IIIIIIII111378.
         /// </summary>
         List<GuiTinDanhBa_ChiTiet> IIIIIIII111388;
-        /// <summary>
-        /// Media link written to LinkMediaFileV2 by both the add and the update path.
-        /// </summary>
-        string IIIIIIII111399;
 
         /// <summary>
         /// Creates the campaign from the form, then its recipient rows, then for combo index 1 its
@@ -69,26 +60,26 @@ namespace ZaloMarketing
                 // which reaches the outer catch before anything is saved, with the id still 0.
                 GuiTinDanhBa_DanhMuc danhMuc = new GuiTinDanhBa_DanhMuc()
                 {
-                    TenChienDich = IIIIIIII111199.Text,
+                    TenChienDich = txtTenChienDich.Text,
                     IDTaiKhoanZalo = Convert.ToInt32(IIIIIIII111196.EditValue),
                     ZaloName = IIIIIIII111196.Text,
                     MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
-                    NoiDungGui = IIIIIIII111200.Text,
+                    NoiDungGui = txtNoiDung.Text,
                     TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"),
-                    ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text),
-                    TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text),
-                    ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text),
-                    GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text),
+                    ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianGiuaHaiLan.Text),
+                    TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text),
+                    ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text),
+                    GioiHanGuiTin = Convert.ToInt32(txtGioiHanGui.Text),
                     LinkMediaFileV2 = IIIIIIII111399,
-                    isOpenBrowser = IIIIIIII111206.Checked,
+                    isOpenBrowser = chkHienThiWebGuiTin.Checked,
                     NgayTao = DateTime.Now,
-                    KhongGuiToi = IIIIIIII111660.Checked
+                    KhongGuiToi = chkKhongGuiBuoiToi.Checked
                 };
-                // Combo index 0 maps to CampType "1"; any other index, including -1 when nothing
-                // is chosen, maps to "2".
-                if (IIIIIIII111370.SelectedIndex == 0)
+                // Combo index 0 maps to the one-text CampType value that reopening tests for; any
+                // other index, including -1 when nothing is chosen, maps to "2".
+                if (chkLoaiChienDich.SelectedIndex == 0)
                 {
-                    danhMuc.CampType = "1";
+                    danhMuc.CampType = CommonClass.IIIIIIII111451.IIIIIIII111511("99-0-57-0-120-0-122-0-47-0-101-0-108-0-120-0-103-0-119-0-103-0-61-0");
                 }
                 else
                 {
@@ -97,12 +88,12 @@ namespace ZaloMarketing
                 IIIIIIII111695.GuiTinDanhBa_DanhMuc.Add(danhMuc);
                 IIIIIIII111695.SaveChanges();
                 // The campaign id is read back through IIIIIIII111446.IIIIIIII111257 after the
-                // save, not taken from danhMuc, and is shown in IIIIIIII111385, which
+                // save, not taken from danhMuc, and is shown in txtMaChienDich, which
                 // IIIIIIII111341 later parses.
                 IIIIIIII111379 = IIIIIIII111446.IIIIIIII111257();
                 Invoke(new MethodInvoker(() =>
                 {
-                    IIIIIIII111385.Text = IIIIIIII111379.ToString();
+                    txtMaChienDich.Text = IIIIIIII111379.ToString();
                 }));
                 List<GuiTinDanhBa_ChiTiet> savedItems;
                 try
@@ -149,18 +140,18 @@ namespace ZaloMarketing
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("66-0-85-0-89-0-84-0-119-0-72-0-84-0-52-0-100-0-111-0-65-0-70-0-51-0-90-0-48-0-121-0-81-0-104-0-48-0-74-0-76-0-77-0-110-0-83-0-117-0-97-0-54-0-106-0-115-0-109-0-121-0-49-0-56-0-113-0-65-0-100-0-107-0-75-0-69-0-75-0-109-0-102-0-107-0-61-0") + ex.ToString());
                 }
                 // Only combo index 1 stores a message set: four texts plus the ThoiGian number.
-                if (IIIIIIII111370.SelectedIndex == 1)
+                if (chkLoaiChienDich.SelectedIndex == 1)
                 {
                     IIIIIIII111695 = new IIIIIIII111703();
                     GuiTinDanhBa_NoiDung noiDung = new GuiTinDanhBa_NoiDung()
                     {
                         IDGuiTinDB_DanhMuc = IIIIIIII111379,
                         MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
-                        IIIIIIII111372 = IIIIIIII1112001.Text,
-                        IIIIIIII111373 = IIIIIIII1112002.Text,
-                        IIIIIIII111374 = IIIIIIII1112003.Text,
-                        IIIIIIII111375 = IIIIIIII1112004.Text,
-                        ThoiGian = Convert.ToInt32(IIIIIIII111371.Text)
+                        IIIIIIII111372 = txtNoiDung1.Text,
+                        IIIIIIII111373 = txtNoiDung2.Text,
+                        IIIIIIII111374 = txtNoiDung3.Text,
+                        IIIIIIII111375 = txtNoiDung4.Text,
+                        ThoiGian = Convert.ToInt32(txtThoiGianGiuaCacNoiDung.Text)
                     };
                     IIIIIIII111695.GuiTinDanhBa_NoiDung.Add(noiDung);
                     IIIIIIII111695.SaveChanges();
@@ -198,16 +189,16 @@ namespace ZaloMarketing
                     IIIIIIII111446.IIIIIIII111316(IIIIIIII111379);
                     Invoke(new MethodInvoker(() =>
                     {
-                        IIIIIIII111385.Text = "";
+                        txtMaChienDich.Text = "";
                     }));
-                    IIIIIIII111397();
+                    StopSending();
                 }
                 catch { }
             }
         }
 
         /// <summary>
-        /// Updates the campaign whose id is in IIIIIIII111385, rebuilds the selected list, marks
+        /// Updates the campaign whose id is in txtMaChienDich, rebuilds the selected list, marks
         /// those rows on a background thread and, for combo index 1, updates the message set. A
         /// non-numeric id box throws, and the only result is the message shown. If no campaign has
         /// that id, the field update is skipped but the remaining steps still run.
@@ -218,22 +209,22 @@ namespace ZaloMarketing
             {
                 IIIIIIII111695 = new IIIIIIII111703();
 
-                int id = Convert.ToInt32(IIIIIIII111385.Text);
+                int id = Convert.ToInt32(txtMaChienDich.Text);
                 var checkExist = IIIIIIII111695.GuiTinDanhBa_DanhMuc.Where(t => t.IDGuiTinDB_DanhMuc == id).FirstOrDefault();
                 if (checkExist != null)
                 {
-                    checkExist.TenChienDich = IIIIIIII111199.Text;
-                    checkExist.NoiDungGui = IIIIIIII111200.Text;
+                    checkExist.TenChienDich = txtTenChienDich.Text;
+                    checkExist.NoiDungGui = txtNoiDung.Text;
                     checkExist.LinkMediaFileV2 = IIIIIIII111399;
-                    checkExist.ThoiGianNghi2LanGui = Convert.ToInt32(IIIIIIII111369.Text);
-                    checkExist.TamNghiKhiGuiDuoc = Convert.ToInt32(IIIIIIII111203.Text);
-                    checkExist.ThoiGianTamNghi = Convert.ToInt32(IIIIIIII111204.Text);
-                    checkExist.GioiHanGuiTin = Convert.ToInt32(IIIIIIII111368.Text);
-                    checkExist.isOpenBrowser = IIIIIIII111206.Checked;
-                    checkExist.KhongGuiToi = IIIIIIII111660.Checked;
-                    if (IIIIIIII111370.SelectedIndex == 0)
+                    checkExist.ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianGiuaHaiLan.Text);
+                    checkExist.TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text);
+                    checkExist.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text);
+                    checkExist.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGui.Text);
+                    checkExist.isOpenBrowser = chkHienThiWebGuiTin.Checked;
+                    checkExist.KhongGuiToi = chkKhongGuiBuoiToi.Checked;
+                    if (chkLoaiChienDich.SelectedIndex == 0)
                     {
-                        checkExist.CampType = "1";
+                        checkExist.CampType = CommonClass.IIIIIIII111451.IIIIIIII111511("99-0-57-0-120-0-122-0-47-0-101-0-108-0-120-0-103-0-119-0-103-0-61-0");
                     }
                     else
                     {
@@ -254,17 +245,17 @@ namespace ZaloMarketing
                 thread.IsBackground = true;
                 thread.Start();
 
-                if (IIIIIIII111370.SelectedIndex == 1)
+                if (chkLoaiChienDich.SelectedIndex == 1)
                 {
                     IIIIIIII111695 = new IIIIIIII111703();
                     // The message set is fetched through IIIIIIII111446.IIIIIIII111290 and
                     // attached to the fresh context as Modified.
-                    var noiDung = IIIIIIII111446.IIIIIIII111290(Convert.ToInt32(IIIIIIII111385.Text));
-                    noiDung.IIIIIIII111372 = IIIIIIII1112001.Text;
-                    noiDung.IIIIIIII111373 = IIIIIIII1112002.Text;
-                    noiDung.IIIIIIII111374 = IIIIIIII1112003.Text;
-                    noiDung.IIIIIIII111375 = IIIIIIII1112004.Text;
-                    noiDung.ThoiGian = Convert.ToInt32(IIIIIIII111371.Text);
+                    var noiDung = IIIIIIII111446.IIIIIIII111290(Convert.ToInt32(txtMaChienDich.Text));
+                    noiDung.IIIIIIII111372 = txtNoiDung1.Text;
+                    noiDung.IIIIIIII111373 = txtNoiDung2.Text;
+                    noiDung.IIIIIIII111374 = txtNoiDung3.Text;
+                    noiDung.IIIIIIII111375 = txtNoiDung4.Text;
+                    noiDung.ThoiGian = Convert.ToInt32(txtThoiGianGiuaCacNoiDung.Text);
                     IIIIIIII111695.Entry(noiDung).State = System.Data.Entity.EntityState.Modified;
                     IIIIIIII111695.SaveChanges();
                 }
@@ -288,48 +279,53 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Enables or disables the editing controls together, and IIIIIIII111384 takes the opposite
+        /// Enables or disables the editing controls together, and btnKetThuc takes the opposite
         /// state. The account picker IIIIIIII111196 is disabled whenever a campaign id is shown and
-        /// is never re-enabled here. With b false, layout item IIIIIIII1115283 is shown with the
+        /// is never re-enabled here. With b false, layout item layoutLuuYChrome is shown with the
         /// registration notice; otherwise it is hidden.
         /// </summary>
         private void IIIIIIII111344(bool b)
         {
             Invoke(new MethodInvoker(() =>
             {
-                IIIIIIII111368.Enabled = b;
-                IIIIIIII111200.Enabled = b;
-                IIIIIIII111203.Enabled = b;
-                IIIIIIII111199.Enabled = b;
-                IIIIIIII111369.Enabled = b;
-                IIIIIIII111204.Enabled = b;
-                IIIIIIII111345.Enabled = b;
-                IIIIIIII111384.Enabled = !b;
-                IIIIIIII111383.Enabled = b;
+                txtGioiHanGui.Enabled = b;
+                txtNoiDung.Enabled = b;
+                txtSoTinTamDung.Enabled = b;
+                txtTenChienDich.Enabled = b;
+                txtThoiGianGiuaHaiLan.Enabled = b;
+                txtThoiGianNghi.Enabled = b;
+                btnBatDau.Enabled = b;
+                btnKetThuc.Enabled = !b;
+                btnTaiFile.Enabled = b;
                 btnNhapCapNhatBanBe.Enabled = b;
-                IIIIIIII111411.Enabled = b;
-                IIIIIIII111206.Enabled = b;
-                IIIIIIII111660.Enabled = b;
-                if (!string.IsNullOrEmpty(IIIIIIII111385.Text))
+                btnXoaChon.Enabled = b;
+                chkHienThiWebGuiTin.Enabled = b;
+                chkKhongGuiBuoiToi.Enabled = b;
+                if (!string.IsNullOrEmpty(txtMaChienDich.Text))
                 {
                     IIIIIIII111196.Enabled = false;
                 }
                 if (!b)
                 {
-                    IIIIIIII1115283.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                    IIIIIIII111386.Text = "Bạn Cần Đăng Ký Sử Dụng Để Sử Dụng Được Chức Năng Này. Liên Hệ Số Điện Thoại: " + IIIIIIII111593.IIIIIIII111591 + " Để Đăng Ký";
+                    layoutLuuYChrome.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                    lb_XungHo.Text = "Bạn Cần Đăng Ký Sử Dụng Để Sử Dụng Được Chức Năng Này. Liên Hệ Số Điện Thoại: " + IIIIIIII111593.IIIIIIII111591 + " Để Đăng Ký";
                 }
                 else
                 {
-                    IIIIIIII1115283.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                    layoutLuuYChrome.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 }
             }));
         }
 
-        private void IIIIIIII111345_Click(object sender, EventArgs e)
+        private void btnBatDau_Click(object sender, EventArgs e)
         {
             try
             {
+                IIIIIIII111513 = new Thread(LoadDataTemp);
+                IIIIIIII111513.IsBackground = true;
+                IIIIIIII111513.Start();
+                layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                timer2.Start();
             }
             catch (Exception ex)
             {
@@ -338,13 +334,13 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Writes the status text to IIIIIIII111349 on the UI thread.
+        /// Writes the status text to txt_TrangThai on the UI thread.
         /// </summary>
         private void IIIIIIII111212(string status)
         {
             Invoke(new MethodInvoker(() =>
             {
-                IIIIIIII111349.Text = status;
+                txt_TrangThai.Text = status;
             }));
         }
 
@@ -398,7 +394,7 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Returns false when the count of rows with any non-empty status reaches the limit in
-        /// IIIIIIII111368; for example, a limit of 50 with 50 such rows blocks the resend.
+        /// txtGioiHanGui; for example, a limit of 50 with 50 such rows blocks the resend.
         /// Otherwise, if any row has status "Thành công", the user is asked whether to reset. Yes
         /// clears the status on rows marked "Thành công" or "Failed" and refreshes the grid, and
         /// the method returns true in every other case, including when the user answers No.
@@ -421,7 +417,7 @@ namespace ZaloMarketing
             }
             // Convert.ToInt32 throws on non-numeric limit text, and nothing in this method catches
             // it.
-            if (count >= Convert.ToInt32(IIIIIIII111368.Text))
+            if (count >= Convert.ToInt32(txtGioiHanGui.Text))
             {
                 MessageBox.Show("Số Lượng Bạn Bè Đã Gửi Tin Hôm Nay Đã Vượt Mức Giới Hạn Được Thiết Lập Hàng Ngày, Chiến Dịch Này Sẽ Chờ Đến Ngày Mai Để Thực Hiện. Vui Lòng Tạo Mới Chiến Dịch", "Thông Báo");
                 return false;
@@ -443,7 +439,7 @@ namespace ZaloMarketing
                     }
                     Invoke(new MethodInvoker(() =>
                     {
-                        IIIIIIII111337.Refresh();
+                        gcDanhSach.Refresh();
                         IIIIIIII111338.RefreshData();
                     }));
                 }

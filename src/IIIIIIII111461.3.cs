@@ -3,7 +3,7 @@
  * account, and IIIIIIII111207 is rebuilt from IIIIIIII111446 with one selected row per contact.
  * The grid selection can then be narrowed to one tag through luChonTag. Attachments are kept in
  * three matching forms: the path list IIIIIIII111674, the joined string IIIIIIII111399 and the
- * file names shown in IIIIIIII111367. The radio group IIIIIIII111370 switches between one content
+ * file names shown in txtFileDinhKem. The radio group chkLoaiChienDich switches between one content
  * editor and four part editors. The stop, refresh and close handlers share chrome, IIIIIIII111144,
  * the worker threads and the timers, while timer2 copies a shared log list into mmProcess.
  */
@@ -35,11 +35,11 @@ namespace ZaloMarketing
 {
     public partial class IIIIIIII111461 : Form
     {
-        private void btnConfirm_Click(object sender, EventArgs e)
+        private void btnKetThuc_Click(object sender, EventArgs e)
         {
             if (MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114-0-101-0-77-0-66-0-75-0-52-0-98-0-103-0-99-0-116-0-75-0-112-0-102-0-103-0-76-0-87-0-104-0-110-0-52-0-107-0-101-0-106-0-49-0-120-0-56-0-116-0-97-0-115-0-52-0-109-0-117-0-55-0-83-0-104-0-75-0-119-0-111-0-120-0-101-0-121-0-69-0-72-0-84-0-67-0-110-0-77-0-81-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
-
+                StopSending();
             }
         }
         /// <summary>
@@ -61,13 +61,13 @@ namespace ZaloMarketing
                 Invoke((MethodInvoker)delegate
                 {
                     Text = IIIIIIII111196.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-121-0-111-0-79-0-57-0-43-0-85-0-110-0-56-0-98-0-98-0-116-0-71-0-102-0-71-0-108-0-79-0-47-0-66-0-82-0-101-0-113-0-102-0-52-0-90-0-83-0-82-0-105-0-72-0-48-0-90-0-51-0-99-0-61-0");
-                    IIIIIIII111349.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
+                    txt_TrangThai.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
                 });
                 // IIIIIIII111138 is called only when a browser object exists, so stopping before
                 // any browser was opened skips this step.
                 if (chrome != null)
                     CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName); 
-                IIIIIIII111358.Stop();
+                timer.Stop();
                 IIIIIIII111513.Abort();
             }
             catch (Exception ex)
@@ -79,10 +79,10 @@ namespace ZaloMarketing
             }
         }
         /// <summary>
-        /// Turns on multi-select for the shared dialog and sets its title; btnChonFile sets
+        /// Turns on multi-select for the shared dialog and sets its title; btnTaiFile sets
         /// Multiselect again before every use.
         /// </summary>
-        private void InitOpenFileDialog()
+        private void IIIIIIII111400()
         {
             IIIIIIII111504.Multiselect = true; 
             IIIIIIII111504.Title = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-86-0-84-0-83-0-90-0-47-0-113-0-84-0-55-0-81-0-116-0-57-0-112-0-116-0-54-0-71-0-73-0-102-0-56-0-53-0-65-0-57-0-89-0-112-0-88-0-103-0-77-0-47-0-74-0-84-0-119-0-101-0-101-0-119-0-110-0-97-0-57-0-67-0-82-0-68-0-100-0-116-0-83-0-52-0-87-0-110-0-104-0-104-0-51-0-100-0-101-0-52-0-99-0-119-0-61-0-61-0");
@@ -91,7 +91,7 @@ namespace ZaloMarketing
         /// Clearing FileName stops the previous choice from being offered again, and
         /// RestoreDirectory puts the process's current directory back after the dialog closes.
         /// </summary>
-        private void btnChonFile_Click(object sender, EventArgs e)
+        private void btnTaiFile_Click(object sender, EventArgs e)
         {
             IIIIIIII111504.FileName = null;
             IIIIIIII111504.RestoreDirectory = true;
@@ -100,7 +100,7 @@ namespace ZaloMarketing
             // replaces the old list rather than adding to it.
             if (IIIIIIII111504.ShowDialog() == DialogResult.OK)
             {
-                IIIIIIII111367.Text = null;
+                txtFileDinhKem.Text = null;
                 IIIIIIII111399 = null;
                 IIIIIIII111674.Clear();
                 IIIIIIII111674.AddRange(IIIIIIII111504.FileNames);
@@ -120,7 +120,7 @@ namespace ZaloMarketing
                 }
                 // Only file names are shown, while IIIIIIII111399 and IIIIIIII111674 keep the full
                 // paths.
-                IIIIIIII111367.Text = ConvertListPath2String(IIIIIIII111399);
+                txtFileDinhKem.Text = ConvertListPath2String(IIIIIIII111399);
             }
         }
 
@@ -158,7 +158,7 @@ namespace ZaloMarketing
         /// including the one raised when btnRefesh sets EditValue to null and re-enters this
         /// handler, at which point EditValue.ToString() fails.
         /// </summary>
-        private void luTaiKhoan_EditValueChanged(object sender, EventArgs e)
+        private void luTaiKhoanZalo_EditValueChanged(object sender, EventArgs e)
         {
             try
             {
@@ -201,7 +201,7 @@ namespace ZaloMarketing
         /// Blocks every typed character except control keys such as Backspace, digits and '.'. With
         /// this rule "1.5" can be typed but "1,5" cannot.
         /// </summary>
-        private void txtInput1_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtGioiHanGui_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
             {
@@ -209,9 +209,9 @@ namespace ZaloMarketing
             }
         }
         /// <summary>
-        /// Applies the same digits-and-dot filter as txtInput1_KeyPress.
+        /// Applies the same digits-and-dot filter as txtGioiHanGui_KeyPress.
         /// </summary>
-        private void txtInput2_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtThoiGianNghi_KeyPress(object sender, KeyPressEventArgs e)
         { 
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
             {
@@ -219,9 +219,9 @@ namespace ZaloMarketing
             } 
         }
         /// <summary>
-        /// Applies the same digits-and-dot filter as txtInput1_KeyPress.
+        /// Applies the same digits-and-dot filter as txtGioiHanGui_KeyPress.
         /// </summary>
-        private void txtInput3_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtSoTinTamDung_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
             {
@@ -229,9 +229,9 @@ namespace ZaloMarketing
             }
         }
         /// <summary>
-        /// Applies the same digits-and-dot filter as txtInput1_KeyPress.
+        /// Applies the same digits-and-dot filter as txtGioiHanGui_KeyPress.
         /// </summary>
-        private void txtInput4_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtThoiGianGiuaHaiLan_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
             {
@@ -241,7 +241,7 @@ namespace ZaloMarketing
         /// <summary>
         /// Applies the same digits-and-dot filter to this box as the four input boxes above.
         /// </summary>
-        private void txtFilePath_KeyPress(object sender, KeyPressEventArgs e)
+        private void txtFileDinhKem_KeyPress(object sender, KeyPressEventArgs e)
         {
             if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && (e.KeyChar != '.'))
             {
@@ -253,7 +253,7 @@ namespace ZaloMarketing
         /// The cleanup runs on a new thread so closing the form does not wait for it. Every error
         /// is swallowed, both inside that thread and when it is started.
         /// </summary>
-        private void GuiChienDich_FormClosing(object sender, FormClosingEventArgs e)
+        private void GuiTinNhan_FormClosing(object sender, FormClosingEventArgs e)
         {
             try
             {
@@ -287,15 +287,15 @@ namespace ZaloMarketing
         /// Index 1 shows the four-part editors and hides layoutControlItem9, while index 0 does the
         /// reverse. Any other index changes nothing.
         /// </summary>
-        private void chkKieuNoiDung_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void chkLoaiChienDich_SelectedIndexChanged_1(object sender, EventArgs e)
         {
-            if (this.IIIIIIII111370.SelectedIndex == 1)
+            if (this.chkLoaiChienDich.SelectedIndex == 1)
             {
                 this.layoutControlItem9.Visibility = LayoutVisibility.Never;
                 EnableLayout(true);
             }
 
-            if (this.IIIIIIII111370.SelectedIndex == 0)
+            if (this.chkLoaiChienDich.SelectedIndex == 0)
             {
                 this.layoutControlItem9.Visibility = LayoutVisibility.Always;
                 EnableLayout(false);
@@ -303,42 +303,42 @@ namespace ZaloMarketing
         }
         /// <summary>
         /// Keeps the two editor sets mutually exclusive: true shows the four part items and the
-        /// delay item and hides IIIIIIII1115253 and IIIIIIII1115252, and false does the opposite.
+        /// delay item and hides layoutSoKyTu and layoutKyTu, and false does the opposite.
         /// </summary>
         void EnableLayout(bool b)
         {
             if (b == true)
             {
-                this.layoutIIIIIIII111372.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                this.layoutIIIIIIII111373.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                this.layoutIIIIIIII111374.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                this.layoutIIIIIIII111375.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutNoiDung1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutNoiDung2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutNoiDung3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutNoiDung4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 this.layoutThoiGianGiuaCacNoiDung.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
 
-                this.IIIIIIII1115253.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                this.IIIIIIII1115252.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutSoKyTu.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutKyTu.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
             else
             {
-                this.layoutIIIIIIII111372.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                this.layoutIIIIIIII111373.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                this.layoutIIIIIIII111374.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-                this.layoutIIIIIIII111375.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutNoiDung1.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutNoiDung2.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutNoiDung3.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                this.layoutNoiDung4.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                 this.layoutThoiGianGiuaCacNoiDung.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
-                this.IIIIIIII1115253.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
-                this.IIIIIIII1115252.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutSoKyTu.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                this.layoutKyTu.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             }
         }
         /// <summary>
-        /// Recounts the characters in IIIIIIII111200 each time a key is released. A 12-character
+        /// Recounts the characters in txtNoiDung each time a key is released. A 12-character
         /// text shows "12" followed by the fixed suffix.
         /// </summary>
-        private void mmNoiDung_KeyUp(object sender, KeyEventArgs e)
+        private void txtNoiDung_KeyUp(object sender, KeyEventArgs e)
         {
             try
             {
-                int size = IIIIIIII111200.Text.Length;
+                int size = txtNoiDung.Text.Length;
                 lblKyTu.Text = size + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-50-0-99-0-115-0-90-0-72-0-53-0-43-0-98-0-100-0-65-0-61-0");
             }
             catch
@@ -350,16 +350,16 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Counts IIIIIIII111393 down by one per tick and shows it. Once the value is zero or
-        /// below, IIIIIIII111358 is stopped.
+        /// below, timer is stopped.
         /// </summary>
-        private void timerDemNguoc_Tick(object sender, EventArgs e)
+        private void timer_Tick(object sender, EventArgs e)
         {
             IIIIIIII111393--;
             this.Invoke((Action)(() => 
             lblDemNguoc.Text = IIIIIIII111393.ToString() + CommonClass.IIIIIIII111451.IIIIIIII111511("57-0-53-0-120-0-122-0-114-0-110-0-77-0-55-0-105-0-68-0-111-0-61-0")));
             if (IIIIIIII111393 <= 0)
             {
-                IIIIIIII111358.Stop();
+                timer.Stop();
             }
         }
 
@@ -423,15 +423,15 @@ namespace ZaloMarketing
         /// </summary>
         private void btnCheckSpin_Click(object sender, EventArgs e)
         {
-            if (IIIIIIII111370.SelectedIndex == 0)
+            if (chkLoaiChienDich.SelectedIndex == 0)
             {
-                CommonClass.IIIIIIII111451.IIIIIIII111351 = IIIIIIII111200.Text;
+                CommonClass.IIIIIIII111451.IIIIIIII111351 = txtNoiDung.Text;
                 IIIIIIII111467 checkSpin = new IIIIIIII111467();
                 checkSpin.Show();
             }
             else
             {
-                var text = this.IIIIIIII1112001.Text + Environment.NewLine + this.IIIIIIII1112002.Text + Environment.NewLine + this.IIIIIIII1112003.Text + Environment.NewLine + this.IIIIIIII1112004.Text;
+                var text = this.txtNoiDung1.Text + Environment.NewLine + this.txtNoiDung2.Text + Environment.NewLine + this.txtNoiDung3.Text + Environment.NewLine + this.txtNoiDung4.Text;
                 CommonClass.IIIIIIII111451.IIIIIIII111351 = text;
                 IIIIIIII111467 checkSpin = new IIIIIIII111467();
                 checkSpin.Show();
@@ -462,7 +462,7 @@ namespace ZaloMarketing
             buttonCapNhatBanBe(false);
             try
             {
-                // Setting EditValue to null raises luTaiKhoan_EditValueChanged again, and any
+                // Setting EditValue to null raises luTaiKhoanZalo_EditValueChanged again, and any
                 // exception from that is caught here.
                 this.IIIIIIII111196.EditValue = null;
             }
@@ -479,7 +479,7 @@ namespace ZaloMarketing
         /// </summary>
         private void btnXoaFile_Click(object sender, EventArgs e)
         {
-            IIIIIIII111367.Text = null;
+            txtFileDinhKem.Text = null;
             IIIIIIII111399 = null;
             IIIIIIII111674.Clear();
         }
@@ -495,7 +495,7 @@ namespace ZaloMarketing
             int tongSoTag = 0;
             if (!luChonTag.Text.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("119-0-66-0-103-0-102-0-110-0-119-0-105-0-47-0-116-0-109-0-65-0-43-0-120-0-50-0-76-0-106-0-110-0-50-0-83-0-110-0-53-0-65-0-61-0-61-0")))
             {
-                IIIIIIII1115268.Visibility = LayoutVisibility.Always;
+                layoutLayDanhSach.Visibility = LayoutVisibility.Always;
                 IIIIIIII111338.ClearSelection();
                 string tagSelect = luChonTag.Text;
                 foreach (var item in IIIIIIII111207)
@@ -512,11 +512,11 @@ namespace ZaloMarketing
                 // When the fixed text is already present, everything from the first '|' on is
                 // dropped and the rest trimmed before the suffix and new tag are appended.
                 // Choosing tags one after another therefore does not stack suffixes.
-                if (IIIIIIII111199.Text.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
+                if (txtTenChienDich.Text.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
                 {
-                    IIIIIIII111199.Text = IIIIIIII111199.Text.Split('|')[0].Trim();
+                    txtTenChienDich.Text = txtTenChienDich.Text.Split('|')[0].Trim();
                 }
-                IIIIIIII111199.Text += CommonClass.IIIIIIII111451.IIIIIIII111511("104-0-108-0-65-0-110-0-55-0-113-0-49-0-47-0-111-0-120-0-52-0-61-0") + tagSelect;
+                txtTenChienDich.Text += CommonClass.IIIIIIII111451.IIIIIIII111511("104-0-108-0-65-0-110-0-55-0-113-0-49-0-47-0-111-0-120-0-52-0-61-0") + tagSelect;
             }
             else
             {

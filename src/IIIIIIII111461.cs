@@ -30,7 +30,6 @@ using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
 using ZaloMarketing.CommonClass;
-using ZaloMarketing.ObjectModal;
 
 namespace ZaloMarketing
 {
@@ -47,7 +46,6 @@ namespace ZaloMarketing
 
         private TaiKhoanZalo IIIIIIII111144;
         private IIIIIIII111447 chrome;
-        private IIIIIIII111703 IIIIIIII111695;
         /// <summary>
         /// Id of the campaign this form was opened for. It stays 0 for a new campaign and is copied
         /// from the shared id in Load.
@@ -55,146 +53,24 @@ namespace ZaloMarketing
         private int localIDCAM = 0;
         Thread IIIIIIII111513;
 
-        int IIIIIIII111214 = 0;
+        int sendCounter = 0;
 
         List<string> IIIIIIII111674 = new List<string>();
 
-        private int IIIIIIII111379;
 
-        private int IIIIIIII111403;
-        private List<GuiTinDanhBa_ChiTiet> IIIIIIII111388;
+        private int SelectedCount;
         Thread threadDanhBa;
         private int IIIIIIII111393;
         /// <summary>
-        /// Media path string exactly as stored on the campaign (LinkMediaFileV2). IIIIIIII111367
+        /// Media path string exactly as stored on the campaign (LinkMediaFileV2). txtFileDinhKem
         /// shows it converted by ConvertListPath2String. It is null when the campaign has no media.
         /// </summary>
         private string IIIIIIII111399 = null;
         int logCount = 0;
 
-        private SplitContainerControl splitContainerControl1;
-        private LayoutControl layoutControl1;
-        private LayoutControlGroup Root;
-        private LayoutControl layoutControl2;
-        private LayoutControlGroup layoutControlGroup1;
-        private GroupControl IIIIIIII111657;
-        private LayoutControl layoutControl3;
         private LookUpEdit IIIIIIII111196;
-        private LayoutControlGroup layoutControlGroup2;
-        private LayoutControlItem IIIIIIII111525;
-        private EmptySpaceItem emptySpaceItem2;
-        private GridControl IIIIIIII111337;
         private GridView IIIIIIII111338;
-        private LayoutControlItem IIIIIIII111527;
-        private LayoutControlItem IIIIIIII111528;
-        private SimpleButton IIIIIIII111411;
-        private SimpleButton btnNhapCapNhatBanBe;
-        private LayoutControlItem layoutControlItem5;
-        private LayoutControlItem layoutControlItem6;
         private OpenFileDialog IIIIIIII111504;
-        private SimpleButton IIIIIIII111383;
-        private TextEdit IIIIIIII111367;
-        private MemoEdit IIIIIIII111200;
-        private LayoutControlItem layoutControlItem9;
-        private EmptySpaceItem emptySpaceItem1;
-        private LayoutControlItem IIIIIIII1115250;
-        private LayoutControlItem IIIIIIII111524;
-        private SimpleButton IIIIIIII111384;
-        private SimpleButton IIIIIIII111345;
-        private TextEdit IIIIIIII111204;
-        private TextEdit IIIIIIII111203;
-        private TextEdit IIIIIIII111369;
-        private LayoutControlItem IIIIIIII1115255;
-        private LayoutControlItem IIIIIIII1115256;
-        private LayoutControlItem IIIIIIII1115257;
-        private LayoutControlItem IIIIIIII1115258;
-        private EmptySpaceItem emptySpaceItem4;
-        private LayoutControlItem IIIIIIII1115259;
-        private EmptySpaceItem emptySpaceItem5;
-        private TextEdit IIIIIIII111199;
-        private LayoutControlItem layoutControlItem7;
-        private LabelControl IIIIIIII111529;
-        private LabelControl lblKyTu;
-        private LayoutControlItem IIIIIIII1115252;
-        private EmptySpaceItem emptySpaceItem7;
-        private LayoutControlItem IIIIIIII1115253;
-        private TextEdit IIIIIIII111385;
-        private LayoutControlItem IIIIIIII1115254;
-        private GridColumn IDGuiTinDB_ChiTiet;
-        private GridColumn TenKH;
-        private GridColumn TrangThai;
-        private LabelControl IIIIIIII111349;
-        private LabelControl IIIIIIII111523;
-        private LayoutControlItem layoutControlItem8;
-        private LayoutControlItem IIIIIIII1115260;
-        private TextEdit IIIIIIII111368;
-        private LayoutControlItem IIIIIIII1115261;
-        private ProgressBarControl IIIIIIII111390;
-        private LayoutControlItem IIIIIIII111526;
-        private CheckEdit IIIIIIII111206;
-        private LayoutControlItem IIIIIIII1115262;
-        private LabelControl IIIIIIII111576;
-        private LabelControl IIIIIIII111404;
-        private LabelControl IIIIIIII111391;
-        private LayoutControlItem IIIIIIII1115263;
-        private LayoutControlItem IIIIIIII1115265;
-        private LayoutControlItem IIIIIIII1115264;
-        private LabelControl IIIIIIII111530;
-        private LayoutControlItem IIIIIIII1115266;
-        private CheckedListBoxControl IIIIIIII111370;
-        private LayoutControlItem IIIIIIII1115267;
-        private MemoEdit IIIIIIII1112001;
-        private MemoEdit IIIIIIII1112002;
-        private MemoEdit IIIIIIII1112003;
-        private MemoEdit IIIIIIII1112004;
-        private LayoutControlItem layoutIIIIIIII111372;
-        private LayoutControlItem layoutIIIIIIII111373;
-        private LayoutControlItem layoutIIIIIIII111374;
-        private LayoutControlItem layoutIIIIIIII111375;
-        private TextEdit IIIIIIII111371;
-        private LayoutControlItem layoutThoiGianGiuaCacNoiDung;
-        private DXValidationProvider IIIIIIII111663;
-        private DXValidationProvider IIIIIIII111662;
-        private LabelControl lblLayDanhSach;
-        private LayoutControlItem IIIIIIII1115268;
-        private SplashScreenManager IIIIIIII111421;
-        private LabelControl lblDemNguoc;
-        private LabelControl IIIIIIII111575;
-        private EmptySpaceItem emptySpaceItem6;
-        private LayoutControlItem IIIIIIII1115269;
-        private LayoutControlItem IIIIIIII1115270;
-        private System.Windows.Forms.Timer IIIIIIII111358;
-        private SimpleButton btnDung;
-        private LayoutControlItem IIIIIIII1115271;
-        private System.Windows.Forms.Timer timer2;
-        private CheckBox cbHienThiWebCapNhatBanBe;
-        private LayoutControlItem IIIIIIII1115273;
-        private MemoEdit mmProcess;
-        private LayoutControlItem IIIIIIII1115274;
-        private SimpleButton btnCheckSpin;
-        private LayoutControlItem IIIIIIII1115272;
-        private LabelControl IIIIIIII111571;
-        private LabelControl IIIIIIII111572;
-        private LabelControl IIIIIIII111573;
-        private LabelControl IIIIIIII111574;
-        private LayoutControlItem IIIIIIII1115275;
-        private LayoutControlItem IIIIIIII1115276;
-        private LayoutControlItem IIIIIIII1115277;
-        private LayoutControlItem IIIIIIII1115278;
-        private SimpleButton btnRefesh;
-        private LayoutControlItem IIIIIIII1115279;
-        private SimpleButton IIIIIIII111411File;
-        private LayoutControlItem IIIIIIII1115280;
-        private LabelControl IIIIIIII1115230;
-        private LayoutControlItem IIIIIIII1115281;
-        private Label IIIIIIII111386;
-        private LayoutControlItem IIIIIIII1115283;
-        private CheckEdit IIIIIIII111660;
-        private LayoutControlItem IIIIIIII1115282;
-        private GridColumn Tag;
-        private LookUpEdit luChonTag;
-        private LayoutControlItem IIIIIIII1115284;
-        private IContainer components = null;
 
         /// <summary>
         /// InitializeComponent runs first, so every designer control exists before IIIIIIII111400
@@ -211,7 +87,7 @@ namespace ZaloMarketing
         /// before IIIIIIII111195 assigns an account to the lookup. The shared id is read before it
         /// is reset to 0.
         /// </summary>
-        private void IIIIIIII111502_Load(object sender, EventArgs e)
+        private void GuiTinNhan_Load(object sender, EventArgs e)
         {
             // Adds two columns to the account lookup. Each column takes its field name and its
             // caption from IIIIIIII111511 applied to a fixed literal.
@@ -234,9 +110,9 @@ namespace ZaloMarketing
 
             // Defaults the campaign type to the first entry. IIIIIIII111195 may change it to index
             // 1 for a saved multi-part campaign.
-            IIIIIIII111370.SelectedIndex = 0;
+            chkLoaiChienDich.SelectedIndex = 0;
 
-            IIIIIIII1115268.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            layoutLayDanhSach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
             // Starts a new campaign with no detail rows and a fresh IIIIIIII111703. The reopen
             // branch below replaces both as needed.
@@ -256,7 +132,7 @@ namespace ZaloMarketing
                 IIIIIIII111196.Enabled = true;
                 // Default campaign name: a fixed text, then the day, a second fixed text, then the
                 // month, with no zero padding. On 7 March the numbers appear as 7 and 3.
-                IIIIIIII111199.Text = CommonClass.IIIIIIII111451.IIIIIIII111511(
+                txtTenChienDich.Text = CommonClass.IIIIIIII111451.IIIIIIII111511(
                                           "67-0-49-0-81-0-98-0-108-0-88-0-109-0-50-0-104-0-71-0-120-0-105-0-79-0-107-0-111-0-54-0-90-0-106-0-89-0-56-0-88-0-118-0-121-0-120-0-89-0-51-0-102-0-105-0-122-0-71-0-100-0-51-0-69-0-85-0-72-0-97-0-87-0-97-0-85-0-99-0-104-0-106-0-73-0-110-0-119-0-114-0-78-0-49-0-83-0-51-0-75-0-88-0-101-0-65-0-61-0-61-0")
                                       + DateTime.Now.Day + CommonClass.IIIIIIII111451.IIIIIIII111511(
                                           "105-0-89-0-73-0-106-0-74-0-117-0-112-0-117-0-57-0-110-0-73-0-61-0") + DateTime.Now.Month;
@@ -266,7 +142,7 @@ namespace ZaloMarketing
                 // Otherwise a single text is used.
                 if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511(
                         "82-0-54-0-84-0-50-0-70-0-47-0-113-0-48-0-99-0-69-0-52-0-61-0")) {
-                    IIIIIIII111200.Text = CommonClass.IIIIIIII111451.IIIIIIII111511(
+                    txtNoiDung.Text = CommonClass.IIIIIIII111451.IIIIIIII111511(
                                               "102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-67-0-52-0-119-0-78-0-121-0-84-0-106-0-52-0-54-0-97-0-69-0-55-0-101-0-108-0-82-0-90-0-65-0-113-0-71-0-85-0-84-0-99-0-109-0-119-0-119-0-65-0-82-0-108-0-71-0-79-0-85-0-118-0-87-0-110-0-81-0-84-0-100-0-114-0-115-0-112-0-55-0-50-0-43-0-110-0-52-0-52-0-75-0-89-0-71-0-43-0-98-0-110-0-100-0-104-0-108-0-97-0-99-0-115-0-86-0-105-0-77-0-89-0-105-0-88-0-83-0-100-0-107-0-50-0-77-0-116-0-114-0-79-0-109-0-56-0-103-0-105-0-119-0-83-0-54-0-106-0-108-0-69-0-50-0-43-0-89-0-100-0-74-0-98-0-54-0-50-0-85-0-85-0-83-0-106-0-48-0-68-0-71-0-107-0-48-0-75-0-71-0-89-0-107-0-98-0-105-0-100-0-99-0-56-0-55-0-122-0-79-0-78-0-78-0-121-0-74-0-101-0-100-0-68-0-89-0-83-0-98-0-74-0-73-0-47-0-74-0-79-0-115-0-104-0-68-0-50-0-48-0-120-0-50-0-105-0-106-0-98-0-68-0-104-0-87-0-43-0-108-0-102-0-80-0-80-0-114-0-108-0-77-0-122-0-116-0-108-0-86-0-82-0-100-0-88-0-120-0-43-0-53-0-103-0-98-0-119-0-83-0-81-0-69-0-119-0-82-0-121-0-71-0-109-0-112-0-81-0-89-0-122-0-56-0-43-0-84-0-43-0-83-0-75-0-69-0-50-0-81-0-65-0-78-0-114-0-81-0-102-0-120-0-97-0-76-0-55-0-50-0-53-0")
                                               + Environment.NewLine
                                               + CommonClass.IIIIIIII111451.IIIIIIII111511(
@@ -275,12 +151,12 @@ namespace ZaloMarketing
                                               + CommonClass.IIIIIIII111451.IIIIIIII111511(
                                                   "98-0-122-0-104-0-120-0-120-0-80-0-120-0-106-0-81-0-107-0-112-0-113-0-89-0-66-0-65-0-104-0-113-0-75-0-55-0-119-0-51-0-105-0-78-0-86-0-101-0-117-0-47-0-80-0-75-0-107-0-81-0-69-0-117-0-118-0-116-0-52-0-108-0-88-0-57-0-79-0-50-0-105-0-72-0-68-0-74-0-80-0-43-0-105-0-72-0-79-0-71-0-72-0-78-0-68-0-106-0-100-0-70-0-99-0-69-0-53-0-114-0-103-0-65-0-104-0-113-0-102-0-99-0-114-0-99-0-65-0-110-0-107-0-56-0-48-0-103-0-49-0-71-0-109-0-100-0-50-0-122-0-55-0-107-0-105-0-103-0-65-0-61-0-61-0");
                 } else {
-                    IIIIIIII111200.Text = CommonClass.IIIIIIII111451.IIIIIIII111511(
+                    txtNoiDung.Text = CommonClass.IIIIIIII111451.IIIIIIII111511(
                         "102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-73-0-49-0-114-0-90-0-121-0-75-0-70-0-87-0-109-0-85-0-103-0-61-0");
                 }
                 // The second content part's default has the current IIIIIIII111593.IIIIIIII111591
                 // value placed between two fixed texts.
-                IIIIIIII1112002.Text =
+                txtNoiDung2.Text =
                     CommonClass.IIIIIIII111451.IIIIIIII111511(
                         "118-0-69-0-79-0-121-0-65-0-98-0-114-0-79-0-108-0-116-0-89-0-81-0-43-0-120-0-50-0-105-0-119-0-50-0-47-0-55-0-50-0-100-0-78-0-112-0-57-0-72-0-115-0-101-0-51-0-117-0-54-0-82-0-116-0-120-0-104-0-85-0-117-0-43-0-81-0-81-0-57-0-81-0-69-0-119-0-87-0-108-0-110-0-109-0-79-0-119-0-81-0-57-0-43-0-65-0-87-0-55-0-113-0-108-0-73-0-103-0-109-0-55-0-117-0-47-0-106-0-83-0-103-0-89-0-105-0-71-0-119-0-82-0-80-0-104-0-55-0-119-0-50-0-118-0-65-0-105-0-54-0-102-0-80-0-51-0-50-0-65-0-61-0-61-0")
                     + IIIIIIII111593.IIIIIIII111591 +
@@ -292,8 +168,8 @@ namespace ZaloMarketing
             // unless a caller sets the id again.
             CommonClass.IIIIIIII111142.IIIIIIII111106 = 0;
 
-            // IIIIIIII111384 starts disabled whether the campaign is new or reopened.
-            IIIIIIII111384.Enabled = false;
+            // btnKetThuc starts disabled whether the campaign is new or reopened.
+            btnKetThuc.Enabled = false;
         }
 
         /// <summary>
@@ -306,15 +182,15 @@ namespace ZaloMarketing
         private void IIIIIIII111195(int idDanhMuc)
         {
             GuiTinDanhBa_DanhMuc danhMuc = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111259(idDanhMuc);
-            // Shows the campaign id in IIIIIIII111385.
-            IIIIIIII111385.Text = danhMuc.IDGuiTinDB_DanhMuc.ToString();
-            IIIIIIII111199.Text = danhMuc.TenChienDich;
+            // Shows the campaign id in txtMaChienDich.
+            txtMaChienDich.Text = danhMuc.IDGuiTinDB_DanhMuc.ToString();
+            txtTenChienDich.Text = danhMuc.TenChienDich;
             // Setting the account is guarded. If it throws, a message is shown and loading still
-            // goes on with the remaining fields. In that case IIIIIIII111370 stays enabled,
+            // goes on with the remaining fields. In that case chkLoaiChienDich stays enabled,
             // because the disable step is skipped.
             try {
                 IIIIIIII111196.EditValue = danhMuc.IDTaiKhoanZalo;
-                IIIIIIII111370.Enabled = false;
+                chkLoaiChienDich.Enabled = false;
             }
             catch {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511(
@@ -323,14 +199,14 @@ namespace ZaloMarketing
                                 CommonClass.IIIIIIII111451.IIIIIIII111511(
                                     "99-0-121-0-115-0-51-0-83-0-98-0-104-0-107-0-104-0-114-0-120-0-55-0-101-0-117-0-87-0-80-0-49-0-71-0-47-0-53-0-86-0-122-0-89-0-106-0-78-0-110-0-98-0-67-0-67-0-116-0-52-0-51-0-81-0-106-0-119-0-102-0-110-0-115-0-70-0-98-0-103-0-68-0-99-0-61-0"));
             }
-            IIIIIIII111200.Text = danhMuc.NoiDungGui;
-            IIIIIIII111368.Text = danhMuc.GioiHanGuiTin.ToString();
-            IIIIIIII111369.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
-            IIIIIIII111203.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
-            IIIIIIII111204.Text = danhMuc.ThoiGianTamNghi.ToString();
+            txtNoiDung.Text = danhMuc.NoiDungGui;
+            txtGioiHanGui.Text = danhMuc.GioiHanGuiTin.ToString();
+            txtThoiGianGiuaHaiLan.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
+            txtSoTinTamDung.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
+            txtThoiGianNghi.Text = danhMuc.ThoiGianTamNghi.ToString();
             // isOpenBrowser is passed through Convert.ToBoolean before it sets the check box.
-            IIIIIIII111206.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
-            IIIIIIII111660.Checked = danhMuc.KhongGuiToi;
+            chkHienThiWebGuiTin.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
+            chkKhongGuiBuoiToi.Checked = danhMuc.KhongGuiToi;
             // Media is loaded only when LinkMediaFileV2 is neither null nor equal to a fixed
             // value. Otherwise both the stored path and the text box are cleared, so no media from
             // a previous load is kept.
@@ -338,12 +214,12 @@ namespace ZaloMarketing
                     "101-0-68-0-65-0-82-0-121-0-74-0-99-0-112-0-48-0-100-0-56-0-61-0") && danhMuc.LinkMediaFileV2 != null)
             {
                 IIIIIIII111399 = danhMuc.LinkMediaFileV2;
-                IIIIIIII111367.Text = ConvertListPath2String(danhMuc.LinkMediaFileV2);
+                txtFileDinhKem.Text = ConvertListPath2String(danhMuc.LinkMediaFileV2);
             }
             else
             {
                 IIIIIIII111399 = null;
-                IIIIIIII111367.Text = null;
+                txtFileDinhKem.Text = null;
             }
 
             // A CampType equal to the fixed value selects type index 0 and loads no content parts.
@@ -351,11 +227,11 @@ namespace ZaloMarketing
             if (danhMuc.CampType == CommonClass.IIIIIIII111451.IIIIIIII111511(
                     "99-0-57-0-120-0-122-0-47-0-101-0-108-0-120-0-103-0-119-0-103-0-61-0"))
             {
-                IIIIIIII111370.SelectedIndex = 0;
+                chkLoaiChienDich.SelectedIndex = 0;
             }
             else
             {
-                IIIIIIII111370.SelectedIndex = 1;
+                chkLoaiChienDich.SelectedIndex = 1;
                 // Replaces IIIIIIII111703 with a fresh instance when a multi-part campaign is
                 // loaded.
                 IIIIIIII111695 = new IIIIIIII111703();
@@ -366,23 +242,23 @@ namespace ZaloMarketing
                 // whatever text they had before.
                 try
                 {
-                    IIIIIIII1112001.Text = noiDung.IIIIIIII111372;
-                    IIIIIIII1112002.Text = noiDung.IIIIIIII111373;
-                    IIIIIIII1112003.Text = noiDung.IIIIIIII111374;
-                    IIIIIIII1112004.Text = noiDung.IIIIIIII111375;
+                    txtNoiDung1.Text = noiDung.IIIIIIII111372;
+                    txtNoiDung2.Text = noiDung.IIIIIIII111373;
+                    txtNoiDung3.Text = noiDung.IIIIIIII111374;
+                    txtNoiDung4.Text = noiDung.IIIIIIII111375;
                 } catch
                 {
 
                 }
                 // When ThoiGian turns into empty text, a fixed default from IIIIIIII111511 is
-                // shown in IIIIIIII111371 instead.
+                // shown in txtThoiGianGiuaCacNoiDung instead.
                 if (!string.IsNullOrEmpty(noiDung.ThoiGian.ToString()))
                 {
-                    IIIIIIII111371.Text = noiDung.ThoiGian.ToString();
+                    txtThoiGianGiuaCacNoiDung.Text = noiDung.ThoiGian.ToString();
                 }
                 else
                 {
-                    IIIIIIII111371.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("73-0-117-0-79-0-82-0-88-0-86-0-84-0-83-0-55-0-121-0-107-0-61-0");
+                    txtThoiGianGiuaCacNoiDung.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("73-0-117-0-79-0-82-0-88-0-86-0-84-0-83-0-55-0-121-0-107-0-61-0");
                 }
 
             }
@@ -412,11 +288,11 @@ namespace ZaloMarketing
                     soDaGui++;
                 }
             }
-            IIIIIIII111404.Text = soDaGui.ToString();
+            labelControl4.Text = soDaGui.ToString();
             // The selected count is read back from the grid, not the list, so it shows what
             // SelectRow actually applied.
             int soDaChon = IIIIIIII111338.SelectedRowsCount;
-            IIIIIIII111391.Text = soDaChon.ToString();
+            labelControl3.Text = soDaChon.ToString();
         }
 
         /// <summary>

@@ -184,6 +184,8 @@ namespace ZaloMarketing
 		private void IIIIIIII111411File_Click(object sender, EventArgs e)
 		{
 			IIIIIIII111674.Clear();
+			IIIIIIII111399 = null;
+			IIIIIIII111367.Text = null;
 		}
 
 		private void IIIIIIII111420_Click_1(object sender, EventArgs e)
@@ -222,7 +224,7 @@ namespace ZaloMarketing
 				Invoke((MethodInvoker)delegate
 				{
 					IIIIIIII1115280.Enabled = false;
-					IIIIIIII1115280.Enabled = false;
+					IIIIIIII111198.Enabled = false;
 				});
 			}
 			catch

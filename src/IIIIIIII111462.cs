@@ -8,6 +8,7 @@
  * they can be made from that thread.
  */
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -16,6 +17,7 @@ using Newtonsoft.Json;
 
 using ZaloMarketing.CommonClass;
 using AutoModun.CommonData;
+using CommonData = AutoModun.CommonData;
 using AutoModun.Framework;
 using RestSharp;
 using System.Net.Http;
@@ -369,6 +371,234 @@ namespace ZaloMarketing
             {
                 IIIIIIII111349.Text = status;
             }));
+        }
+
+        /// <summary>
+        /// Binds the accounts, starts in the single-message mode, then reopens the campaign whose
+        /// id the picker left in IIIIIIII111142.IIIIIIII111110 (0 = a new campaign). localIDCAM is
+        /// set before the account is, so reopening does not load the groups from the browser.
+        /// </summary>
+        private void IIIIIIII111462_Load(object sender, EventArgs e)
+        {
+            IIIIIIII111376();
+            IIIIIIII111370.SelectedIndex = 0;
+            if (CommonClass.IIIIIIII111142.IIIIIIII111110 != 0)
+            {
+                localIDCAM = CommonClass.IIIIIIII111142.IIIIIIII111110;
+                IIIIIIII111195(localIDCAM);
+            }
+            CommonClass.IIIIIIII111142.IIIIIIII111110 = 0;
+        }
+
+        /// <summary>
+        /// Loads a saved campaign into the form: its settings, texts, groups (all selected) and
+        /// the result rows of those groups.
+        /// </summary>
+        private void IIIIIIII111195(int idDanhMuc)
+        {
+            IIIIIIII111695 = new IIIIIIII111703();
+            GuiTinGroup_DanhMuc danhMuc = IIIIIIII111695.GuiTinGroup_DanhMuc.Where(t => t.IDGuiTinGroup_DanhMuc == idDanhMuc).FirstOrDefault();
+            IIIIIIII111385.Text = danhMuc.IDGuiTinGroup_DanhMuc.ToString();
+            IIIIIIII111199.Text = danhMuc.TenChienDich;
+            IIIIIIII111196.EditValue = danhMuc.IDTaiKhoanZalo;
+            IIIIIIII111196.Enabled = false;
+            IIIIIIII111200.Text = danhMuc.NoiDungGui;
+            IIIIIIII111368.Text = danhMuc.GioiHanGuiTin.ToString();
+            IIIIIIII111369.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
+            IIIIIIII111203.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
+            IIIIIIII111204.Text = danhMuc.ThoiGianTamNghi.ToString();
+            IIIIIIII111371.Text = danhMuc.ThoiGian2NoiDung.ToString();
+            cbLeader.Checked = danhMuc.NoLeader;
+            cbViceTeam.Checked = danhMuc.NoViceTeam;
+            IIIIIIII111206.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
+            IIIIIIII111660.Checked = danhMuc.KhongGuiToi;
+            IIIIIIII111399 = danhMuc.LinkMediaFileV2;
+            if (!string.IsNullOrEmpty(IIIIIIII111399))
+            {
+                IIIIIIII111367.Text = ConvertListPath2String(IIIIIIII111399);
+            }
+            if (danhMuc.CampType != CommonClass.IIIIIIII111451.IIIIIIII111511("99-0-57-0-120-0-122-0-47-0-101-0-108-0-120-0-103-0-119-0-103-0-61-0"))
+            {
+                IIIIIIII111370.SelectedIndex = 1;
+                GuiTinGroup_NoiDung noiDung = IIIIIIII111446.IIIIIIII111289(idDanhMuc);
+                if (noiDung != null)
+                {
+                    IIIIIIII1112001.Text = noiDung.IIIIIIII111372;
+                    IIIIIIII1112002.Text = noiDung.IIIIIIII111373;
+                    IIIIIIII1112003.Text = noiDung.IIIIIIII111374;
+                    IIIIIIII1112004.Text = noiDung.IIIIIIII111375;
+                }
+            }
+            IIIIIIII111401 = IIIIIIII111446.IIIIIIII111287(IIIIIIII111141.IIIIIIII111635, idDanhMuc);
+            IIIIIIII111394Nhom(0);
+            gvNhom.SelectAll();
+            foreach (DSTenNhom nhom in IIIIIIII111401)
+            {
+                IIIIIIII1112071.AddRange(IIIIIIII111446.IIIIIIII111284(idDanhMuc, nhom.IDNhom));
+            }
+            IIIIIIII111394(0);
+        }
+
+        /// <summary>
+        /// Fills the account lookup with the customer's logged-in accounts: the value is the
+        /// account id, the text its Zalo name.
+        /// </summary>
+        private void IIIIIIII111376()
+        {
+            IIIIIIII111196.Properties.DataSource = IIIIIIII111446.IIIIIIII111243_Login(IIIIIIII111141.IIIIIIII111635);
+            IIIIIIII111196.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
+            IIIIIIII111196.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);
+        }
+
+        /// <summary>
+        /// The send run (thread IIIIIIII111513). It takes the groups selected in the grid, checks,
+        /// saves a new campaign (OnAdd) or updates a reopened one (IIIIIIII111341), opens the
+        /// account's browser and sends the message (or the four parts, IIIIIIII111371 seconds
+        /// apart) to each group that has no result yet. Each group's result is a
+        /// GuiTinGroup_ChiTiet row (written by IIIIIIII111408 the first time). After each send it
+        /// waits IIIIIIII111369 seconds, or IIIIIIII111204 seconds after every IIIIIIII111203
+        /// sends, and waits out the night when IIIIIIII111660 is checked. Stop (IIIIIIII111397)
+        /// ends the thread.
+        /// </summary>
+        private void IIIIIIII111387()
+        {
+            try
+            {
+                Invoke(new MethodInvoker(() =>
+                {
+                    IIIIIIII111401Selected = gvNhom.GetSelectedRows().Select(h => (DSTenNhom)gvNhom.GetRow(h)).ToList();
+                }));
+                if (IIIIIIII111144 == null)
+                {
+                    MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-56-0-114-0-74-0-86-0-88-0-121-0-119-0-108-0-114-0-78-0-121-0-120-0-99-0-82-0-80-0-78-0-68-0-71-0-75-0-76-0-79-0-65-0-87-0-78-0-52-0-68-0-48-0-72-0-55-0-86-0-48-0-115-0-73-0-119-0-85-0-78-0-107-0-54-0-78-0-111-0-81-0-80-0-65-0-86-0-73-0-84-0-85-0-99-0-117-0-113-0-98-0-112-0-100-0-86-0-89-0-66-0-78-0-117-0-98-0-82-0-69-0-83-0-106-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+                    return;
+                }
+                if (IIIIIIII111401Selected.Count == 0 && string.IsNullOrEmpty(IIIIIIII111385.Text))
+                {
+                    MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97-0-121-0-105-0-72-0-104-0-99-0-68-0-99-0-52-0-48-0-90-0-115-0-87-0-120-0-118-0-68-0-110-0-118-0-88-0-66-0-112-0-65-0-118-0-105-0-83-0-68-0-78-0-48-0-104-0-85-0-48-0-101-0-52-0-90-0-120-0-89-0-112-0-102-0-48-0-88-0-82-0-81-0-71-0-50-0-77-0-98-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+                    return;
+                }
+                if (!CheckIIIIIIII1112071())
+                {
+                    return;
+                }
+                if (string.IsNullOrEmpty(IIIIIIII111385.Text))
+                {
+                    OnAdd();
+                }
+                else
+                {
+                    IIIIIIII111341();
+                }
+                int idDanhMuc = Convert.ToInt32(IIIIIIII111385.Text);
+                IIIIIIII111344(false);
+                IIIIIIII111446.IIIIIIII111238(IIIIIIII111144.IDTaiKhoanZalo, CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
+                string path = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+                chrome = CommonClass.IIIIIIII111451.IIIIIIII111137(path, IIIIIIII111144);
+                chrome.Navigate(CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
+                if (chrome.IIIIIIII111153() != CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
+                {
+                    MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-51-0-72-0-87-0-72-0-106-0-85-0-84-0-113-0-77-0-43-0-54-0-118-0-103-0-55-0-101-0-116-0-107-0-81-0-77-0-47-0-117-0-105-0-98-0-73-0-54-0-99-0-73-0-100-0-75-0-116-0-47-0-85-0-79-0-55-0-97-0-48-0-117-0-65-0-76-0-88-0-88-0-69-0-77-0-110-0-122-0-114-0-90-0-122-0-115-0-82-0-78-0-80-0-53-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+                    IIIIIIII111397();
+                }
+                List<GuiTinGroup_ChiTiet> ketQua = IIIIIIII1112071;
+                int daGui = ketQua.Count(t => !string.IsNullOrEmpty(t.TrangThai));
+                foreach (DSTenNhom nhom in IIIIIIII111401)
+                {
+                    IIIIIIII111193.WaitOne();
+                    GuiTinGroup_ChiTiet dong = ketQua.Where(t => t.IDNhom == nhom.IDNhom).FirstOrDefault();
+                    if (dong == null)
+                    {
+                        IIIIIIII1112071 = new List<GuiTinGroup_ChiTiet> { new GuiTinGroup_ChiTiet { TenThanhVien = nhom.TenNhom, Tag = "" } };
+                        IIIIIIII111408(nhom.IDNhom);
+                        dong = IIIIIIII1112071[0];
+                        ketQua.Add(dong);
+                    }
+                    IIIIIIII1112071 = ketQua;
+                    if (!string.IsNullOrEmpty(dong.TrangThai))
+                    {
+                        continue;
+                    }
+                    IIIIIIII111394(ketQua.IndexOf(dong));
+                    string[] noiDung = IIIIIIII111370.SelectedIndex == 0 ? new[] { IIIIIIII111200.Text } : new[] { IIIIIIII1112001.Text, IIIIIIII1112002.Text, IIIIIIII1112003.Text, IIIIIIII1112004.Text };
+                    SendResult result = null;
+                    foreach (string phan in noiDung.Where(t => !string.IsNullOrEmpty(t)))
+                    {
+                        if (result != null)
+                        {
+                            Thread.Sleep(Convert.ToInt32(IIIIIIII111371.Text) * 1000);
+                        }
+                        result = chrome.SendMessageToGroup(nhom.TenNhom, CommonClass.IIIIIIII111451.Spin(phan), result == null ? IIIIIIII111399 : null, IIIIIIII111144.DelayTime);
+                    }
+                    string trangThai = null;
+                    if (result.Status == 2)
+                    {
+                        trangThai = CommonClass.IIIIIIII111451.IIIIIIII111511("75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-54-0-99-0-107-0-78-0-68-0-75-0-77-0-51-0-51-0-107-0-119-0-61-0-61-0");
+                    }
+                    if (result.Status == 10)
+                    {
+                        trangThai = CommonClass.IIIIIIII111451.IIIIIIII111511("86-0-99-0-118-0-73-0-72-0-81-0-82-0-101-0-80-0-115-0-85-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0");
+                    }
+                    if (result.Status == 13)
+                    {
+                        trangThai = CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-43-0-102-0-116-0-111-0-68-0-108-0-89-0-117-0-56-0-53-0-69-0-72-0-83-0-70-0-48-0-110-0-102-0-65-0-76-0-112-0-85-0-67-0-85-0-108-0-47-0-66-0-104-0-43-0-101-0-68-0");
+                    }
+                    if (result.Status == 53)
+                    {
+                        trangThai = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-65-0-85-0-122-0-105-0-87-0-89-0-81-0-67-0-120-0-79-0-55-0-52-0-71-0-73-0-67-0-77-0-72-0-76-0-56-0-84-0-83-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0");
+                    }
+                    dong.TrangThai = trangThai;
+                    IIIIIIII111695 = new IIIIIIII111703();
+                    IIIIIIII111695.Entry(dong).State = EntityState.Modified;
+                    IIIIIIII111695.SaveChanges();
+                    IIIIIIII111394(ketQua.IndexOf(dong));
+                    IIIIIIII111459.IIIIIIII111348++;
+                    if (IIIIIIII111459.IIIIIIII111352.IIIIIIII111508() == true && IIIIIIII111459.IIIIIIII111348 >= 100)
+                    {
+                        MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("122-0-109-0-57-0-89-0-68-0-110-0-89-0-98-0-74-0-112-0-72-0-100-0-86-0-101-0-68-0-81-0-115-0-57-0-104-0-110-0-115-0-110-0-85-0-89-0-103-0-105-0-53-0-117-0-120-0-117-0-68-0-90-0-53-0-108-0-105-0-43-0-76-0-69-0-113-0-68-0-68-0-89-0-100-0-71-0-118-0-65-0-118-0-102-0-66-0-88-0-81-0-82-0-121-0-114-0-104-0-111-0-98-0-52-0-69-0-82-0-51-0-86-0-118-0-104-0-85-0-101-0-111-0-88-0-49-0-106-0-71-0-66-0-115-0-75-0-102-0-117-0-69-0-57-0-87-0-84-0-115-0-78-0-116-0-107-0-70-0-80-0-122-0-75-0-117-0-105-0-82-0-82-0-78-0-51-0-69-0-75-0-50-0-51-0-72-0-70-0-104-0-57-0-90-0-82-0-90-0-107-0-105-0-55-0-116-0-83-0-76-0-116-0-57-0-65-0-116-0-82-0-67-0-86-0-87-0-54-0-55-0-109-0-120-0-84-0-114-0-77-0-102-0-109-0-113-0-78-0-72-0-52-0-90-0-104-0-88-0-106-0-68-0-107-0-88-0-99-0-55-0-85-0-69-0-81-0-55-0-52-0-121-0-102-0-57-0-119-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("114-0-101-0-97-0-71-0-81-0-69-0-71-0-67-0-112-0-56-0-109-0-118-0-117-0-119-0-103-0-119-0-48-0-69-0-116-0-100-0-87-0-50-0-52-0-66-0-79-0-49-0-105-0-72-0-68-0-97-0-103-0-53-0-76-0-78-0-89-0-108-0-89-0-81-0-108-0-117-0-103-0-112-0-119-0-61-0"));
+                        IIIIIIII111397();
+                    }
+                    if (result.Status == 53)
+                    {
+                        IIIIIIII111397();
+                    }
+                    daGui++;
+                    if (daGui >= Convert.ToInt32(IIIIIIII111368.Text))
+                    {
+                        MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-65-0-117-0-119-0-51-0-116-0-110-0-100-0-121-0-103-0-72-0-113-0-79-0-114-0-65-0-48-0-107-0-121-0-84-0-54-0-89-0-107-0") + IIIIIIII111368.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("100-0-111-0-47-0-100-0-121-0-52-0-78-0-100-0-81-0-118-0-51-0-98-0-80-0-120-0-106-0-81-0-117-0-99-0-68-0-69-0-66-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+                        IIIIIIII111397();
+                    }
+                    if (daGui % Convert.ToInt32(IIIIIIII111203.Text) == 0)
+                    {
+                        IIIIIIII111212(CommonClass.IIIIIIII111451.IIIIIIII111511("55-0-47-0-90-0-88-0-83-0-74-0-70-0-97-0-68-0-87-0-80-0-114-0-87-0-52-0-81-0-70-0-90-0-52-0-103-0-110-0-108-0-90-0-83-0-43-0-119-0-89-0-113-0-106-0-112-0-66-0-54-0-43-0"));
+                        IIIIIIII111393 = Convert.ToInt32(IIIIIIII111204.Text);
+                    }
+                    else
+                    {
+                        IIIIIIII111212(CommonClass.IIIIIIII111451.IIIIIIII111511("43-0-108-0-122-0-70-0-114-0-76-0-48-0-86-0-110-0-112-0-112-0-57-0-43-0-122-0-52-0-82-0-86-0-71-0-103-0-118-0-66-0-71-0-106-0-120-0-122-0-111-0-102-0-104-0-69-0-68-0-102-0-118-0"));
+                        IIIIIIII111393 = Convert.ToInt32(IIIIIIII111369.Text);
+                    }
+                    Invoke(new MethodInvoker(() => IIIIIIII111358.Start()));
+                    Thread.Sleep(IIIIIIII111393 * 1000);
+                    if (IIIIIIII111660.Checked)
+                    {
+                        CheckAtNight();
+                    }
+                }
+                IIIIIIII111695 = new IIIIIIII111703();
+                GuiTinGroup_DanhMuc danhMuc = IIIIIIII111695.GuiTinGroup_DanhMuc.Where(t => t.IDGuiTinGroup_DanhMuc == idDanhMuc).FirstOrDefault();
+                danhMuc.TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
+                IIIIIIII111695.SaveChanges();
+                IIIIIIII111397();
+            }
+            catch (ThreadAbortException)
+            {
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-65-0-113-0-73-0-99-0-83-0-52-0-76-0-56-0-56-0-101-0-55-0-99-0-98-0-84-0-51-0-74-0-119-0-72-0-77-0-121-0-48-0") + ex.Message);
+                IIIIIIII111397();
+            }
         }
     }
 }

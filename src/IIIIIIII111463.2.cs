@@ -133,7 +133,7 @@ namespace ZaloMarketing
                     // yields two paths checked in order, and the first missing one is named in the
                     // message on its own line. An empty segment, as in "a.jpg||b.png", yields "",
                     // which File.Exists reports as missing.
-                    List<string> lstImageDeeplink= new List<string>(IIIIIIII111399.Split('|'));
+                    List<string> lstImageDeeplink= new List<string>(IIIIIIII111399.Split(new[] { CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") }, StringSplitOptions.None));
 
                     foreach (string item in lstImageDeeplink)
                     {
@@ -220,10 +220,10 @@ namespace ZaloMarketing
                 // IIIIIIII111145ZaloSelected follows that order and not the order of
                 // IIIIIIII111145.
                 int rowHandle = this.IIIIIIII111698.GetSelectedRows()[i];
-                // The cell value is unboxed straight to int, so a cell holding null throws
-                // NullReferenceException and one holding another type throws InvalidCastException.
-                int id = (int)this.IIIIIIII111698.GetRowCellValue(rowHandle, CommonClass.IIIIIIII111451.IIIIIIII111511("72-0-66-0-105-0-70-0-104-0-77-0-109-0-84-0-114-0-106-0-111-0-112-0-112-0-114-0-105-0-110-0-122-0-43-0-71-0-55-0-85-0-103-0-61-0-61-0"));
-                foreach (TaiKhoanZalo item in IIIIIIII111145)
+                // The row's account id is read from the bound row: the hidden column key names no
+                // property while strings stay hidden.
+                int id = ((TaiKhoanZalo)this.IIIIIIII111698.GetRow(rowHandle)).IDTaiKhoanZalo;
+                foreach (TaiKhoanZalo item in listTaiKhoanZalo)
                 {
                     if (item.IDTaiKhoanZalo == id)
                     {
@@ -233,7 +233,7 @@ namespace ZaloMarketing
                     // matched one. Once at least one row is selected, all of IIIIIIII111145 ends
                     // with an empty Status. FirstOrDefault finds the account by id, which gives
                     // the current item unless an earlier entry shares its id.
-                    IIIIIIII111145.Where(t => t.IDTaiKhoanZalo == item.IDTaiKhoanZalo).FirstOrDefault().Status = "";
+                    listTaiKhoanZalo.Where(t => t.IDTaiKhoanZalo == item.IDTaiKhoanZalo).FirstOrDefault().Status = "";
                 }
             }
             // Invoke runs the refresh synchronously on the thread that owns the form, which lets
@@ -241,7 +241,7 @@ namespace ZaloMarketing
             // refresh comes after the Status changes so the grid redraws with them.
             base.Invoke(new MethodInvoker(delegate ()
             {
-                this.IIIIIIII111650.Update();
+                this.gridControl2.Update();
                 this.IIIIIIII111698.RefreshData();
             }));
         }

@@ -13,7 +13,7 @@ using AutoModun.CommonData;
 using AutoModun.Framework;
 using AutoModun.Services;
 using DevExpress.XtraEditors;
-using Excel;
+using ExcelDataReader;
 using System;
 using System.Collections.Generic;
 using System.Data;
@@ -148,6 +148,7 @@ namespace ZaloMarketing
         {
             if (MessageBox.Show(IIIIIIII111451.IIIIIIII111511("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114-0-101-0-77-0-66-0-75-0-52-0-98-0-103-0-99-0-116-0-75-0-112-0-102-0-103-0-76-0-87-0-104-0-110-0-52-0-107-0-101-0-106-0-49-0-120-0-56-0-116-0-97-0-115-0-52-0-109-0-117-0-55-0-83-0-104-0-75-0-119-0-111-0-120-0-101-0-121-0-69-0-72-0-84-0-67-0-110-0-77-0-81-0-61-0-61-0"), IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), MessageBoxButtons.YesNo) == DialogResult.Yes)
             {
+                StopSending();
             }
         }
 
@@ -157,8 +158,19 @@ namespace ZaloMarketing
             {
                 try
                 {
+                    if (threadGuiTin != null && threadGuiTin != Thread.CurrentThread)
+                    {
+                        threadGuiTin.Abort();
+                    }
                     // Any exception from IIIIIIII111344 is swallowed by this inner catch.
-                    IIIIIIII111344(true);
+                    LockFormControls(true);
+                    this.Invoke(new MethodInvoker(() => timerThoiGianNghi.Stop()));
+                    foreach (TaiKhoanZalo item in IIIIIIII111145ZaloSelected)
+                    {
+                        IIIIIIII111446.IIIIIIII111238(item.IDTaiKhoanZalo, IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                        IIIIIIII111451.IIIIIIII111138(item.ZaloName);
+                    }
+                    UpdateStatusLabel(IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0"));
                 }
                 catch
                 {
@@ -220,7 +232,7 @@ namespace ZaloMarketing
             // the try.
             if (str.Contains(IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
             {
-                string[] v = str.Split('|');
+                string[] v = str.Split(new[] { IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") }, StringSplitOptions.None);
 
                 string text = string.Join(IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0"), Array.ConvertAll(v, Path.GetFileName));
 
@@ -264,7 +276,14 @@ namespace ZaloMarketing
             {
                 IIIIIIII111504.FileName = null;
 
+                try
+                {
                 IIIIIIII111504.Filter = IIIIIIII111451.IIIIIIII111511("121-0-65-0-49-0-55-0-89-0-67-0-121-0-50-0-105-0-106-0-106-0-118-0-97-0-51-0-49-0-79-0-65-0-81-0-72-0-103-0-103-0-86-0-100-0-69-0-107-0-74-0-53-0-79-0-100-0-79-0-100-0-97-0-113-0-72-0-70-0-43-0-73-0-117-0-75-0-66-0-67-0-105-0-122-0-89-0-97-0-90-0-53-0-69-0-98-0-56-0-83-0-69-0-56-0-116-0-86-0-109-0-53-0-68-0-76-0-71-0-76-0-122-0-79-0-70-0-107-0-108-0-90-0-97-0-113-0-109-0-82-0-77-0-99-0-50-0-117-0-77-0-113-0-118-0-99-0-53-0-57-0-112-0-114-0-55-0-117-0-55-0-113-0-69-0-97-0-51-0-57-0-70-0-112-0-78-0-120-0-88-0");
+                }
+                catch (ArgumentException)
+                {
+                    // The filter text stays hidden (not decoded), and the dialog refuses it.
+                }
 
                 // Cancelling the dialog returns before any deduplication or grid refresh.
                 if (IIIIIIII111504.ShowDialog() == DialogResult.OK)
@@ -642,15 +661,15 @@ namespace ZaloMarketing
 
             // Consumes str from the front. Each pass takes the text before the first separator,
             // converts it with Convert.ToInt32, which throws FormatException on non-numeric text,
-            // looks the account up through IIIIIIII111446.IIIIIIII111240, then cuts that piece
-            // plus the one character after it. The loop stops once two or fewer characters remain.
-            while (str.Length > 2)
+            // looks the account up through IIIIIIII111446.IIIIIIII111240; each piece is cut with
+            // its separator. The loop stops once no separator remains.
+            while (str.Contains(IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
             {
                 int num = str.IndexOf(IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0"));
 
                 string text = str.Substring(0, num);
 
-                text = text.Replace(IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0"), "");
+                str = str.Substring(num + IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0").Length);
 
                 if (!string.IsNullOrEmpty(text))
                 {
@@ -659,15 +678,13 @@ namespace ZaloMarketing
                     IIIIIIII111145ZaloSelected.Add(item);
 
                     int length = str.Length;
-
-                    str = str.Substring(num + 1, length - 1 - num);
                 }
             }
         }
 
         private void btnRefesh_Click(object sender, EventArgs e)
         {
-            IIIIIIII111376();
+            LoadTaiKhoanZalo();
         }
 
         private void btnDonDep_Click(object sender, EventArgs e)

@@ -26,6 +26,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraLayout;
 using ZaloMarketing.CommonClass;
+using CommonData = AutoModun.CommonData;
 
 namespace ZaloMarketing
 {
@@ -39,17 +40,17 @@ namespace ZaloMarketing
         /// Recipient detail rows of the current campaign; Load starts it empty and LoadChienDich
         /// replaces it with the stored rows, whose non-empty TrangThai values count as sent.
         /// </summary>
-        private List<GuiTinPhone_ChiTietV2> listChiTiet;
+        private List<GuiTinPhone_ChiTietV2> IIIIIIII111207;
         /// <summary>
         /// Declared for the form; nothing shown here reads or fills it.
         /// </summary>
-        private TaiKhoanZalo taiKhoanZalo;
+        private TaiKhoanZalo IIIIIIII111144;
         /// <summary>
         /// Browser session from the most recent KiemTraDangNhapZalo call; each call overwrites it
         /// without closing the previous one.
         /// </summary>
         private IIIIIIII111447 chrome;
-        private IIIIIIII111703 dataService;
+        private IIIIIIII111703 IIIIIIII111695;
         private Thread threadGuiTin;
         /// <summary>
         /// Every account returned by IIIIIIII111243_Login; it is bound to gridControl2, and its
@@ -65,7 +66,7 @@ namespace ZaloMarketing
         /// Accounts to send from; LoadChienDich reads it right after IIIIIIII111653 and matches it
         /// against listTaiKhoanZalo by IDTaiKhoanZalo, and KiemTraDangNhapZalo iterates it.
         /// </summary>
-        List<TaiKhoanZalo> listTaiKhoanZaloSelected;
+        List<TaiKhoanZalo> IIIIIIII111145ZaloSelected;
         private SplitContainerControl splitContainerControl1;
         private LayoutControl layoutControl1;
         private LayoutControlGroup Root;
@@ -74,26 +75,26 @@ namespace ZaloMarketing
         private GroupControl groupControl1;
         private LayoutControl layoutControl3;
         private LayoutControlGroup layoutControlGroup2;
-        private GridControl gridControl1;
-        private GridView gridView1;
+        private GridControl IIIIIIII111337;
+        private GridView IIIIIIII111338;
         private LayoutControlItem layoutControlItem1;
         private LayoutControlItem layoutControlItem2;
         private SimpleButton btnImport;
         private LayoutControlItem layoutControlItem6;
         private EmptySpaceItem emptySpaceItem3;
-        private OpenFileDialog openFileDialog1;
+        private OpenFileDialog IIIIIIII1115041;
         private SimpleButton btnChonAnh;
-        private TextEdit txtHinhAnh;
-        private MemoEdit txtNoiDung;
+        private TextEdit IIIIIIII111367;
+        private MemoEdit IIIIIIII111200;
         private LayoutControlItem layoutControlItem9;
         private EmptySpaceItem emptySpaceItem1;
         private LayoutControlItem layoutControlItem11;
         private LayoutControlItem layoutControlItem4;
         private SimpleButton btnBatDau;
         private SimpleButton btnDung;
-        private TextEdit txtThoiGianTamNghi;
-        private TextEdit txtTamNghiKhiGuiDuoc;
-        private TextEdit txtTamDung;
+        private TextEdit IIIIIIII111204;
+        private TextEdit IIIIIIII111203;
+        private TextEdit IIIIIIII111369;
         private LayoutControlItem layoutControlItem15;
         private LayoutControlItem layoutControlItem16;
         private LayoutControlItem layoutControlItem17;
@@ -101,24 +102,24 @@ namespace ZaloMarketing
         private EmptySpaceItem emptySpaceItem4;
         private LayoutControlItem layoutControlItem19;
         private EmptySpaceItem emptySpaceItem5;
-        private TextEdit txtTenChienDich;
+        private TextEdit IIIIIIII111199;
         private LayoutControlItem layoutControlItem7;
         private LabelControl labelControl1;
         private LabelControl lblKyTu;
         private LayoutControlItem layoutControlItem12;
         private EmptySpaceItem emptySpaceItem7;
         private LayoutControlItem layoutControlItem13;
-        private TextEdit txtIDMucDich;
+        private TextEdit IIIIIIII111385;
         private LayoutControlItem layoutControlItem14;
         private LabelControl labelControl2;
         private LabelControl labelControl3;
         private LayoutControlItem layoutControlItem8;
         private LayoutControlItem layoutControlItem20;
-        private TextEdit txtGioiHanGuiTin;
+        private TextEdit IIIIIIII111368;
         private LayoutControlItem layoutControlItem21;
         private ProgressBarControl progressBarControl1;
         private LayoutControlItem layoutControlItem10;
-        private CheckEdit cbBat_TatGiaoDien;
+        private CheckEdit IIIIIIII111206;
         private LayoutControlItem layoutControlItem22;
         private LabelControl labelControl4;
         private LabelControl lblDaGui;
@@ -136,14 +137,14 @@ namespace ZaloMarketing
         private GridColumn TrangThai;
         private SimpleButton btnLayDanhSach;
         private LayoutControlItem layoutControlItem5;
-        private CheckEdit cbKetBan;
+        private CheckEdit IIIIIIII111655;
         private LayoutControlItem layoutControlItem28;
-        private ComboBoxEdit comboBoxEdit1;
+        private ComboBoxEdit IIIIIIII111211;
         private LayoutControlItem layoutControlItem27;
         private EmptySpaceItem emptySpaceItem6;
         private LabelControl labelControl6;
         private LayoutControlItem layoutControlItem29;
-        private DXValidationProvider dxValidationProvider1;
+        private DXValidationProvider IIIIIIII111699;
         private System.Windows.Forms.Timer timerThoiGianNghi;
         private LabelControl lblDemNguoc;
         private LabelControl labelControl7;
@@ -153,7 +154,7 @@ namespace ZaloMarketing
         private SimpleButton btnCheckSpin;
         private LayoutControlItem layoutControlItem32;
         private GridControl gridControl2;
-        private GridView gridView2;
+        private GridView IIIIIIII111698;
         private LayoutControlItem layoutControlItem33;
         private TextEdit txtGioiHan;
         private LayoutControlItem layoutControlItem3;
@@ -163,7 +164,7 @@ namespace ZaloMarketing
         private LayoutControlItem layoutControlItem34;
         private GridColumn Status;
         private GridColumn ZaloNameSent;
-        private OpenFileDialog openFileDialog2;
+        private OpenFileDialog IIIIIIII111504;
         private LabelControl labelControl8;
         private LabelControl labelControl9;
         private LabelControl labelControl10;
@@ -179,26 +180,26 @@ namespace ZaloMarketing
         private SimpleButton btnImportFile;
         private LayoutControlItem layoutControlItem41;
         private System.Windows.Forms.Label label1;
-        private LayoutControlItem layoutControlItem42;
-        private CheckEdit cbDatTen;
+        private LayoutControlItem IIIIIIII1115282;
+        private CheckEdit IIIIIIII111654;
         private LayoutControlItem layoutControlItem43;
-        private TextEdit txtCuPhapDatTen;
+        private TextEdit IIIIIIII111676;
         private LayoutControlItem layoutControlItem44;
         private LabelControl labelControl13;
         private LayoutControlItem layoutControlItem45;
-        private CheckEdit cbKhongGuiToi;
+        private CheckEdit IIIIIIII111660;
         private LayoutControlItem layoutControlItem46;
-        private MemoEdit txtLoiNhanKetBan;
-        private LayoutControlItem layoutControlItem47;
+        private MemoEdit IIIIIIII111200KetBan;
+        private LayoutControlItem IIIIIIII1115287;
         int tam = 0;
         string trangthaigui = null;
         int soDaGui = 0;
-        List<string> listFile = new List<string>();
+        List<string> IIIIIIII111674 = new List<string>();
         /// <summary>
         /// Raw media-file value from a loaded campaign, kept apart from txtHinhAnh, which shows a
         /// converted form of the same value; it is null when the campaign has no media.
         /// </summary>
-        string linkMediaFile = null;
+        string IIIIIIII111399 = null;
         FileStream stream = null;
         private System.ComponentModel.IContainer components = null;
         public IIIIIIII111463()
@@ -214,8 +215,8 @@ namespace ZaloMarketing
         private void GuiTinZalo_Load(object sender, EventArgs e)
         {
             LoadTaiKhoanZalo();
-            listChiTiet = new List<GuiTinPhone_ChiTietV2>();
-            dataService = new IIIIIIII111703();
+            IIIIIIII111207 = new List<GuiTinPhone_ChiTietV2>();
+            IIIIIIII111695 = new IIIIIIII111703();
             // A non-zero IIIIIIII111108V2 is taken as the id of a stored campaign to reopen; zero
             // means a new campaign with default values.
             if (IIIIIIII111142.IIIIIIII111108V2 != 0)
@@ -229,23 +230,23 @@ namespace ZaloMarketing
             {
                 // Default name is a fixed prefix, the day and the month joined with no padding, so
                 // the 5th of March gives a prefix followed by "5", a separator and "3".
-                txtTenChienDich.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("67-0-49-0-81-0-98-0-108-0-88-0-109-0-50-0-104-0-71-0-120-0-105-0-79-0-107-0-111-0-54-0-90-0-106-0-89-0-56-0-88-0-116-0-88-0-85-0-78-0-56-0-89-0-73-0-48-0-106-0-117-0-100-0-48-0-114-0-119-0-71-0-69-0-112-0-110-0-50-0-77-0-107-0-115-0-110-0-119-0-114-0-78-0-49-0-83-0-51-0-75-0-88-0-101-0-65-0-61-0-61-0") + DateTime.Now.Day + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-89-0-73-0-106-0-74-0-117-0-112-0-117-0-57-0-110-0-73-0-61-0") + DateTime.Now.Month;
+                IIIIIIII111199.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("67-0-49-0-81-0-98-0-108-0-88-0-109-0-50-0-104-0-71-0-120-0-105-0-79-0-107-0-111-0-54-0-90-0-106-0-89-0-56-0-88-0-116-0-88-0-85-0-78-0-56-0-89-0-73-0-48-0-106-0-117-0-100-0-48-0-114-0-119-0-71-0-69-0-112-0-110-0-50-0-77-0-107-0-115-0-110-0-119-0-114-0-78-0-49-0-83-0-51-0-75-0-88-0-101-0-65-0-61-0-61-0") + DateTime.Now.Day + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-89-0-73-0-106-0-74-0-117-0-112-0-117-0-57-0-110-0-73-0-61-0") + DateTime.Now.Month;
                 // Picks one of two default message texts by comparing
                 // IIIIIIII111593.IIIIIIII111591 with a fixed value; the three-line text is used
                 // only on an exact match.
                 if (IIIIIIII111593.IIIIIIII111591 == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("82-0-54-0-84-0-50-0-70-0-47-0-113-0-48-0-99-0-69-0-52-0-61-0"))
                 {
-                    txtNoiDung.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-67-0-52-0-119-0-78-0-121-0-84-0-106-0-52-0-54-0-97-0-69-0-55-0-101-0-108-0-82-0-90-0-65-0-113-0-71-0-85-0-84-0-99-0-109-0-119-0-119-0-65-0-82-0-108-0-71-0-79-0-85-0-118-0-87-0-110-0-81-0-84-0-100-0-114-0-115-0-112-0-55-0-50-0-43-0-110-0-52-0-52-0-75-0-89-0-71-0-43-0-98-0-110-0-100-0-104-0-108-0-97-0-99-0-115-0-86-0-105-0-77-0-89-0-105-0-88-0-83-0-100-0-107-0-50-0-77-0-116-0-114-0-79-0-109-0-56-0-103-0-105-0-119-0-83-0-54-0-106-0-108-0-69-0-50-0-43-0-89-0-100-0-74-0-98-0-54-0-50-0-85-0-85-0-83-0-106-0-48-0-68-0-71-0-107-0-48-0-75-0-71-0-89-0-107-0-98-0-105-0-100-0-99-0-56-0-55-0-122-0-79-0-78-0-78-0-121-0-74-0-101-0-100-0-68-0-89-0-83-0-98-0-74-0-73-0-47-0-74-0-79-0-115-0-104-0-68-0-50-0-48-0-120-0-50-0-105-0-106-0-98-0-68-0-104-0-87-0-43-0-108-0-102-0-80-0-80-0-114-0-108-0-77-0-122-0-116-0-108-0-86-0-82-0-100-0-88-0-120-0-43-0-53-0-103-0-98-0-119-0-83-0-81-0-69-0-119-0-82-0-121-0-71-0-109-0-112-0-81-0-89-0-122-0-56-0-43-0-84-0-43-0-83-0-75-0-69-0-50-0-81-0-65-0-78-0-114-0-81-0-102-0-120-0-97-0-76-0-55-0-50-0-53-0") + Environment.NewLine +
+                    IIIIIIII111200.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-67-0-52-0-119-0-78-0-121-0-84-0-106-0-52-0-54-0-97-0-69-0-55-0-101-0-108-0-82-0-90-0-65-0-113-0-71-0-85-0-84-0-99-0-109-0-119-0-119-0-65-0-82-0-108-0-71-0-79-0-85-0-118-0-87-0-110-0-81-0-84-0-100-0-114-0-115-0-112-0-55-0-50-0-43-0-110-0-52-0-52-0-75-0-89-0-71-0-43-0-98-0-110-0-100-0-104-0-108-0-97-0-99-0-115-0-86-0-105-0-77-0-89-0-105-0-88-0-83-0-100-0-107-0-50-0-77-0-116-0-114-0-79-0-109-0-56-0-103-0-105-0-119-0-83-0-54-0-106-0-108-0-69-0-50-0-43-0-89-0-100-0-74-0-98-0-54-0-50-0-85-0-85-0-83-0-106-0-48-0-68-0-71-0-107-0-48-0-75-0-71-0-89-0-107-0-98-0-105-0-100-0-99-0-56-0-55-0-122-0-79-0-78-0-78-0-121-0-74-0-101-0-100-0-68-0-89-0-83-0-98-0-74-0-73-0-47-0-74-0-79-0-115-0-104-0-68-0-50-0-48-0-120-0-50-0-105-0-106-0-98-0-68-0-104-0-87-0-43-0-108-0-102-0-80-0-80-0-114-0-108-0-77-0-122-0-116-0-108-0-86-0-82-0-100-0-88-0-120-0-43-0-53-0-103-0-98-0-119-0-83-0-81-0-69-0-119-0-82-0-121-0-71-0-109-0-112-0-81-0-89-0-122-0-56-0-43-0-84-0-43-0-83-0-75-0-69-0-50-0-81-0-65-0-78-0-114-0-81-0-102-0-120-0-97-0-76-0-55-0-50-0-53-0") + Environment.NewLine +
                         ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("53-0-109-0-73-0-71-0-68-0-72-0-108-0-102-0-97-0-109-0-97-0-107-0-76-0-99-0-118-0-49-0-54-0-65-0-113-0-57-0-82-0-89-0-48-0-111-0-71-0-73-0-104-0-115-0-69-0-84-0-52-0-101-0-70-0-87-0-81-0-75-0-48-0-116-0-71-0-47-0-118-0-87-0-79-0-87-0-67-0-87-0-76-0-110-0-85-0-73-0-47-0-103-0-101-0-75-0-120-0-100-0-80-0-86-0-106-0-71-0-104-0-57-0-109-0-52-0-74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-84-0-103-0-86-0-66-0-51-0-65-0-116-0-52-0-50-0-69-0-69-0-77-0-120-0-52-0-111-0-122-0-88-0-100-0-107-0-72-0-88-0-74-0-75-0-73-0-68-0-54-0-120-0-52-0-71-0-102-0-110-0-53-0-56-0-70-0-66-0-48-0-105-0-115-0-83-0-79-0-76-0-43-0-84-0-103-0-61-0-61-0") + Environment.NewLine +
                         ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-122-0-104-0-120-0-120-0-80-0-120-0-106-0-81-0-107-0-112-0-113-0-89-0-66-0-65-0-104-0-113-0-75-0-55-0-119-0-51-0-105-0-78-0-86-0-101-0-117-0-47-0-80-0-75-0-107-0-81-0-69-0-117-0-118-0-116-0-52-0-108-0-88-0-57-0-79-0-50-0-105-0-72-0-68-0-74-0-80-0-43-0-105-0-72-0-79-0-71-0-72-0-78-0-68-0-106-0-100-0-70-0-99-0-69-0-53-0-114-0-103-0-65-0-104-0-113-0-102-0-99-0-114-0-99-0-65-0-110-0-107-0-56-0-48-0-103-0-49-0-71-0-109-0-100-0-50-0-122-0-55-0-107-0-105-0-103-0-65-0-61-0-61-0");
                 }
                 else
                 {
-                    txtNoiDung.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-73-0-49-0-114-0-90-0-121-0-75-0-70-0-87-0-109-0-85-0-103-0-61-0");
+                    IIIIIIII111200.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-73-0-49-0-114-0-90-0-121-0-75-0-70-0-87-0-109-0-85-0-103-0-61-0");
                 }
             }
-            // Start stays disabled after both the reopen path and the new-campaign path.
-            btnBatDau.Enabled = false;
+            // Stop stays disabled after both the reopen path and the new-campaign path.
+            btnDung.Enabled = false;
         }
         /// <summary>
         /// Copies every stored setting of campaign idDanhMuc into the form, reselects its accounts,
@@ -256,40 +257,40 @@ namespace ZaloMarketing
             // Fetch is scoped by IIIIIIII111141.IIIIIIII111635; the lines below dereference
             // danhMuc with no null check, so a missing campaign throws here.
             GuiTinPhone_DanhMucV2 danhMuc = CommonData.IIIIIIII111446.IIIIIIII111267(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
-            txtIDMucDich.Text = danhMuc.IDGuiTinPhone_DanhMuc.ToString();
-            txtTenChienDich.Text = danhMuc.TenChienDich;
-            txtNoiDung.Text = danhMuc.NoiDungGui;
-            txtGioiHanGuiTin.Text = danhMuc.GioiHanGuiTin.ToString();
-            txtTamDung.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
-            txtTamNghiKhiGuiDuoc.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
-            txtThoiGianTamNghi.Text = danhMuc.ThoiGianTamNghi.ToString();
+            IIIIIIII111385.Text = danhMuc.IDGuiTinPhone_DanhMuc.ToString();
+            IIIIIIII111199.Text = danhMuc.TenChienDich;
+            IIIIIIII111200.Text = danhMuc.NoiDungGui;
+            IIIIIIII111368.Text = danhMuc.GioiHanGuiTin.ToString();
+            IIIIIIII111369.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
+            IIIIIIII111203.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
+            IIIIIIII111204.Text = danhMuc.ThoiGianTamNghi.ToString();
             // Convert.ToBoolean turns a stored value into a checkbox state; a null value gives
             // false.
-            cbKetBan.Checked = Convert.ToBoolean(danhMuc.TuDongKetBan);
-            cbBat_TatGiaoDien.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
+            IIIIIIII111655.Checked = Convert.ToBoolean(danhMuc.TuDongKetBan);
+            IIIIIIII111206.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
             txtGioiHan.Text = danhMuc.GioiHanTin1Acc.ToString();
-            txtLoiNhanKetBan.Text = danhMuc.NoiDungKetBan;
+            IIIIIIII111200KetBan.Text = danhMuc.NoiDungKetBan;
             // Media is treated as present only when the stored value is neither null nor equal to
             // a fixed sentinel; otherwise both the raw value and the textbox are cleared.
             if (danhMuc.LinkMediaFileV2 != ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-68-0-65-0-82-0-121-0-74-0-99-0-112-0-48-0-100-0-56-0-61-0") && danhMuc.LinkMediaFileV2 != null)
             {
-                linkMediaFile = danhMuc.LinkMediaFileV2;
+                IIIIIIII111399 = danhMuc.LinkMediaFileV2;
                 // The textbox shows ConvertListPath2String's rendering of the stored value, while
                 // linkMediaFile keeps the unconverted value.
-                txtHinhAnh.Text = ConvertListPath2String(danhMuc.LinkMediaFileV2);
+                IIIIIIII111367.Text = ConvertListPath2String(danhMuc.LinkMediaFileV2);
             }
             else
             {
-                linkMediaFile = null;
-                txtHinhAnh.Text = null;
+                IIIIIIII111399 = null;
+                IIIIIIII111367.Text = null;
             }
             // Any exception from these three settings is swallowed, so a failure here leaves the
             // remaining ones at their current values and loading carries on.
             try
             {
-                cbDatTen.Checked = danhMuc.cbDatTen;
-                txtCuPhapDatTen.Text = danhMuc.cuPhapDatTen;
-                cbKhongGuiToi.Checked = danhMuc.KhongGuiToi;
+                IIIIIIII111654.Checked = danhMuc.cbDatTen;
+                IIIIIIII111676.Text = danhMuc.cuPhapDatTen;
+                IIIIIIII111660.Checked = danhMuc.KhongGuiToi;
             }
             catch (Exception)
             {
@@ -297,7 +298,7 @@ namespace ZaloMarketing
             }
             // listTaiKhoanZaloSelected is read right after this call, so it has to be set by the
             // time the loop below runs.
-            IIIIIIII111653(danhMuc.ListIDZalo);
+            ParseZaloSelected(danhMuc.ListIDZalo);
             // dong tracks the position in listTaiKhoanZalo and is used as the grid row index,
             // which assumes the grid rows follow the list order.
             int dong;
@@ -306,13 +307,13 @@ namespace ZaloMarketing
             {
                 try
                 {
-                    foreach (var item2 in listTaiKhoanZaloSelected)
+                    foreach (var item2 in IIIIIIII111145ZaloSelected)
                     {
                         // For example, if accounts 7, 9 and 12 are listed and 9 was saved with the
                         // campaign, then when dong is 1 the match selects row 1.
                         if (item.IDTaiKhoanZalo == item2.IDTaiKhoanZalo)
                         {
-                            gridView1.SelectRow(dong);
+                            IIIIIIII111698.SelectRow(dong);
                         }
                     }
                     dong = dong + 1;
@@ -324,10 +325,10 @@ namespace ZaloMarketing
             }
             // Replaces the empty list set in Load with the campaign's stored recipient rows, using
             // the same scope value as the campaign fetch.
-            listChiTiet = CommonData.IIIIIIII111446.IIIIIIII111274V2(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
-            IIIIIIII111394(0);
+            IIIIIIII111207 = CommonData.IIIIIIII111446.IIIIIIII111274V2(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
+            RefreshGrid(0);
             var index = 0;
-            foreach (var item in listChiTiet)
+            foreach (var item in IIIIIIII111207)
             {
                 // A row counts as sent when TrangThai is non-empty; with 5 rows of which 2 have a
                 // status, lblDaGui shows "2" and lblTongSo shows "5".
@@ -337,7 +338,7 @@ namespace ZaloMarketing
                 }
             }
             lblDaGui.Text = index.ToString();
-            lblTongSo.Text = listChiTiet.Count.ToString();
+            lblTongSo.Text = IIIIIIII111207.Count.ToString();
         }
         /// <summary>
         /// Fetches the accounts, clears each one's Status so no old check result is shown, and
@@ -360,18 +361,18 @@ namespace ZaloMarketing
         /// </summary>
         private bool KiemTraDangNhapZalo()
         {
-            IIIIIIII111212(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("113-0-55-0-116-0-119-0-66-0-78-0-85-0-121-0-107-0-81-0-69-0-119-0-57-0-107-0-115-0-113-0-48-0-89-0-87-0-86-0-114-0-80-0-110-0-98-0-113-0-70-0-66-0-86-0-57-0-97-0-65-0-102-0-77-0-108-0-65-0-100-0-74-0-80-0-109-0-89-0-102-0-79-0-104-0-68-0-80-0-121-0-101-0-50-0-76-0-78-0-109-0-90-0-111-0-73-0-104-0-73-0-98-0-99-0-82-0-84-0-105-0-114-0-84-0-78-0-47-0-100-0-43-0-66-0-70-0-87-0-48-0-54-0-99-0-77-0-100-0-113-0-86-0-101-0-83-0-81-0-78-0-113-0-100-0-111-0-52-0-119-0-61-0-61-0"));
+            UpdateStatusLabel(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("113-0-55-0-116-0-119-0-66-0-78-0-85-0-121-0-107-0-81-0-69-0-119-0-57-0-107-0-115-0-113-0-48-0-89-0-87-0-86-0-114-0-80-0-110-0-98-0-113-0-70-0-66-0-86-0-57-0-97-0-65-0-102-0-77-0-108-0-65-0-100-0-74-0-80-0-109-0-89-0-102-0-79-0-104-0-68-0-80-0-121-0-101-0-50-0-76-0-78-0-109-0-90-0-111-0-73-0-104-0-73-0-98-0-99-0-82-0-84-0-105-0-114-0-84-0-78-0-47-0-100-0-43-0-66-0-70-0-87-0-48-0-54-0-99-0-77-0-100-0-113-0-86-0-101-0-83-0-81-0-78-0-113-0-100-0-111-0-52-0-119-0-61-0-61-0"));
             var index = 0;
             // Both branches inside this loop return, so only the first selected account is ever
             // checked; the code after the loop runs only when listTaiKhoanZaloSelected is empty.
-            foreach (var item in listTaiKhoanZaloSelected)
+            foreach (var item in IIIIIIII111145ZaloSelected)
             {
                 // Profile path is the base folder from
                 // IIIIIIII111441.IIIIIIII111220.IIIIIIII111147, a fixed separator and the
                 // account's TenProfile, so each account keeps its own browser profile.
                 string ProfileDir = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + item.TenProfile;
                 chrome = IIIIIIII111451.IIIIIIII111137(ProfileDir, item);
-                ((ChromeSeleniumService)chrome).Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
+                ((IIIIIIII111447)chrome).Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
                 // Blocks the calling thread for two seconds after navigating, before the page
                 // result is read.
                 Thread.Sleep(2000);
@@ -388,7 +389,7 @@ namespace ZaloMarketing
                 {
                     // index is still 0 here, because the loop returns on its first pass, so row 0
                     // of gridView2 is unselected.
-                    gridView2.UnselectRow(index);
+                    IIIIIIII111698.UnselectRow(index);
                     listTaiKhoanZalo.Where(t => t.IDTaiKhoanZalo == item.IDTaiKhoanZalo).FirstOrDefault().Status = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-122-0-43-0-83-0-54-0-104-0-85-0-75-0-87-0-70-0-86-0-51-0-49-0-80-0-70-0-88-0-105-0-101-0-68-0-110-0-71-0-111-0-57-0-68-0-98-0-67-0-108-0-114-0-110-0-52-0-57-0-106-0");
                     return false;
                 }
@@ -396,7 +397,7 @@ namespace ZaloMarketing
             // Rebinds the grid so Status changes show; this and the row-count test are reached
             // only when no account was selected.
             gridControl2.DataSource = listTaiKhoanZalo;
-            var soDong = gridView2.SelectedRowsCount;
+            var soDong = IIIIIIII111698.SelectedRowsCount;
             // With no selected rows, a message is shown and the check fails.
             if (soDong == 0)
             {

@@ -1,6 +1,6 @@
 /*
  * Shows the unfinished campaigns from IIIIIIII111446.IIIIIIII111280 in a read-only grid, or shows
- * a message and closes the form when that list is empty. Both happen from the constructor. The
+ * a message and closes the form when that list is empty (the close waits for Load). The
  * grid columns bind by FieldName to properties of the list items. The new-campaign and exit
  * buttons both close the form; they differ only in what they first write to the static fields of
  * IIIIIIII111142.
@@ -79,13 +79,21 @@ namespace ZaloMarketing
                 // MessageBox.Show blocks, so the close is requested only after the user dismisses
                 // the box.
                 MessageBox.Show(IIIIIIII111451.IIIIIIII111511("81-0-89-0-50-0-112-0-105-0-89-0-69-0-69-0-71-0-112-0-73-0-78-0-116-0-55-0-77-0-68-0-71-0-53-0-120-0-105-0-67-0-90-0-103-0-89-0-47-0-86-0-109-0-100-0-111-0-104-0-108-0-121-0-117-0-81-0-48-0-111-0-108-0-65-0-104-0-117-0-82-0-122-0-116-0-113-0-53-0-43-0-72-0-99-0-118-0-54-0-75-0-47-0-47-0-119-0-103-0-74-0-85-0-105-0-121-0-102-0-104-0-114-0-73-0-84-0-57-0-65-0-103-0-76-0-89-0-68-0-73-0-49-0-78-0-85-0-109-0-56-0-114-0-117-0-102-0-102-0-84-0-43-0-104-0-54-0-119-0-85-0-103-0-99-0-82-0-71-0-53-0-81-0-51-0-86-0-52-0-87-0-50-0-66-0-117-0-109-0-47-0-120-0-104-0-99-0-99-0-80-0-77-0-118-0-90-0-68-0-79-0-98-0-56-0-97-0-118-0-82-0-76-0-77-0-66-0-85-0-104-0-78-0-82-0-121-0-54-0-112-0-117-0-108-0-104-0-77-0-56-0-110-0-102-0-88-0-115-0-51-0-109-0-103-0-118-0-121-0-111-0-66-0-50-0-81-0-111-0-81-0-113-0-90-0-43-0-81-0-61-0-61-0"), IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
-                ((Form)TopLevelControl).Close();
+                // From the constructor TopLevelControl is still null, so the close waits for Load.
+                Form form = this.TopLevelControl as Form;
+                if (form != null)
+                    form.Close();
+                else
+                    this.Load += (s, ev) => this.BeginInvoke(new Action(() => { Form host = this.FindForm(); if (host != null) host.Close(); }));
             }
         }
 
         private void btnRerunSelected_Click(object sender, EventArgs e)
         {
-
+            GuiTinGroup_DanhMuc danhMuc = (GuiTinGroup_DanhMuc)gridViewCampaigns.GetRow(gridViewCampaigns.FocusedRowHandle);
+            IIIIIIII111142.IIIIIIII111111 = false;
+            IIIIIIII111142.IIIIIIII111110 = danhMuc.IDGuiTinGroup_DanhMuc;
+            ((Form)TopLevelControl).Close();
         }
 
         /// <summary>
@@ -101,6 +109,12 @@ namespace ZaloMarketing
 
         private void btnMarkCompleted_Click(object sender, EventArgs e)
         {
+            GuiTinGroup_DanhMuc danhMuc = (GuiTinGroup_DanhMuc)gridViewCampaigns.GetRow(gridViewCampaigns.FocusedRowHandle);
+            IIIIIIII111703 db = new IIIIIIII111703();
+            danhMuc.TrangThaiChienDich = IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
+            db.Entry(danhMuc).State = System.Data.Entity.EntityState.Modified;
+            db.SaveChanges();
+            LoadUnfinishedCampaigns();
             MessageBox.Show(IIIIIIII111451.IIIIIIII111511("98-0-47-0-97-0-108-0-55-0-120-0-84-0-114-0-86-0-85-0-102-0-119-0-70-0-89-0-100-0-53-0-111-0-106-0-65-0-73-0-74-0-65-0-61-0-61-0"));
         }
 

@@ -7,6 +7,7 @@
  */
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using AutoModun.CommonData;
 using AutoModun.Framework;
@@ -54,6 +55,9 @@ namespace ZaloMarketing
         private void btnRerunCampaign_Click(object sender,
                                          EventArgs e)
         {
+            CommonClass.IIIIIIII111142.IIIIIIII111109 = false;
+            CommonClass.IIIIIIII111142.IIIIIIII111108V2 = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, IDGuiTinPhone_DanhMuc);
+            ((Form)TopLevelControl).Close();
         }
 
         private void btnNewCampaign_Click(object sender,
@@ -62,14 +66,20 @@ namespace ZaloMarketing
             // Clears IIIIIIII111109 and zeroes IIIIIIII111108 before the close, so both are set
             // while the form's closing runs.
             CommonClass.IIIIIIII111142.IIIIIIII111109 = false;
-            CommonClass.IIIIIIII111142.IIIIIIII111108 = 0;
+            CommonClass.IIIIIIII111142.IIIIIIII111108V2 = 0;
             ((Form)TopLevelControl).Close();
         }
 
         private void btnMarkDone_Click(object sender,
                                          EventArgs e)
         {
-            // Only shows a message and leaves the grid and its list unchanged.
+            // Marks the focused campaign done, reloads the list and shows a message.
+            int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, IDGuiTinPhone_DanhMuc);
+            IIIIIIII111703 db = new IIIIIIII111703();
+            GuiTinPhone_DanhMucV2 danhMuc = db.GuiTinPhone_DanhMucV2.Where(t => t.IDGuiTinPhone_DanhMuc == id).FirstOrDefault();
+            danhMuc.TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
+            db.SaveChanges();
+            BindUI();
             MessageBox.Show(
                 CommonClass.IIIIIIII111451.
                                     IIIIIIII111511(

@@ -349,10 +349,10 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(registerAccount);
                 }
 
-                // This success string is compared separately from the one SubmitAccount uses. Any
+                // The same success string as SubmitAccount uses. Any
                 // other reply is not shown at all, and exceptions are swallowed by the empty
                 // catch.
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -385,7 +385,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot1);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -421,7 +421,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot2);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -457,7 +457,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot3);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -493,7 +493,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot4);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -531,7 +531,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot5);
                 }
                 // On this reply the shared success message is shown; other replies show nothing.
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -549,6 +549,7 @@ namespace ZaloMarketing
         /// <summary>
         /// Fetches currentAccount for the key IIIIIIII111593.IIIIIIII111330 from the edition's
         /// class, then sets the banner, memo, transfer reference and the three input boxes from it.
+        /// When the class gives no record, the main form's current record is used.
         /// It runs after LoadRegistrationInfo, so its values are the final ones on screen.
         /// </summary>
         void LoadAccountInfo()
@@ -557,7 +558,7 @@ namespace ZaloMarketing
             if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))
             {
                 // IIIIIIII111707 of IIIIIIII111439_EZ supplies the record for this edition.
-                currentAccount = CommonClass.IIIIIIII111439_EZ.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330);
+                currentAccount = CommonClass.IIIIIIII111439_EZ.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330) ?? IIIIIIII111459.IIIIIIII111352;
                 // Convert.ToBoolean of IIIIIIII111508()'s result is the flag that decides which
                 // banner to load.
                 if (Convert.ToBoolean(currentAccount.IIIIIIII111508()))
@@ -583,7 +584,7 @@ namespace ZaloMarketing
             {
                 // Second edition branch, chosen by a different string; it uses IIIIIIII111439_BZ
                 // and bannerUrlBz.
-                currentAccount = CommonClass.IIIIIIII111439_BZ.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330);
+                currentAccount = CommonClass.IIIIIIII111439_BZ.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330) ?? IIIIIIII111459.IIIIIIII111352;
                 if (Convert.ToBoolean(currentAccount.IIIIIIII111508()))
                 {
                     try { bannerPicture.Load(bannerUrlBz); } catch { }
@@ -603,7 +604,7 @@ namespace ZaloMarketing
             {
                 // Any other edition value lands here. This is the only branch where the flag picks
                 // between two different banners and where the payment image is shown.
-                currentAccount = CommonClass.IIIIIIII111439.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330);
+                currentAccount = CommonClass.IIIIIIII111439.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330) ?? IIIIIIII111459.IIIIIIII111352;
                 if (Convert.ToBoolean(currentAccount.IIIIIIII111508()))
                 {
                     // Flag true loads bannerUrlActive; flag false loads bannerUrlInactive. Both
@@ -626,9 +627,8 @@ namespace ZaloMarketing
                 // then throws.
                 qrCodePictureBox.Visible = true;
 
-                // Unlike the banner loads, this is not wrapped in a try; a failure propagates out
-                // of RegistrationForm_Load.
-                qrCodePictureBox.Load(qrCodeUrl);
+                // Like the banner loads, a failed download is ignored.
+                try { qrCodePictureBox.Load(qrCodeUrl); } catch { }
             }
 
             // Shared by all three branches: the input boxes end up holding the account's stored
@@ -706,9 +706,8 @@ namespace ZaloMarketing
                 transferContentTextEdit.Text = paymentInfo;
                 qrCodePictureBox.Visible = true;
 
-                // Also not wrapped in a try, so a failed download ends the Load handler before
-                // LoadAccountInfo runs.
-                qrCodePictureBox.Load(qrCodeUrl);
+                // A failed download is ignored, so LoadAccountInfo still runs.
+                try { qrCodePictureBox.Load(qrCodeUrl); } catch { }
             }
             // defaultName goes into the name box, while e-mail and phone come from
             // registerAccount. LoadAccountInfo overwrites all three right after.

@@ -426,6 +426,8 @@ namespace ZaloMarketing
             {
                 this.loadedLicense = IIIIIIII111439.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330);
             }
+            // The server gave no record: show the main form's current record.
+            if (this.loadedLicense == null) this.loadedLicense = IIIIIIII111459.IIIIIIII111352;
             if (this.loadedLicense != null)
             {
                 if (IIIIIIII111593.IIIIIIII111591 == IIIIIIII111451.IIIIIIII111511("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))

@@ -1,7 +1,7 @@
 /*
  * Shows a fixed-size, borderless, screen-centred window whose only content is a picture filling
  * it. InitializeComponent sets a built-in loading image and window icon from resources and hooks
- * the Load handler. When the form loads, the handler compares Project.ControlMode with two decoded
+ * the Load handler. When the form loads, the handler compares the edition IIIIIIII111591 with two decoded
  * values and, on a match, replaces both the image and the icon with files whose paths are also
  * decoded.
  */
@@ -27,22 +27,22 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Runs after the resource defaults are set. If ControlMode matches neither value, those
+        /// Runs after the resource defaults are set. If the edition matches neither value, those
         /// defaults stay.
         /// </summary>
         private void LoadingForm_Load(object sender, EventArgs e)
         {
-            if (Project.ControlMode == StringEncoder.Decode("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))
+            if (IIIIIIII111593.IIIIIIII111591 == IIIIIIII111451.IIIIIIII111511("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))
             {
                 // Image.FromFile and the Icon constructor throw if the decoded path is missing or
                 // unreadable, and nothing here catches that.
-                pictureBox1.Image = System.Drawing.Image.FromFile(StringEncoder.Decode("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-114-0-104-0-49-0-83-0-88-0-73-0-117-0-121-0-51-0-89-0-69-0-79-0-86-0-101-0-118-0-98-0-84-0-88-0-72-0-52-0-115-0-75-0-53-0-106-0-55-0-47-0-80-0-75-0-80-0-79-0-99-0-84-0-111-0-61-0"));
-                this.Icon = new Icon(StringEncoder.Decode("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-114-0-104-0-49-0-83-0-88-0-73-0-117-0-121-0-51-0-89-0-69-0-79-0-54-0-54-0-97-0-78-0-122-0-86-0-57-0-82-0-111-0-100-0-75-0-43-0-100-0-57-0-77-0-74-0-81-0-56-0-69-0-68-0-77-0-61-0"));
+                pictureBox1.Image = System.Drawing.Image.FromFile(IIIIIIII111451.IIIIIIII111511("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-114-0-104-0-49-0-83-0-88-0-73-0-117-0-121-0-51-0-89-0-69-0-79-0-86-0-101-0-118-0-98-0-84-0-88-0-72-0-52-0-115-0-75-0-53-0-106-0-55-0-47-0-80-0-75-0-80-0-79-0-99-0-84-0-111-0-61-0"));
+                this.Icon = new Icon(IIIIIIII111451.IIIIIIII111511("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-114-0-104-0-49-0-83-0-88-0-73-0-117-0-121-0-51-0-89-0-69-0-79-0-54-0-54-0-97-0-78-0-122-0-86-0-57-0-82-0-111-0-100-0-75-0-43-0-100-0-57-0-77-0-74-0-81-0-56-0-69-0-68-0-77-0-61-0"));
             }
-            if (Project.ControlMode == StringEncoder.Decode("72-0-122-0-104-0-117-0-106-0-110-0-116-0-52-0-118-0-50-0-77-0-61-0"))
+            if (IIIIIIII111593.IIIIIIII111591 == IIIIIIII111451.IIIIIIII111511("72-0-122-0-104-0-117-0-106-0-110-0-116-0-52-0-118-0-50-0-77-0-61-0"))
             {
-                pictureBox1.Image = System.Drawing.Image.FromFile(StringEncoder.Decode("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-112-0-76-0-84-0-76-0-73-0-122-0-69-0-74-0-53-0-84-0-115-0-71-0-69-0-71-0-90-0-113-0-50-0-100-0-107-0-65-0-98-0-119-0-106-0-98-0-79-0-83-0-74-0-104-0-115-0-80-0-98-0-76-0-115-0-61-0"));
-                this.Icon = new Icon(StringEncoder.Decode("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-112-0-76-0-84-0-76-0-73-0-122-0-69-0-74-0-53-0-84-0-115-0-69-0-53-0-86-0-53-0-106-0-105-0-97-0-87-0-111-0-82-0-110-0-56-0-121-0-52-0-80-0-57-0-73-0-101-0-83-0-76-0-116-0-79-0-100-0-69-0-106-0-56-0-116-0-102-0-111-0-43-0-47-0-106-0-81-0-61-0-61-0"));
+                pictureBox1.Image = System.Drawing.Image.FromFile(IIIIIIII111451.IIIIIIII111511("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-112-0-76-0-84-0-76-0-73-0-122-0-69-0-74-0-53-0-84-0-115-0-71-0-69-0-71-0-90-0-113-0-50-0-100-0-107-0-65-0-98-0-119-0-106-0-98-0-79-0-83-0-74-0-104-0-115-0-80-0-98-0-76-0-115-0-61-0"));
+                this.Icon = new Icon(IIIIIIII111451.IIIIIIII111511("69-0-115-0-88-0-43-0-69-0-100-0-71-0-120-0-85-0-55-0-112-0-76-0-84-0-76-0-73-0-122-0-69-0-74-0-53-0-84-0-115-0-69-0-53-0-86-0-53-0-106-0-105-0-97-0-87-0-111-0-82-0-110-0-56-0-121-0-52-0-80-0-57-0-73-0-101-0-83-0-76-0-116-0-79-0-100-0-69-0-106-0-56-0-116-0-102-0-111-0-43-0-47-0-106-0-81-0-61-0-61-0"));
             }
         }
 

@@ -7,7 +7,6 @@
 using System;
 using System.Windows.Forms;
 using ZaloMarketing.CommonClass;
-using ZaloMarketing.Functions;
 
 namespace ZaloMarketing
 {

@@ -4,7 +4,7 @@
  */
 using AutoModun.Framework;
 using DevExpress.XtraEditors;
-using Excel;
+using ExcelDataReader;
 using System.Collections.Generic;
 using System.Data;
 using System.Linq;
@@ -13,17 +13,17 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public partial class QuanLyGuiTinNhanZaloKH : Form
+    public partial class IIIIIIII111461 : Form
     {
         // lấy danh sách tag Zalo hiện có trên hệ thống Zalo
-        void LayTagZalo(List<AutoModun.Framework.TenZaloTrongDanhBa> danhsach)
+        void IIIIIIII111665(List<AutoModun.Framework.TenZaloTrongDanhBa> danhsach)
         {
             List<string> ls_Tag = new List<string>();
             // Empty tags are skipped and duplicates dropped, so each tag appears once in the
             // picker.
             ls_Tag = danhsach.Where(d => !string.IsNullOrEmpty(d.Tag)).Select(d => d.Tag).Distinct().ToList();
             // The fixed entry is added after the distinct tags, so it always comes last.
-            ls_Tag.Add(CommonClass.MyEncryptor.SimpleAESDecrypt("119-0-66-0-103-0-102-0-110-0-119-0-105-0-47-0-116-0-109-0-65-0-43-0-120-0-50-0-76-0-106-0-110-0-50-0-83-0-110-0-53-0-65-0-61-0-61-0"));
+            ls_Tag.Add(CommonClass.IIIIIIII111451.IIIIIIII111511("119-0-66-0-103-0-102-0-110-0-119-0-105-0-47-0-116-0-109-0-65-0-43-0-120-0-50-0-76-0-106-0-110-0-50-0-83-0-110-0-53-0-65-0-61-0-61-0"));
             // Invoke binds the list on the UI thread, so this method can run on a worker thread.
             this.Invoke(new MethodInvoker(delegate
             {
@@ -34,8 +34,8 @@ namespace ZaloMarketing
         // kiểm tra đã có nhắn ai hay chưa
         bool CheckDaNhan()
         {
-            LayDanhSachTinNhan();
-            foreach (GuiTinDanhBa_ChiTiet item in danhsach)
+            UpdateStatustSelect();
+            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
             {
                 if (item.Selected == true)
                 {

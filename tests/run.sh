@@ -6,7 +6,7 @@ dotnet build tests/ZaloMarketing.Tests/ZaloMarketing.Tests.csproj -c Debug -nolo
 out=tests/ZaloMarketing.Tests/bin/Debug/net48
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 export MONO_IOMAP=all
-xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" "$out/ZaloMarketing.Tests.dll" -noshadow -parallel none -xml "$out/results.xml" "$@"
+timeout -k 10 $(( $# > 0 ? 300 : 1500 )) xvfb-run -a -s "-screen 0 1600x1000x24" mono "$runner" "$out/ZaloMarketing.Tests.dll" -noshadow -parallel none -xml "$out/results.xml" "$@"
 rc=$?
 python3 - "$out/results.xml" <<'PY'
 import sys, xml.etree.ElementTree as ET

@@ -46,7 +46,7 @@ namespace ZaloMarketing.CommonClass
         public string ChromeNewID { get; set; }
         public string TB1 { get; set; }
     }
-    public class Product4x
+    public class IIIIIIII111139
     {
         public int ID { get; set; }
         /// <summary>
@@ -63,7 +63,7 @@ namespace ZaloMarketing.CommonClass
         public int? TB4 { get; set; }
         public int? TB5 { get; set; }
     }
-    public class L4x_ReportLogin
+    public class IIIIIIII111140
     {
         public int ID { get; set; }
         public string HoTen { get; set; }
@@ -86,21 +86,21 @@ namespace ZaloMarketing.CommonClass
         /// The accessor pairs below read and write the public properties directly, so both routes
         /// see the same value.
         /// </summary>
-        public void SetIsTest(bool? value){ this.DungThu = value; }
-        public bool? GetIsTest(){ return this.DungThu; }
-        public DateTime? GetExpirationDate(){ return this.NgayHetHan; }
-        public void SetExpirationDate(DateTime? value){this.NgayHetHan = value;}
-        public void SetKHName(string value) { this.HoTen = value; }
-        public string GetKHName() { return this.HoTen; }
+        public void IIIIIIII111509(bool? value){ this.DungThu = value; }
+        public bool? IIIIIIII111508(){ return this.DungThu; }
+        public DateTime? IIIIIIII111533(){ return this.NgayHetHan; }
+        public void IIIIIIII111532(DateTime? value){this.NgayHetHan = value;}
+        public void IIIIIIII111519(string value) { this.HoTen = value; }
+        public string IIIIIIII111520() { return this.HoTen; }
         /// <summary>
         /// These version accessors use LongTime, not the Version property.
         /// </summary>
         public void SetVersion(string value) { this.LongTime = value; }
-        public string GetVersion() { return this.LongTime; }
-        public void SetEmail(string value) { this.Email = value; }
-        public string GetEmail() { return this.Email; }
-        public void SetPhone(string value) { this.SoDienThoai = value;  }
-        public string GetPhone() { return this.SoDienThoai; }
+        public string IIIIIIII111621() { return this.LongTime; }
+        public void IIIIIIII111560(string value) { this.Email = value; }
+        public string IIIIIIII111561() { return this.Email; }
+        public void IIIIIIII111563(string value) { this.SoDienThoai = value;  }
+        public string IIIIIIII111562() { return this.SoDienThoai; }
     }
     /// <summary>
     /// The header offset is zero, the content is centred and the style is Popup, so the given user

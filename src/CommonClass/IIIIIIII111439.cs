@@ -1,4 +1,3 @@
-using global::MauBaoCao_API.Models;
 using global::Newtonsoft.Json;
 using global::Newtonsoft.Json.Linq;
 using global::System;

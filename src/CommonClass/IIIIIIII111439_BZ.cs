@@ -1,0 +1,10 @@
+/*
+ * The licence service of edition B: the same requests as IIIIIIII111439 (hidden addresses, so
+ * every server call fails and the licence is refused).
+ */
+namespace ZaloMarketing.CommonClass
+{
+    public class IIIIIIII111439_BZ : IIIIIIII111439
+    {
+    }
+}
