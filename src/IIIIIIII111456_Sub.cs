@@ -56,7 +56,7 @@ namespace ZaloMarketing
         {
             // Reads a named column of the focused row; the cast to int requires that cell to hold
             // an int.
-            int selectedId = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, CommonClass.IIIIIIII111451.IIIIIIII111511("72-0-66-0-105-0-70-0-104-0-77-0-109-0-84-0-114-0-106-0-111-0-112-0-112-0-114-0-105-0-110-0-122-0-43-0-71-0-55-0-85-0-103-0-61-0-61-0"));
+            int selectedId = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, IDTaiKhoanZalo);
             // When IIIIIIII111239 returns true for this id, only a message is shown and the form
             // stays open with the shared fields unchanged.
             if (AutoModun.CommonData.IIIIIIII111446.IIIIIIII111239(selectedId))
@@ -70,7 +70,7 @@ namespace ZaloMarketing
                 CommonClass.IIIIIIII111142.IIIIIIII111113 = false;
                 // The column name passed here is the same string that btnMarkDone_Click uses, and
                 // it differs from the one read for the check above.
-                CommonClass.IIIIIIII111142.IIIIIIII111112 = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-111-0-85-0-88-0-75-0-81-0-86-0-80-0-53-0-74-0-117-0-81-0-99-0-65-0-56-0-114-0-48-0-112-0-47-0-87-0-55-0-100-0-115-0-67-0-102-0-80-0-74-0-87-0-73-0-66-0-121-0-79-0"));
+                CommonClass.IIIIIIII111142.IIIIIIII111112 = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, IDThamGiaNhom_DanhMuc);
                 ((Form)this.TopLevelControl).Close();
 
             }
@@ -87,7 +87,7 @@ namespace ZaloMarketing
 
         private void btnMarkDone_Click(object sender, EventArgs e)
         {
-            int id = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-111-0-85-0-88-0-75-0-81-0-86-0-80-0-53-0-74-0-117-0-81-0-99-0-65-0-56-0-114-0-48-0-112-0-47-0-87-0-55-0-100-0-115-0-67-0-102-0-80-0-74-0-87-0-73-0-66-0-121-0-79-0"));
+            int id = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, IDThamGiaNhom_DanhMuc);
             // Each click creates a new context, and the row is loaded and saved within it.
             AutoModun.Framework.IIIIIIII111703 db = new AutoModun.Framework.IIIIIIII111703();
             ThamGiaNhom_DanhMuc danhMuc = null;

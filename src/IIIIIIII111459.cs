@@ -21,6 +21,8 @@ namespace ZaloMarketing
         public IIIIIIII111459()
         {
             InitializeComponent();
+            // The first start makes the database file with its schema.
+            new AutoModun.Framework.IIIIIIII111703().Dispose();
             // A real start has no record yet. The gate is shown before the window's message loop
             // runs: under Mono an exit from a dialog inside that loop would not end it.
             if (IIIIIIII111352 == null) CheckLicense();

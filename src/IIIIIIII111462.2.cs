@@ -182,7 +182,7 @@ public partial class IIIIIIII111462 : Form
 					int rowHandle = IIIIIIII111338.GetSelectedRows()[i];
 					// Reads each selected row's ID cell by its field name and casts it to int. A
 					// null or non-int cell throws and goes to the catch at the end.
-					int value = (int)IIIIIIII111338.GetRowCellValue(rowHandle, ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-110-0-104-0-114-0-119-0-73-0-53-0-103-0-106-0-83-0-74-0-56-0-104-0-116-0-50-0-120-0-90-0-85-0-57-0-121-0-112-0-120-0-85-0-48-0-97-0-56-0-98-0-102-0-99-0-109-0-107-0-53-0"));
+					int value = (int)IIIIIIII111338.GetRowCellValue(rowHandle, IDGuiTinGroup_ChiTiet);
 					// Collects every list item with that ID, so duplicate IDs are all removed.
 					foreach (GuiTinGroup_ChiTiet item in IIIIIIII1112071.Where((GuiTinGroup_ChiTiet m) => m.IDGuiTinGroup_ChiTiet == value))
 					{

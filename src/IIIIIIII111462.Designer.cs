@@ -70,6 +70,7 @@ namespace ZaloMarketing
         private Label IIIIIIII111386;
         private GridControl IIIIIIII111337;
         private GridView IIIIIIII111338;
+        private DevExpress.XtraGrid.Columns.GridColumn IDGuiTinGroup_ChiTiet;
         private SimpleButton IIIIIIII111411ThanhVien2;
         private LayoutControlItem IIIIIIII1115280;
         private LayoutControlItem layoutControlItem9;
@@ -140,6 +141,7 @@ namespace ZaloMarketing
             this.IIIIIIII111386 = new Label();
             this.IIIIIIII111337 = new GridControl();
             this.IIIIIIII111338 = new GridView();
+            this.IDGuiTinGroup_ChiTiet = new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "ID", FieldName = "IDGuiTinGroup_ChiTiet", Visible = true, Width = 50 };
             this.IIIIIIII111411ThanhVien2 = new SimpleButton();
             this.IIIIIIII1115280 = new LayoutControlItem();
             this.layoutControlItem9 = new LayoutControlItem();
@@ -160,7 +162,7 @@ namespace ZaloMarketing
             // left: account and its groups
             // 
             this.IIIIIIII111196.Location = new System.Drawing.Point(110, 12);
-            this.IIIIIIII111196.Properties.NullText = "<Chưa chọn>";
+            this.IIIIIIII111196.Properties.NullText = CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-108-0-88-0-72-0-119-0-84-0-102-0-108-0-70-0-83-0-69-0-98-0-76-0-71-0-54-0-97-0-57-0-82-0-103-0-75-0-52-0-81-0-61-0-61-0");
             this.IIIIIIII111196.Size = new System.Drawing.Size(200, 20);
             this.IIIIIIII111196.EditValueChanged += new System.EventHandler(this.IIIIIIII111196_EditValueChanged);
             this.btnRefesh.Location = new System.Drawing.Point(318, 10);
@@ -298,7 +300,7 @@ namespace ZaloMarketing
             this.IIIIIIII111337.Size = new System.Drawing.Size(570, 120);
             this.IIIIIIII111337.ViewCollection.Add(this.IIIIIIII111338);
             this.IIIIIIII111338.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "ID", FieldName = "IDGuiTinGroup_ChiTiet", Visible = true, Width = 50 },
+            this.IDGuiTinGroup_ChiTiet,
             new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "Tên", FieldName = "TenThanhVien", Visible = true, Width = 250 },
             new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "Trạng thái", FieldName = "TrangThai", Visible = true, Width = 200 }});
             this.IIIIIIII111338.OptionsBehavior.Editable = false;

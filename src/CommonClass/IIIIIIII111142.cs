@@ -7,7 +7,6 @@ namespace ZaloMarketing.CommonClass
         public static int IIIIIIII111194;
         public static int IIIIIIII111106;
         public static bool IIIIIIII111109;
-        public static int IIIIIIII111108;
         public static int IIIIIIII111108V2;
         public static bool IIIIIIII111111;
         public static int IIIIIIII111110;

@@ -121,6 +121,8 @@ namespace DevExpress.XtraEditors
         public IStyleController StyleController { get; set; }
         public object MenuManager { get; set; }
         public event EventHandler EditValueChanged;
+        // With no row chosen the edit box shows (and Text returns) Properties.NullText.
+        public override string Text { get { return SelectedIndex < 0 && Properties?.NullText != null ? Properties.NullText : base.Text; } set { base.Text = value; } }
 
         public object EditValue
         {

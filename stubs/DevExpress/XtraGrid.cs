@@ -55,6 +55,13 @@ namespace DevExpress.XtraGrid
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); if (CheckColumn) ClearSelection(); }
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); if (CheckColumn) ClearSelection(); }
 
+        // The check box of a row shows whether the row is selected.
+        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        {
+            if (CheckColumn && e.ColumnIndex == 0 && e.RowIndex >= 0) { e.Value = Rows[e.RowIndex].Selected; e.FormattingApplied = true; }
+            else base.OnCellFormatting(e);
+        }
+
         protected override void OnMouseDown(MouseEventArgs e)
         {
             var hit = HitTest(e.X, e.Y);
@@ -149,7 +156,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 if (value == null) return;
                 value.Table.CurrentCellChanged += (s, e) => RaiseFocused();
                 value.Table.DataBindingComplete += (s, e) => { if (CheckBoxes) value.Table.ClearSelection(); };
-                value.Table.SelectionChanged += (s, e) => { SyncChecks(); if (!binding) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
+                value.Table.SelectionChanged += (s, e) => { if (!binding) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
             }
         }
 
@@ -165,6 +172,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             var t = Table;
             if (t == null) return;
             binding = true;
+            t.ClearSelection();
             t.DataSource = null;
             t.Columns.Clear();
             ((GridTable)t).CheckColumn = CheckBoxes;
@@ -183,14 +191,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.DataSource = GridControl.DataSource is IListSource || GridControl.DataSource is IList ? GridControl.DataSource : Rows.List(GridControl.DataSource);
             if (CheckBoxes) t.ClearSelection();
             binding = false;
-            SyncChecks();
             RaiseFocused();
-        }
-
-        void SyncChecks()
-        {
-            if (!CheckBoxes || Table == null || Table.Columns.Count == 0) return;
-            foreach (DataGridViewRow r in Table.Rows) r.Cells[0].Value = r.Selected;
         }
 
         void RaiseFocused()

@@ -48,7 +48,6 @@ namespace AutoModun.Services
         readonly bool showBrowser;
         string url;
         bool closed;
-        int joins;
 
         public IIIIIIII111447(string profilePath, string ipProxy, bool showBrowser)
         {
@@ -141,8 +140,8 @@ namespace AutoModun.Services
             return Open(state) ? state.Groups.Where(g => g.Joined).Select(g => new DSTenNhom { TenNhom = g.Name }).ToList() : null;
         }
 
-        /// <summary>Joins the group with that link; at most limit joins per session.</summary>
-        public ThamGiaNhom_ChiTiet IIIIIIII111154(string link, int limit, int delay)
+        /// <summary>Joins the group with that link when it has more than minMembers members.</summary>
+        public ThamGiaNhom_ChiTiet IIIIIIII111154(string link, int minMembers, int delay)
         {
             ThamGiaNhom_ChiTiet result = new ThamGiaNhom_ChiTiet { LinkNhom = link };
             State state = Load();
@@ -155,7 +154,7 @@ namespace AutoModun.Services
             result.TenNhom = group.Name;
             if (group.Joined)
                 result.TrangThai = AlreadyMember;
-            else if (joins >= limit)
+            else if (group.Members <= minMembers)
                 result.TrangThai = LimitReached;
             else
             {
@@ -163,7 +162,6 @@ namespace AutoModun.Services
                 group.Members++;
                 Save(state);
                 Record("join", link, null, null);
-                joins++;
                 result.TrangThai = Joined;
             }
             result.SoThanhVien = group.Members;

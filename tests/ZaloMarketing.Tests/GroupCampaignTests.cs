@@ -270,11 +270,11 @@ namespace ZaloMarketing.Tests
         }
 
         [Fact]
-        public void StoppedRunIsReopenedFromPickerAndSendsTheRest()
+        public void StoppedRunIsReopenedFromPickerSendsTheRestAndRowsCanBeDeleted()
         {
             Fresh();
             var tk = Account("acc", true, "G1", "G2");
-            int id = 0, groupsShown = 0, groupsSelected = 0, rowsShown = 0;
+            int id = 0, groupsShown = 0, groupsSelected = 0, rowsShown = 0, rowsLeft = 0;
             string idShown = null;
             var texts = Ui.Run(() =>
             {
@@ -299,9 +299,13 @@ namespace ZaloMarketing.Tests
                 rowsShown = F<GridView>(g, "IIIIIIII111338").RowCount;
                 F<TextEdit>(g, "IIIIIIII111369").Text = "0";
                 Start(g);
+                var rows = F<GridView>(g, "IIIIIIII111338");
+                rows.SelectRow(0);
+                Call(g, "IIIIIIII111411_Click");
+                rowsLeft = rows.RowCount;
                 CloseAll();
             }, DialogResult.Yes);
-            Assert.Single(texts); // the stop confirmation
+            Assert.Equal(2, texts.Count); // the stop and delete confirmations
             Assert.Equal(id.ToString(), idShown);
             Assert.Equal(2, groupsShown);
             Assert.Equal(2, groupsSelected);
@@ -309,9 +313,11 @@ namespace ZaloMarketing.Tests
             using (var db = new IIIIIIII111703())
             {
                 Assert.Equal(Done, db.GuiTinGroup_DanhMuc.Find(id).TrangThaiChienDich);
-                Assert.All(db.GuiTinGroup_ChiTiet.ToList(), r => Assert.Equal(Sent, r.TrangThai));
-                Assert.Equal(2, db.GuiTinGroup_ChiTiet.Count());
+                var left = db.GuiTinGroup_ChiTiet.Single();
+                Assert.Equal("G2", left.TenThanhVien);
+                Assert.Equal(Sent, left.TrangThai);
             }
+            Assert.Equal(1, rowsLeft);
             Assert.Equal(2, File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")).Count(l => l.Contains("send-group")));
         }
     }

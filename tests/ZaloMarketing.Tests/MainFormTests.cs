@@ -162,7 +162,7 @@ namespace ZaloMarketing.Tests
             var texts = Ui.Run(() =>
             {
                 F<BarButtonItem>(new IIIIIIII111459(), "btnKetBan").PerformClick();
-                Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Visible);
             });
             Assert.Single(texts);
             Assert.True(IIIIIIII111142.IIIIIIII111105);

@@ -1,0 +1,80 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text;
+using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
+
+namespace ZaloMarketing.Tests
+{
+    // Reaches a form's controls and handlers as a person would through the window.
+    public static class Forms
+    {
+        const BindingFlags Any = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
+
+        public static T F<T>(object o, string name) => (T)o.GetType().GetField(name, Any).GetValue(o);
+
+        public static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
+
+        public static void Call(object o, string handler) =>
+            o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
+
+        public static void CloseAll()
+        {
+            foreach (var form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
+        }
+
+        // Runs step on the first visible form of type T (from a timer, so also inside a modal loop).
+        public static void When<T>(Action<T> step) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                step(f);
+            };
+            timer.Start();
+        }
+
+        // Answers the next file dialog of dlg (once it has settled) with the given file-name text.
+        public static void Choose(FileDialog dlg, string text)
+        {
+            var timer = new Timer { Interval = 100 };
+            int seen = 0;
+            timer.Tick += (s, e) =>
+            {
+                if (!Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.GetType().FullName.Contains("DialogForm")) || ++seen < 8) return;
+                timer.Stop();
+                var bf = BindingFlags.NonPublic | BindingFlags.Instance;
+                ((Control)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(dlg)).Text = text;
+                ((Button)typeof(FileDialog).GetField("openSaveButton", bf).GetValue(dlg)).PerformClick();
+            };
+            timer.Start();
+        }
+
+        // A tiny .xls (a raw BIFF2 sheet of text cells) that the binary reader reads.
+        public static string Xls(params string[][] rows)
+        {
+            var ms = new MemoryStream();
+            var w = new BinaryWriter(ms);
+            Action<int, byte[]> rec = (id, d) => { w.Write((ushort)id); w.Write((ushort)d.Length); w.Write(d); };
+            rec(0x0009, new byte[] { 2, 0, 0x10, 0 });
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[r].Length; c++)
+                {
+                    byte[] t = Encoding.GetEncoding(1252).GetBytes(rows[r][c]);
+                    byte[] d = new byte[8 + t.Length];
+                    d[0] = (byte)r; d[2] = (byte)c; d[7] = (byte)t.Length;
+                    Array.Copy(t, 0, d, 8, t.Length);
+                    rec(0x0004, d);
+                }
+            rec(0x000A, new byte[0]);
+            string path = Path.Combine(Path.GetTempPath(), "zm-" + Guid.NewGuid().ToString("N") + ".xls");
+            File.WriteAllBytes(path, ms.ToArray());
+            return path;
+        }
+    }
+}

@@ -1,0 +1,262 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using AutoModun.CommonCode;
+using AutoModun.CommonData;
+using AutoModun.Framework;
+using DevExpress.XtraBars;
+using DevExpress.XtraBars.Docking2010.Customization;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Views.Grid;
+using Newtonsoft.Json;
+using Xunit;
+using ZaloMarketing.CommonClass;
+using static ZaloMarketing.Tests.Forms;
+
+namespace ZaloMarketing.Tests
+{
+    // Join groups by link IIIIIIII111456, opened from the main form's entry through its picker IIIIIIII111456_Sub.
+    public class JoinGroupsTests
+    {
+        const string Segment = "97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0";
+        const string Marker = "74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-81-0-83-0-87-0-116-0-85-0-82-0-47-0-65-0-57-0-50-0-57-0-81-0-61-0-61-0";
+        const string Running = "79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0";
+        const string Stopped = "108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0";
+        const string Done = "48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0";
+        const string Joined = "75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-54-0-99-0-107-0-78-0-68-0-75-0-77-0-51-0-51-0-107-0-119-0-61-0-61-0";
+
+        static string Link(string name) => Marker + "/" + name;
+
+        // A fresh database with a licence record, a profile root and one unfinished campaign, so the picker opens.
+        static void Fresh()
+        {
+            string dir = TestDb.Fresh();
+            IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
+            IIIIIIII111456.IIIIIIII111347 = null;
+            IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 = dir + Path.DirectorySeparatorChar;
+            Campaign("old", 0);
+        }
+
+        static int Campaign(string name, int account, string status = Running)
+        {
+            using (var db = new IIIIIIII111703())
+            {
+                var c = new ThamGiaNhom_DanhMuc { MaKH = "", TenChienDich = name, IDTaiKhoanZalo = account, TrangThaiChienDich = status, GioiHan = 0, ThoiGianNghi2LanGui = 1 };
+                db.ThamGiaNhom_DanhMuc.Add(c);
+                db.SaveChanges();
+                return c.IDThamGiaNhom_DanhMuc;
+            }
+        }
+
+        // An account whose browser state (in its profile folder) knows groups name -> member count.
+        static TaiKhoanZalo Account(string name, params (string name, int members)[] groups)
+        {
+            var tk = new TaiKhoanZalo { MaKH = "", ZaloName = name, TenProfile = name, IPProxy = "" };
+            using (var db = new IIIIIIII111703())
+            {
+                db.TaiKhoanZalo.Add(tk);
+                db.SaveChanges();
+            }
+            Directory.CreateDirectory(Profile(tk));
+            File.WriteAllText(Path.Combine(Profile(tk), "zaloweb.json"), JsonConvert.SerializeObject(new { LoggedIn = true, Groups = groups.Select(g => new { Link = Link(g.name), Name = g.name, Members = g.members }) }));
+            return tk;
+        }
+
+        static string Profile(TaiKhoanZalo tk) => IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + Segment + tk.TenProfile;
+
+        // The main form's join entry: in the picker, step runs, then the form it opened (if any) is returned.
+        static IIIIIIII111456 Open(Action<IIIIIIII111456_Sub> step)
+        {
+            When<FlyoutDialog>(host => step(host.Controls.OfType<IIIIIIII111456_Sub>().First()));
+            F<BarButtonItem>(new IIIIIIII111459(), "btnThamGiaNhom").PerformClick();
+            return Application.OpenForms.OfType<IIIIIIII111456>().LastOrDefault();
+        }
+
+        static IIIIIIII111456 New() => Open(p => F<SimpleButton>(p, "btnNewCampaign").PerformClick());
+
+        static void Focus(IIIIIIII111456_Sub picker, int id)
+        {
+            var view = F<GridView>(picker, "gridView");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((ThamGiaNhom_DanhMuc)view.GetRow(i)).IDThamGiaNhom_DanhMuc == id);
+        }
+
+        static List<ThamGiaNhom_ChiTiet> Links(IIIIIIII111456 f) => F<List<ThamGiaNhom_ChiTiet>>(f, "groupLinks");
+
+        static void Run(IIIIIIII111456 f, TaiKhoanZalo tk, string minMembers, string pause, params string[] links)
+        {
+            F<LookUpEdit>(f, "lkeAccount").EditValue = tk.IDTaiKhoanZalo;
+            foreach (var link in links)
+            {
+                F<TextEdit>(f, "txtLink").Text = Link(link);
+                Call(f, "btnThemLink_Click");
+            }
+            F<TextEdit>(f, "txtGioiHanThanhVien").Text = minMembers;
+            F<TextEdit>(f, "txtThoiGianNghi").Text = pause;
+            Call(f, "btnStart_Click");
+        }
+
+        [Fact]
+        public void BusyAccountIsRefusedLinksAreAddedImportedAndDeleted()
+        {
+            Fresh();
+            var busy = Account("busy");
+            var tk = Account("acc");
+            IIIIIIII111446.IIIIIIII111238(busy.IDTaiKhoanZalo, Running, "");
+            string chosenBusy = "", chosen = null;
+            int[] ids = null;
+            int afterDelete = 0, afterClear = -1;
+            string imported = null;
+            var texts = Ui.Run(() =>
+            {
+                var f = New();
+                F<LookUpEdit>(f, "lkeAccount").EditValue = busy.IDTaiKhoanZalo;
+                chosenBusy = IIIIIIII111456.IIIIIIII111347?.ZaloName;
+                F<LookUpEdit>(f, "lkeAccount").EditValue = tk.IDTaiKhoanZalo;
+                chosen = IIIIIIII111456.IIIIIIII111347.ZaloName;
+                F<TextEdit>(f, "txtLink").Text = "no marker";
+                Call(f, "btnThemLink_Click");
+                Choose(F<OpenFileDialog>(f, "openFileDialog"), Xls(new[] { Link("x") }, new[] { Link("y") }));
+                Call(f, "btnImportExcel_Click");
+                F<TextEdit>(f, "txtLink").Text = Link("a");
+                Call(f, "btnThemLink_Click");
+                ids = Links(f).Select(l => l.IDThamGiaNhom_ChiTiet).ToArray();
+                imported = string.Join(",", Links(f).Select(l => l.LinkNhom));
+                var view = F<GridView>(f, "gridViewLinks");
+                view.ClearSelection();
+                view.SelectRow(0);
+                Call(f, "btnXoaChon_Click");
+                afterDelete = Links(f).Count;
+                Call(f, "btnXoaHet_Click");
+                afterClear = Links(f).Count;
+                CloseAll();
+            }, DialogResult.Yes);
+            Assert.Null(chosenBusy);
+            Assert.Equal("acc", chosen);
+            Assert.Equal(string.Join(",", Link("x"), Link("y"), Link("a")), imported);
+            Assert.Equal(3, ids.Distinct().Count());
+            Assert.Equal(2, afterDelete);
+            Assert.Equal(0, afterClear);
+            Assert.Equal(5, texts.Count); // busy, no marker, two confirmations, cleared
+            Assert.StartsWith("103-0-88-0-71-0-90-0-117", texts[0]);
+            Assert.StartsWith("82-0-88-0-86-0-55-0-86-0-82", texts[1]);
+        }
+
+        [Fact]
+        public void StartChecksRefuseWithTheirMessages()
+        {
+            Fresh();
+            var tk = Account("acc");
+            var texts = Ui.Run(() =>
+            {
+                var f = New();
+                F<LookUpEdit>(f, "lkeAccount").EditValue = tk.IDTaiKhoanZalo;
+                Call(f, "btnStart_Click"); // no link
+                F<TextEdit>(f, "txtLink").Text = Link("a");
+                Call(f, "btnThemLink_Click");
+                F<TextEdit>(f, "txtThoiGianNghi").Text = "0";
+                Call(f, "btnStart_Click"); // no pause
+                F<TextEdit>(f, "txtThoiGianNghi").Text = "";
+                Call(f, "btnStart_Click"); // a blank field
+                CloseAll();
+            });
+            Assert.Equal(3, texts.Count);
+            Assert.StartsWith("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97", texts[0]);
+            Assert.StartsWith("105-0-48-0-118-0-113-0-102-0-102", texts[1]);
+            Assert.StartsWith("113-0-115-0-106-0-73-0-49-0-55", texts[2]);
+            using (var db = new IIIIIIII111703()) Assert.Equal(1, db.ThamGiaNhom_DanhMuc.Count());
+        }
+
+        [Fact]
+        public void StartSavesCampaignJoinsEachLinkAndMarksItDone()
+        {
+            Fresh();
+            var tk = Account("acc", ("big", 50), ("small", 3));
+            Ui.Run(() =>
+            {
+                var f = New();
+                F<TextEdit>(f, "txtTenChienDich").Text = "Camp";
+                Run(f, tk, "10", "1", "big", "small", "unknown");
+                Ui.Pump(() => !F<Thread>(f, "thread").IsAlive, 60000);
+                CloseAll();
+            });
+            using (var db = new IIIIIIII111703())
+            {
+                var camp = db.ThamGiaNhom_DanhMuc.Single(c => c.TenChienDich == "Camp");
+                Assert.Equal(Done, camp.TrangThaiChienDich);
+                var rows = db.ThamGiaNhom_ChiTiet.Where(r => r.IDThamGiaNhom_DanhMuc == camp.IDThamGiaNhom_DanhMuc).OrderBy(r => r.IDThamGiaNhom_ChiTiet).ToList();
+                Assert.Equal(new[] { Link("big"), Link("small"), Link("unknown") }, rows.Select(r => r.LinkNhom));
+                Assert.Equal(Joined, rows[0].TrangThai);
+                Assert.Equal(51, rows[0].SoThanhVien);
+                Assert.Equal("big", rows[0].TenNhom);
+                Assert.NotEqual(Joined, rows[1].TrangThai);
+                Assert.NotEqual(Joined, rows[2].TrangThai);
+                Assert.Equal(Stopped, db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus);
+            }
+            Assert.Single(File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")), l => l.Contains("join"));
+        }
+
+        [Fact]
+        public void StopEndsTheRun()
+        {
+            Fresh();
+            var tk = Account("acc", ("g1", 50), ("g2", 50));
+            bool alive = true;
+            Ui.Run(() =>
+            {
+                var f = New();
+                Run(f, tk, "0", "60", "g1", "g2");
+                Ui.Pump(() => File.Exists(Path.Combine(Profile(tk), "zaloweb.log")), 20000);
+                Call(f, "btnStop_Click");
+                alive = !Ui.Pump(() => !F<Thread>(f, "thread").IsAlive, 5000);
+                CloseAll();
+            });
+            Assert.False(alive);
+            Assert.Single(File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")), l => l.Contains("join"));
+            using (var db = new IIIIIIII111703()) Assert.Equal(Stopped, db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus);
+        }
+
+        [Fact]
+        public void PickerListsUnfinishedCampaignsRerunsMarksDoneAndExits()
+        {
+            Fresh();
+            var busy = Account("busy");
+            var tk = Account("acc");
+            IIIIIIII111446.IIIIIIII111238(busy.IDTaiKhoanZalo, Running, "");
+            int ofBusy = Campaign("of busy", busy.IDTaiKhoanZalo), toFinish = Campaign("finish", tk.IDTaiKhoanZalo), again = Campaign("again", tk.IDTaiKhoanZalo);
+            Campaign("finished", tk.IDTaiKhoanZalo, Done);
+            int listed = 0, afterDone = 0;
+            IIIIIIII111456 rerun = null, exited = null;
+            string idShown = null;
+            bool accountLocked = false;
+            var texts = Ui.Run(() =>
+            {
+                rerun = Open(p =>
+                {
+                    listed = F<GridView>(p, "gridView").RowCount;
+                    Focus(p, ofBusy);
+                    F<SimpleButton>(p, "btnRerun").PerformClick();
+                    Focus(p, toFinish);
+                    F<SimpleButton>(p, "btnMarkDone").PerformClick();
+                    afterDone = F<GridView>(p, "gridView").RowCount;
+                    Focus(p, again);
+                    F<SimpleButton>(p, "btnRerun").PerformClick();
+                });
+                idShown = F<TextEdit>(rerun, "txtIDCamp").Text;
+                accountLocked = !F<LookUpEdit>(rerun, "lkeAccount").Enabled;
+                CloseAll();
+                exited = Open(p => F<SimpleButton>(p, "btnExit").PerformClick());
+                CloseAll();
+            });
+            Assert.Equal(4, listed);
+            Assert.Equal(3, afterDone);
+            Assert.Equal(again.ToString(), idShown);
+            Assert.True(accountLocked);
+            Assert.Null(exited);
+            Assert.Equal(2, texts.Count); // busy account, marked done
+            using (var db = new IIIIIIII111703()) Assert.Equal(Done, db.ThamGiaNhom_DanhMuc.Find(toFinish).TrangThaiChienDich);
+        }
+    }
+}
