@@ -271,6 +271,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (list == null) return;
             var items = handles.Where(Valid).Select(GetRow).ToList();
             foreach (var item in items) list.Remove(item);
+            ClearSelection();
             RefreshData();
         }
 

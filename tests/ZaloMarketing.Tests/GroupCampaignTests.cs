@@ -305,7 +305,7 @@ namespace ZaloMarketing.Tests
                 rowsLeft = rows.RowCount;
                 CloseAll();
             }, DialogResult.Yes);
-            Assert.Equal(2, texts.Count); // the stop and delete confirmations
+            Assert.True(texts.Count == 2, string.Join(" ## ", texts)); // the stop and delete confirmations
             Assert.Equal(id.ToString(), idShown);
             Assert.Equal(2, groupsShown);
             Assert.Equal(2, groupsSelected);
