@@ -81,8 +81,8 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Shows a picker modally. The caller sets the picker's exit flag first, so an empty list
-        /// or a closed window leaves it set and no campaign form opens.
+        /// Shows a picker modally. The caller first clears the picker's exit flag and campaign id, so
+        /// an empty list (nothing to rerun) goes on to a new campaign; only Exit sets the flag.
         /// </summary>
         private void ShowPicker(Control picker)
         {
@@ -102,21 +102,24 @@ namespace ZaloMarketing
 
         private void btnGuiTinSDT_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111109 = true;
+            IIIIIIII111142.IIIIIIII111109 = false;
+            IIIIIIII111142.IIIIIIII111108V2 = 0;
             ShowPicker(new IIIIIIII111465());
             if (!IIIIIIII111142.IIIIIIII111109) new IIIIIIII111463().Show();
         }
 
         private void btnGuiTinNhom_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111111 = true;
+            IIIIIIII111142.IIIIIIII111111 = false;
+            IIIIIIII111142.IIIIIIII111110 = 0;
             ShowPicker(new IIIIIIII111464());
             if (!IIIIIIII111142.IIIIIIII111111) new IIIIIIII111462().Show();
         }
 
         private void btnThamGiaNhom_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111113 = true;
+            IIIIIIII111142.IIIIIIII111113 = false;
+            IIIIIIII111142.IIIIIIII111112 = 0;
             ShowPicker(new IIIIIIII111456_Sub());
             if (!IIIIIIII111142.IIIIIIII111113) new IIIIIIII111456().Show();
         }

@@ -34,6 +34,8 @@ namespace DevExpress.XtraEditors
     public class LabelControl : Label, ISupportInitialize
     {
         public LabelControl() { Appearance = new AppearanceObject(this); }
+        // At least one line high, so that a font taller than the designer's still shows.
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified) => base.SetBoundsCore(x, y, width, Math.Max(height, FontHeight + 1), specified);
         public AppearanceObject Appearance { get; }
         public IStyleController StyleController { get; set; }
         void ISupportInitialize.BeginInit() { }

@@ -56,10 +56,12 @@ namespace DevExpress.XtraGrid
         protected override void OnBindingContextChanged(EventArgs e) { base.OnBindingContextChanged(e); if (CheckColumn) ClearSelection(); }
 
         // The check box of a row shows whether the row is selected.
-        protected override void OnCellFormatting(DataGridViewCellFormattingEventArgs e)
+        protected override void OnSelectionChanged(EventArgs e)
         {
-            if (CheckColumn && e.ColumnIndex == 0 && e.RowIndex >= 0) { e.Value = Rows[e.RowIndex].Selected; e.FormattingApplied = true; }
-            else base.OnCellFormatting(e);
+            if (CheckColumn && Columns.Count > 0)
+                foreach (DataGridViewRow r in Rows)
+                    if (!Equals(r.Cells[0].Value, r.Selected)) r.Cells[0].Value = r.Selected;
+            base.OnSelectionChanged(e);
         }
 
         protected override void OnMouseDown(MouseEventArgs e)
@@ -270,9 +272,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             var list = Rows.List(GridControl?.DataSource);
             if (list == null) return;
             var items = handles.Where(Valid).Select(GetRow).ToList();
+            Table.DataSource = null; // the table is rebound after the list changes under it
             foreach (var item in items) list.Remove(item);
-            ClearSelection();
-            RefreshData();
+            Bind();
         }
 
         public void RefreshData()

@@ -271,10 +271,10 @@ namespace ZaloMarketing.Tests
             int noLicence = -1, limited = -1, capped = -1, countAfterCap = -1;
             var texts = Ui.Run(() =>
             {
-                IIIIIIII111459.IIIIIIII111352 = null;
                 var f = Open();
                 ChooseAccount(f, tk);
                 Fill(f, "Camp", "Hi");
+                IIIIIIII111459.IIIIIIII111352 = null;
                 Start(f);
                 using (var db = new IIIIIIII111703()) noLicence = db.GuiTinDanhBa_DanhMuc.Count();
 
