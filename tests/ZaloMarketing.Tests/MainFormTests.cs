@@ -36,8 +36,6 @@ namespace ZaloMarketing.Tests
         [Fact]
         public void StartWithoutRecordShowsGateThatValidatesAndStaysGatedWhenServerRefuses()
         {
-            IIIIIIII111593.IIIIIIII111330 = IIIIIIII111593.ValueM();
-            IIIIIIII111593.IIIIIIII111591 = "";
             IIIIIIII111459.IIIIIIII111352 = null;
             string key = null;
             bool gatedAfterRefusal = false;
@@ -57,7 +55,7 @@ namespace ZaloMarketing.Tests
                     gatedAfterRefusal = gate.Visible && IIIIIIII111459.IIIIIIII111352 == null;
                     gate.Close();
                 });
-                Application.Run(new IIIIIIII111459());
+                typeof(IIIIIIII111459).Assembly.EntryPoint.Invoke(null, null); // Program.Main
             });
             Assert.Equal(IIIIIIII111593.IIIIIIII111330, key);
             Assert.Equal(3, texts.Count);
