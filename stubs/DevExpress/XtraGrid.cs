@@ -32,7 +32,7 @@ namespace DevExpress.XtraGrid
         public BaseView MainView { get { return mainView; } set { mainView = value; if (value != null) value.GridControl = this; } }
         public object DataSource { get { return dataSource; } set { dataSource = value; (mainView as GridView)?.Bind(); } }
 
-        protected override void OnCreateControl() { base.OnCreateControl(); (mainView as GridView)?.Bind(); }
+        protected override void OnCreateControl() { base.OnCreateControl(); if (Table.Columns.Count == 0) (mainView as GridView)?.Bind(); }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { (mainView as GridView)?.Bind(); }
     }
@@ -157,7 +157,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                 base.GridControl = value;
                 if (value == null) return;
                 value.Table.CurrentCellChanged += (s, e) => RaiseFocused();
-                value.Table.DataBindingComplete += (s, e) => { if (CheckBoxes) value.Table.ClearSelection(); };
                 value.Table.SelectionChanged += (s, e) => { if (!binding) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
             }
         }
@@ -190,7 +189,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             t.ReadOnly = !OptionsBehavior.Editable || OptionsBehavior.ReadOnly;
             t.MultiSelect = OptionsSelection.MultiSelect;
             if (OptionsView.EnableAppearanceEvenRow) t.AlternatingRowsDefaultCellStyle.BackColor = Color.FromArgb(245, 245, 250);
-            t.DataSource = GridControl.DataSource is IListSource || GridControl.DataSource is IList ? GridControl.DataSource : Rows.List(GridControl.DataSource);
+            var source = GridControl.DataSource is IListSource || GridControl.DataSource is IList ? GridControl.DataSource : Rows.List(GridControl.DataSource);
+            // A list bound before may have changed since: its position manager re-reads it first.
+            if (source != null && t.BindingContext != null) (t.BindingContext[source] as CurrencyManager)?.Refresh();
+            t.DataSource = source;
             if (CheckBoxes) t.ClearSelection();
             binding = false;
             RaiseFocused();
@@ -272,9 +274,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             var list = Rows.List(GridControl?.DataSource);
             if (list == null) return;
             var items = handles.Where(Valid).Select(GetRow).ToList();
-            Table.DataSource = null; // the table is rebound after the list changes under it
             foreach (var item in items) list.Remove(item);
-            Bind();
+            ClearSelection();
+            RefreshData();
         }
 
         public void RefreshData()

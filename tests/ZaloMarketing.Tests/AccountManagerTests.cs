@@ -11,6 +11,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using Xunit;
+using static ZaloMarketing.Tests.Forms;
 using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
@@ -26,15 +27,6 @@ namespace ZaloMarketing.Tests
         const string Running = "79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0";
         const string Paid = "118-0-81-0-86-0-71-0-74-0-117-0-75-0-72-0-109-0-57-0-115-0-61-0";
         const string Proxy = "1.2.3.4" + "76-0-52-0-69-0-89-0-108-0-57-0-51-0-50-0-57-0-106-0-65-0-61-0" + "8080";
-
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static void Set(object o, string name, object value) =>
-            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
-
-        static void Call(object o, string handler) =>
-            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, null });
 
         static void Click(object form, string item) => F<BarButtonItem>(form, item).PerformClick();
 

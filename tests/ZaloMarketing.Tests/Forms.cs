@@ -17,8 +17,12 @@ namespace ZaloMarketing.Tests
 
         public static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
 
-        public static void Call(object o, string handler) =>
-            o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty });
+        public static void Call(object o, string handler)
+        {
+            var method = o.GetType().GetMethod(handler, Any);
+            var args = method.GetParameters()[1].ParameterType.IsInstanceOfType(EventArgs.Empty) ? EventArgs.Empty : null;
+            method.Invoke(o, new object[] { null, args });
+        }
 
         public static void CloseAll()
         {

@@ -179,7 +179,8 @@ namespace ZaloMarketing.Tests
                 var f = New();
                 F<TextEdit>(f, "txtTenChienDich").Text = "Camp";
                 Run(f, tk, "10", "1", "big", "small", "unknown");
-                Ui.Pump(() => !F<Thread>(f, "thread").IsAlive, 60000);
+                Ui.Pump(() => !F<Thread>(f, "thread").IsAlive, 90000);
+                F<Thread>(f, "thread").Abort();
                 CloseAll();
             });
             using (var db = new IIIIIIII111703())

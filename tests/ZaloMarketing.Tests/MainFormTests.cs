@@ -8,6 +8,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static ZaloMarketing.Tests.Forms;
 using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
@@ -15,23 +16,6 @@ namespace ZaloMarketing.Tests
     public class MainFormTests
     {
         const string Done = "48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0";
-
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        // Runs a step from a timer once a form of type T is showing (inside its modal loop).
-        static void When<T>(Action<T> step) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Stop();
-                step(f);
-            };
-            timer.Start();
-        }
 
         [Fact]
         public void StartWithoutRecordShowsGateThatValidatesAndStaysGatedWhenServerRefuses()

@@ -12,6 +12,7 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
+using static ZaloMarketing.Tests.Forms;
 using ZaloMarketing.CommonClass;
 using Timer = System.Windows.Forms.Timer;
 
@@ -26,62 +27,7 @@ namespace ZaloMarketing.Tests
         const string Done = "48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0";
         const string Running = "79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0";
 
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         static void Click(object form, string button) => F<SimpleButton>(form, button).PerformClick();
-
-        // Runs step on the first visible form of type T (from a timer, so also inside a modal loop).
-        static void When<T>(Action<T> step) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Stop();
-                step(f);
-            };
-            timer.Start();
-        }
-
-        // Answers the next file dialog of dlg (once it has settled) with the given file-name text.
-        static void Choose(OpenFileDialog dlg, string text)
-        {
-            var timer = new Timer { Interval = 100 };
-            int seen = 0;
-            timer.Tick += (s, e) =>
-            {
-                if (!Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.GetType().FullName.Contains("DialogForm")) || ++seen < 8) return;
-                timer.Stop();
-                var bf = BindingFlags.NonPublic | BindingFlags.Instance;
-                ((Control)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(dlg)).Text = text;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", bf).GetValue(dlg)).PerformClick();
-            };
-            timer.Start();
-        }
-
-        // A tiny .xls (a raw BIFF2 sheet of text cells) that the binary reader reads.
-        static string Xls(params string[][] rows)
-        {
-            var ms = new MemoryStream();
-            var w = new BinaryWriter(ms);
-            Action<int, byte[]> rec = (id, d) => { w.Write((ushort)id); w.Write((ushort)d.Length); w.Write(d); };
-            rec(0x0009, new byte[] { 2, 0, 0x10, 0 });
-            for (int r = 0; r < rows.Length; r++)
-                for (int c = 0; c < rows[r].Length; c++)
-                {
-                    byte[] t = Encoding.GetEncoding(1252).GetBytes(rows[r][c]);
-                    byte[] d = new byte[8 + t.Length];
-                    d[0] = (byte)r; d[2] = (byte)c; d[7] = (byte)t.Length;
-                    Array.Copy(t, 0, d, 8, t.Length);
-                    rec(0x0004, d);
-                }
-            rec(0x000A, new byte[0]);
-            string path = Path.Combine(Path.GetTempPath(), "zm-" + Guid.NewGuid().ToString("N") + ".xls");
-            File.WriteAllBytes(path, ms.ToArray());
-            return path;
-        }
 
         static string Profile(string name) => IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + ProfileSep + name;
 
