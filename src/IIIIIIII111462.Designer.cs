@@ -274,10 +274,9 @@ namespace ZaloMarketing
             this.IIIIIIII111206.Location = new System.Drawing.Point(420, 312);
             this.IIIIIIII111206.Size = new System.Drawing.Size(200, 20);
             this.IIIIIIII111206.Text = "Hiển thị trình duyệt";
-            this.IIIIIIII111660.Checked = true;
             this.IIIIIIII111660.Location = new System.Drawing.Point(630, 312);
-            this.IIIIIIII111660.Size = new System.Drawing.Size(200, 20);
-            this.IIIIIIII111660.Text = "Không gửi buổi tối";
+            this.IIIIIIII111660.Size = new System.Drawing.Size(300, 20);
+            this.IIIIIIII111660.Text = "Không gửi buổi tối (từ 19h đến 7h sáng)";
             this.IIIIIIII111345.Location = new System.Drawing.Point(420, 340);
             this.IIIIIIII111345.Size = new System.Drawing.Size(100, 28);
             this.IIIIIIII111345.Text = "Bắt đầu";

@@ -305,7 +305,7 @@ namespace ZaloMarketing.Tests
                 rowsLeft = rows.RowCount;
                 CloseAll();
             }, DialogResult.Yes);
-            Assert.True(texts.Count == 2, string.Join(" ## ", texts)); // the stop and delete confirmations
+            Assert.Equal(2, texts.Count); // the stop and delete confirmations
             Assert.Equal(id.ToString(), idShown);
             Assert.Equal(2, groupsShown);
             Assert.Equal(2, groupsSelected);
@@ -319,6 +319,26 @@ namespace ZaloMarketing.Tests
             }
             Assert.Equal(1, rowsLeft);
             Assert.Equal(2, File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")).Count(l => l.Contains("send-group")));
+        }
+
+        [Fact]
+        public void PickerMarksTheFocusedCampaignDone()
+        {
+            Fresh();
+            bool hostOpen = true;
+            var texts = Ui.Run(() =>
+            {
+                var picker = new IIIIIIII111464();
+                var host = new Form();
+                host.Controls.Add(picker);
+                host.Show();
+                F<GridView>(picker, "gridViewCampaigns").FocusedRowHandle = 0;
+                F<SimpleButton>(picker, "btnMarkCompleted").PerformClick();
+                hostOpen = host.Visible;
+            });
+            Assert.Equal(2, texts.Count); // the list is now empty, then the done message
+            Assert.False(hostOpen);
+            using (var db = new IIIIIIII111703()) Assert.Equal(Done, db.GuiTinGroup_DanhMuc.Single().TrangThaiChienDich);
         }
     }
 }
