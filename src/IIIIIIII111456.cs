@@ -79,8 +79,8 @@ namespace ZaloMarketing
         {
             var lst = CommonData.IIIIIIII111446.IIIIIIII111243_Login(CommonClass.IIIIIIII111141.IIIIIIII111635);
             lkeAccount.Properties.DataSource = lst;
-            lkeAccount.Properties.ValueMember = CommonClass.IIIIIIII111451.IIIIIIII111511("72-0-66-0-105-0-70-0-104-0-77-0-109-0-84-0-114-0-106-0-111-0-112-0-112-0-114-0-105-0-110-0-122-0-43-0-71-0-55-0-85-0-103-0-61-0-61-0");
-            lkeAccount.Properties.DisplayMember = CommonClass.IIIIIIII111451.IIIIIIII111511("104-0-121-0-104-0-104-0-70-0-121-0-118-0-47-0-112-0-54-0-68-0-121-0-111-0-66-0-50-0-81-0-111-0-81-0-113-0-90-0-43-0-81-0-61-0-61-0");
+            lkeAccount.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
+            lkeAccount.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);
         }
 
         protected virtual bool IsFileLocked()
