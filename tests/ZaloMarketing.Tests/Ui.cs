@@ -30,6 +30,7 @@ namespace ZaloMarketing.Tests
                 catch (Exception ex) { error = ex; }
                 finally { timer.Stop(); }
             });
+            thread.IsBackground = true;
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             if (!thread.Join(TimeSpan.FromMinutes(2))) throw new TimeoutException("UI action did not finish");
