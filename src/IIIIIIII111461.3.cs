@@ -72,9 +72,9 @@ namespace ZaloMarketing
             }
             catch (Exception ex)
             {
-                // Exceptions whose message contains the fixed text are dropped silently; any other
-                // one is shown with its message appended.
-                if (!ex.Message.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("85-0-85-0-110-0-119-0-119-0-97-0-70-0-50-0-101-0-111-0-82-0-48-0-108-0-76-0-90-0-65-0-118-0-102-0-109-0-68-0-65-0-51-0-90-0-121-0-101-0-83-0-110-0-66-0-52-0-107-0-109-0-119-0-76-0-52-0-69-0-89-0-108-0-57-0-51-0-50-0-57-0-106-0-65-0-61-0")))
+                // Exceptions whose message contains the fixed text, and the abort that ends the run,
+                // are dropped silently; any other one is shown with its message appended.
+                if (!ex.Message.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("85-0-85-0-110-0-119-0-119-0-97-0-70-0-50-0-101-0-111-0-82-0-48-0-108-0-76-0-90-0-65-0-118-0-102-0-109-0-68-0-65-0-51-0-90-0-121-0-101-0-83-0-110-0-66-0-52-0-107-0-109-0-119-0-76-0-52-0-69-0-89-0-108-0-57-0-51-0-50-0-57-0-106-0-65-0-61-0")) && !(ex is ThreadAbortException))
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("50-0-69-0-78-0-55-0-112-0-84-0-75-0-82-0-102-0-86-0-112-0-82-0-77-0-73-0-65-0-120-0-98-0-120-0-68-0-97-0-107-0-80-0-75-0-103-0-72-0-90-0-67-0-104-0-67-0-112-0-110-0-53-0") + ex.Message);
             }
         }

@@ -23,9 +23,9 @@ namespace ZaloMarketing
     {
         /// <summary>
         /// Every path that runs past the two gates ends in StopSending: the whole list is walked,
-        /// the send limit is reached, the login check fails, or an exception is reported. The only
-        /// silent end is an exception whose message contains the decoded marker tested in the
-        /// catch.
+        /// the send limit is reached, the login check fails, or an exception is reported. The silent
+        /// ends are the abort that stops the thread and an exception whose message contains the
+        /// decoded marker tested in the catch.
         /// </summary>
         private void LoadDataTemp()
         {
@@ -348,7 +348,7 @@ namespace ZaloMarketing
             }
             catch (Exception ex)
             {
-                if (!ex.Message.Contains(IIIIIIII111451.IIIIIIII111511("85-0-85-0-110-0-119-0-119-0-97-0-70-0-50-0-101-0-111-0-82-0-48-0-108-0-76-0-90-0-65-0-118-0-102-0-109-0-68-0-65-0-51-0-90-0-121-0-101-0-83-0-110-0-66-0-52-0-107-0-109-0-119-0-76-0-52-0-69-0-89-0-108-0-57-0-51-0-50-0-57-0-106-0-65-0-61-0")))
+                if (!ex.Message.Contains(IIIIIIII111451.IIIIIIII111511("85-0-85-0-110-0-119-0-119-0-97-0-70-0-50-0-101-0-111-0-82-0-48-0-108-0-76-0-90-0-65-0-118-0-102-0-109-0-68-0-65-0-51-0-90-0-121-0-101-0-83-0-110-0-66-0-52-0-107-0-109-0-119-0-76-0-52-0-69-0-89-0-108-0-57-0-51-0-50-0-57-0-106-0-65-0-61-0")) && !(ex is ThreadAbortException))
                 {
                     MessageBox.Show("[LoadDataTemp]" + ex.Message);
                     StopSending();

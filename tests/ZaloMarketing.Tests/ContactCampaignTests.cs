@@ -229,7 +229,7 @@ namespace ZaloMarketing.Tests
             var tk = Account("acc", new[] { "A:T1", "B:T2", "C:T1" }, new[] { "A", "B" });
             string file = Path.Combine(dir, "pic.png");
             File.WriteAllText(file, "png");
-            Ui.Run(() =>
+            var texts = Ui.Run(() =>
             {
                 var f = Open();
                 ChooseAccount(f, tk);
@@ -242,6 +242,7 @@ namespace ZaloMarketing.Tests
                 Start(f);
                 CloseAll();
             });
+            Assert.Empty(texts); // the run ends silently
             using (var db = new IIIIIIII111703())
             {
                 var camp = db.GuiTinDanhBa_DanhMuc.Single();
@@ -269,6 +270,7 @@ namespace ZaloMarketing.Tests
             Fresh();
             var tk = Account("acc", new[] { "A:", "B:", "C:" }, new[] { "A", "B", "C" });
             int noLicence = -1, limited = -1, capped = -1, countAfterCap = -1;
+            // One run per Ui.Run: each run's notice comes from the send thread.
             var texts = Ui.Run(() =>
             {
                 var f = Open();
@@ -277,32 +279,39 @@ namespace ZaloMarketing.Tests
                 IIIIIIII111459.IIIIIIII111352 = null;
                 Start(f);
                 using (var db = new IIIIIIII111703()) noLicence = db.GuiTinDanhBa_DanhMuc.Count();
-
+                CloseAll();
+            });
+            texts.AddRange(Ui.Run(() =>
+            {
                 IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
-                f = Open();
+                var f = Open();
                 ChooseAccount(f, tk);
                 Fill(f, "Limit", "Hi");
                 F<TextEdit>(f, "txtGioiHanGui").Text = "2";
                 Start(f);
                 limited = Sends(tk).Length;
-
+                CloseAll();
+            }));
+            texts.AddRange(Ui.Run(() =>
+            {
                 IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140 { DungThu = true };
                 IIIIIIII111459.IIIIIIII111348 = 99;
-                f = Open();
+                var f = Open();
                 ChooseAccount(f, tk);
                 Fill(f, "Trial", "Hi");
                 Start(f);
                 capped = Sends(tk).Length - limited;
                 countAfterCap = IIIIIIII111459.IIIIIIII111348;
                 CloseAll();
-            });
+            }));
             Assert.Equal(0, noLicence);
             Assert.StartsWith("73-0-103-0-116-0-73-0-98-0-122-0-53-0-81", texts[0]); // the licence notice
             Assert.Equal(2, limited);
-            Assert.Contains(texts, t => t.StartsWith("75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-65-0-117-0-119") && t.Contains("2")); // the limit notice
+            Assert.StartsWith("75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-65-0-117-0-119", texts[1]); // the limit notice
             Assert.Equal(1, capped);
             Assert.Equal(100, countAfterCap);
-            Assert.Contains(texts, t => t.StartsWith("122-0-109-0-57-0-89-0-68-0-110-0-89-0-98")); // the trial-cap notice
+            Assert.StartsWith("122-0-109-0-57-0-89-0-68-0-110-0-89-0-98", texts[2]); // the trial-cap notice
+            Assert.Equal(3, texts.Count);
         }
 
         [Fact]
@@ -330,7 +339,7 @@ namespace ZaloMarketing.Tests
             Assert.False(alive);
             Assert.True(startEnabled);
             Assert.Single(Sends(tk));
-            Assert.StartsWith("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114", texts[0]); // the stop confirmation
+            Assert.StartsWith("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114", Assert.Single(texts)); // the stop confirmation
             using (var db = new IIIIIIII111703())
             {
                 Assert.Equal(Stopped, db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus);
