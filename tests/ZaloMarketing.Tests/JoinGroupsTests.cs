@@ -30,6 +30,13 @@ namespace ZaloMarketing.Tests
 
         static string Link(string name) => Marker + "/" + name;
 
+        // Closing the form releases its account from a thread of its own: let it finish before the next database.
+        static void Settle()
+        {
+            CloseAll();
+            Ui.Pump(() => false, 1500);
+        }
+
         // A fresh database with a licence record, a profile root and one unfinished campaign, so the picker opens.
         static void Fresh()
         {
@@ -131,7 +138,7 @@ namespace ZaloMarketing.Tests
                 afterDelete = Links(f).Count;
                 Call(f, "btnXoaHet_Click");
                 afterClear = Links(f).Count;
-                CloseAll();
+                Settle();
             }, DialogResult.Yes);
             Assert.Null(chosenBusy);
             Assert.Equal("acc", chosen);
@@ -160,7 +167,7 @@ namespace ZaloMarketing.Tests
                 Call(f, "btnStart_Click"); // no pause
                 F<TextEdit>(f, "txtThoiGianNghi").Text = "";
                 Call(f, "btnStart_Click"); // a blank field
-                CloseAll();
+                Settle();
             });
             Assert.Equal(3, texts.Count);
             Assert.StartsWith("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97", texts[0]);
@@ -181,7 +188,7 @@ namespace ZaloMarketing.Tests
                 Run(f, tk, "10", "1", "big", "small", "unknown");
                 Ui.Pump(() => !F<Thread>(f, "thread").IsAlive, 90000);
                 F<Thread>(f, "thread").Abort();
-                CloseAll();
+                Settle();
             });
             using (var db = new IIIIIIII111703())
             {
@@ -212,7 +219,7 @@ namespace ZaloMarketing.Tests
                 Ui.Pump(() => File.Exists(Path.Combine(Profile(tk), "zaloweb.log")), 20000);
                 Call(f, "btnStop_Click");
                 alive = !Ui.Pump(() => !F<Thread>(f, "thread").IsAlive, 5000);
-                CloseAll();
+                Settle();
             });
             Assert.False(alive);
             Assert.Single(File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")), l => l.Contains("join"));
@@ -249,7 +256,7 @@ namespace ZaloMarketing.Tests
                 accountLocked = !F<LookUpEdit>(rerun, "lkeAccount").Enabled;
                 CloseAll();
                 exited = Open(p => F<SimpleButton>(p, "btnExit").PerformClick());
-                CloseAll();
+                Settle();
             });
             Assert.Equal(4, listed);
             Assert.Equal(3, afterDone);

@@ -12,6 +12,7 @@ namespace ZaloMarketing.Tests
             string dir = Path.Combine(Path.GetTempPath(), "zm-db-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
             AppDomain.CurrentDomain.SetData("DataDirectory", dir);
+            new AutoModun.Framework.IIIIIIII111703().Dispose(); // the schema, before any form's thread opens it
             return dir;
         }
     }
