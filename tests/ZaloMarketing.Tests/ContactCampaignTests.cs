@@ -14,6 +14,7 @@ using DevExpress.XtraLayout;
 using DevExpress.XtraLayout.Utils;
 using Newtonsoft.Json;
 using Xunit;
+using static ZaloMarketing.Tests.Forms;
 using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
@@ -28,15 +29,6 @@ namespace ZaloMarketing.Tests
         const string Stopped = "108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0";
         const string AllTags = "119-0-66-0-103-0-102-0-110-0-119-0-105-0-47-0-116-0-109-0-65-0-43-0-120-0-50-0-76-0-106-0-110-0-50-0-83-0-110-0-53-0-65-0-61-0-61-0";
         const string OneText = "99-0-57-0-120-0-122-0-47-0-101-0-108-0-120-0-103-0-119-0-103-0-61-0";
-
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static void Set(object o, string name, object value) =>
-            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
-
-        static void Call(object o, string handler, EventArgs e = null) =>
-            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, e ?? EventArgs.Empty });
 
         // A fresh database, a browser-profile root, an empty log and a (non-trial) licence record.
         static string Fresh()
@@ -109,11 +101,6 @@ namespace ZaloMarketing.Tests
         {
             Call(f, "btnBatDau_Click");
             Ui.Pump(() => F<Thread>(f, "IIIIIIII111513") != null && !F<Thread>(f, "IIIIIIII111513").IsAlive, 30000);
-        }
-
-        static void CloseAll()
-        {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
         }
 
         [Fact]

@@ -17,10 +17,10 @@ namespace ZaloMarketing.Tests
 
         public static void Set(object o, string name, object value) => o.GetType().GetField(name, Any).SetValue(o, value);
 
-        public static void Call(object o, string handler)
+        public static void Call(object o, string handler, EventArgs e = null)
         {
             var method = o.GetType().GetMethod(handler, Any);
-            var args = method.GetParameters()[1].ParameterType.IsInstanceOfType(EventArgs.Empty) ? EventArgs.Empty : null;
+            var args = e ?? (method.GetParameters()[1].ParameterType.IsInstanceOfType(EventArgs.Empty) ? EventArgs.Empty : null);
             method.Invoke(o, new object[] { null, args });
         }
 

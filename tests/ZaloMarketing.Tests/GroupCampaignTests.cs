@@ -13,6 +13,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using Newtonsoft.Json;
 using Xunit;
+using static ZaloMarketing.Tests.Forms;
 using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
@@ -25,15 +26,6 @@ namespace ZaloMarketing.Tests
         const string Sent = "75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-54-0-99-0-107-0-78-0-68-0-75-0-77-0-51-0-51-0-107-0-119-0-61-0-61-0";
         const string Stopped = "108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0";
         const string Suffix = "78-0-81-0-51-0-55-0-102-0-86-0-56-0-74-0-87-0-77-0-84-0-82-0-117-0-73-0-112-0-114-0-99-0-43-0-107-0-98-0-100-0-112-0-118-0-113-0-103-0-115-0-104-0-114-0-56-0-65-0-53-0-100-0-88-0-97-0-83-0-119-0-73-0-113-0-104-0-68-0-108-0-53-0-52-0-61-0";
-
-        static T F<T>(object o, string name) =>
-            (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
-        static void Set(object o, string name, object value) =>
-            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(o, value);
-
-        static void Call(object o, string handler) =>
-            o.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { null, EventArgs.Empty });
 
         // A fresh database with the licence record, a browser-profile root and one older unfinished campaign.
         static string Fresh()
@@ -96,11 +88,6 @@ namespace ZaloMarketing.Tests
         {
             Call(f, "IIIIIIII111345_Click");
             Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive, 30000);
-        }
-
-        static void CloseAll()
-        {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
         }
 
         [Fact]
