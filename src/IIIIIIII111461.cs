@@ -297,17 +297,15 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Fills the account lookup with the accounts IIIIIIII111243_Login returns for
-        /// IIIIIIII111141.IIIIIIII111635. Value and display member names come from IIIIIIII111511.
+        /// IIIIIIII111141.IIIIIIII111635. The value member is the account id and the display member its Zalo name.
         /// EditValue in IIIIIIII111195 is matched against the value member.
         /// </summary>
         private void IIIIIIII111376()
         {
             IList<TaiKhoanZalo> taiKhoans = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111243_Login(IIIIIIII111141.IIIIIIII111635);
             IIIIIIII111196.Properties.DataSource = taiKhoans;
-            IIIIIIII111196.Properties.ValueMember = CommonClass.IIIIIIII111451.IIIIIIII111511(
-"72-0-66-0-105-0-70-0-104-0-77-0-109-0-84-0-114-0-106-0-111-0-112-0-112-0-114-0-105-0-110-0-122-0-43-0-71-0-55-0-85-0-103-0-61-0-61-0");
-            IIIIIIII111196.Properties.DisplayMember = CommonClass.IIIIIIII111451.IIIIIIII111511(
-                "104-0-121-0-104-0-104-0-70-0-121-0-118-0-47-0-112-0-54-0-68-0-121-0-111-0-66-0-50-0-81-0-111-0-81-0-113-0-90-0-43-0-81-0-61-0-61-0");
+            IIIIIIII111196.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
+            IIIIIIII111196.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);
         }
     }
 }
