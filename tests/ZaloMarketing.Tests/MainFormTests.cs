@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -47,6 +48,31 @@ namespace ZaloMarketing.Tests
             Assert.StartsWith("43-0-101-0-117-0-80-0-51-0-116-0-110-0-118-0-122-0-114-0-51", texts[1]); // malformed e-mail
             Assert.DoesNotContain("90-0-85-0-51-0-68-0-69-0-49-0-116-0-55-0-48-0-102-0-98", texts[2]); // not the success message
             Assert.True(gatedAfterRefusal); // and closing the gate ended Application.Run
+        }
+
+        [Fact]
+        public void EditionStartShowsItsSplashPicturesThenTheGate()
+        {
+            IIIIIIII111459.IIIIIIII111352 = null;
+            string dir = AppDomain.CurrentDomain.BaseDirectory, cwd = Environment.CurrentDirectory;
+            File.WriteAllText(Path.Combine(dir, "company.txt"), "68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0");
+            bool gated = false;
+            try
+            {
+                Environment.CurrentDirectory = dir; // the program starts from its own folder
+                Ui.Run(() =>
+                {
+                    When<IIIIIIII111460>(gate => { gated = true; gate.Close(); });
+                    typeof(IIIIIIII111459).Assembly.EntryPoint.Invoke(null, null); // Program.Main
+                });
+            }
+            finally
+            {
+                File.Delete(Path.Combine(dir, "company.txt"));
+                Environment.CurrentDirectory = cwd;
+                IIIIIIII111593.IIIIIIII111591 = "";
+            }
+            Assert.True(gated);
         }
 
         [Fact]
