@@ -374,7 +374,7 @@ namespace ZaloMarketing
                     this.Text = IIIIIIII111144.ZaloName + IIIIIIII111451.IIIIIIII111511("82-0-66-0-115-0-105-0-67-0-122-0-101-0-48-0-54-0-106-0-110-0-112-0-89-0-103-0-78-0-86-0-86-0-43-0-48-0-121-0-67-0-85-0-122-0-76-0-118-0-86-0-107-0-49-0-56-0-65-0-118-0-84-0");
                 }));
 
-                // Assumes the account is in IIIIIIII111145. If it is missing, FirstOrDefault
+                // Assumes the account is in listTaiKhoanZalo. If it is missing, FirstOrDefault
                 // returns null and this assignment throws NullReferenceException.
                 listTaiKhoanZalo.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
                 // The same status is also saved for the account, together with the campaign name

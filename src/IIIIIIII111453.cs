@@ -91,7 +91,7 @@ namespace ZaloMarketing
         private void btnRerunCampaign_Click(object sender, EventArgs e)
         {
             CommonClass.IIIIIIII111142.IIIIIIII111105 = false;
-            CommonClass.IIIIIIII111142.IIIIIIII111194 = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, "IDKetBanSDT_DanhMuc");
+            CommonClass.IIIIIIII111142.IIIIIIII111194 = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, this.IDKetBanSDT_DanhMuc);
             ((Form)this.TopLevelControl).Close();
         }
         private void btnNewCampaign_Click(object sender, EventArgs e)
@@ -105,7 +105,7 @@ namespace ZaloMarketing
         }
         private void btnMarkCompleted_Click(object sender, EventArgs e)
         {
-            int id = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, "IDKetBanSDT_DanhMuc");
+            int id = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, this.IDKetBanSDT_DanhMuc);
             IIIIIIII111703 db = new IIIIIIII111703();
             db.KetBanSDT_DanhMuc.Find(id).TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
             db.SaveChanges();

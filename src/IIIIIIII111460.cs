@@ -261,15 +261,17 @@ namespace ZaloMarketing
             // in all the check and renew methods.
             newLicense.IIIIIIII111509(true);
             // Back-end choice. An IIIIIIII111591 equal to this fixed value selects
-            // IIIIIIII111439_EZ, the second fixed value selects IIIIIIII111439_BZ, and anything
-            // else, including null, falls through to IIIIIIII111439, as in the check methods.
+            // IIIIIIII111439_EZ, an empty value selects IIIIIIII111439_BZ, and anything else,
+            // including null, falls through to IIIIIIII111439. The check methods test a different
+            // fixed value for the second branch. A setting that matches one of those tests and not
+            // the other therefore sends a create and a check to different classes.
             if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))
             {
                 // IIIIIIII111704 is the create call. The check and renew methods call
                 // IIIIIIII111535 instead.
                 kq_create = CommonClass.IIIIIIII111439_EZ.IIIIIIII111704(newLicense);
             }
-            else if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511("72-0-122-0-104-0-117-0-106-0-110-0-116-0-52-0-118-0-50-0-77-0-61-0"))
+            else if (IIIIIIII111593.IIIIIIII111591 == "")
             {
                 kq_create = CommonClass.IIIIIIII111439_BZ.IIIIIIII111704(newLicense);
             }
@@ -337,7 +339,8 @@ namespace ZaloMarketing
                 // Same IIIIIIII111509(true) step as every other submission.
                 license1.IIIIIIII111509(true);
 
-                // Both branches use the same fixed values as CreateTrialLicense.
+                // The first branch uses the same fixed value as CreateTrialLicense. The BZ branch
+                // below tests its own fixed value instead of an empty string.
                 if (IIIIIIII111593.IIIIIIII111591 == CommonClass.IIIIIIII111451.IIIIIIII111511("68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0"))
                 {
                     // IIIIIIII111535 returns the result string that the test below compares.

@@ -403,9 +403,9 @@ public partial class IIIIIIII111462 : Form
 			Thread.Sleep(2000);
 			IIIIIIII111401 = new List<DSTenNhom>();
 			string tinNhan = chrome.IIIIIIII111153();
-			// Only when IIIIIIII111153 returns the logged-in text are the groups read. Otherwise the
-			// browser is passed to IIIIIIII111138 and a message is shown instead.
-			if (tinNhan == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
+			// When IIIIIIII111153 returns the fixed text, the groups are not read. The browser is
+			// passed to IIIIIIII111138 and a message is shown instead.
+			if (tinNhan != ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-122-0-43-0-83-0-54-0-104-0-85-0-75-0-87-0-70-0-86-0-84-0-51-0-84-0-90-0-54-0-76-0-75-0-79-0-85-0-112-0-70-0-74-0-106-0-55-0-85-0-112-0-119-0-74-0-54-0-80-0-115-0"))
 			{
 				IIIIIIII111401 = chrome.IIIIIIII111163();
 				// A null group list enables two controls instead of binding the grid.
@@ -430,8 +430,8 @@ public partial class IIIIIIII111462 : Form
 				}
 				MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-51-0-72-0-87-0-72-0-106-0-85-0-84-0-113-0-77-0-43-0-54-0-118-0-103-0-55-0-101-0-116-0-107-0-81-0-77-0-47-0-117-0-105-0-98-0-73-0-54-0-99-0-73-0-100-0-75-0-116-0-47-0-85-0-79-0-55-0-97-0-48-0-117-0-65-0-76-0-88-0-88-0-69-0-77-0-110-0-122-0-114-0-90-0-122-0-115-0-82-0-78-0-80-0-53-0"), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
 			}
-			// This runs after either branch, so on the not-logged-in branch IIIIIIII111138 runs
-			// twice.
+			// This runs after either branch, so on the branch that matched the fixed text
+			// IIIIIIII111138 runs twice.
 			if (chrome != null)
 			{
 				ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);

@@ -71,8 +71,19 @@ namespace ZaloMarketing
         private GridControl IIIIIIII111337;
         private GridView IIIIIIII111338;
         private DevExpress.XtraGrid.Columns.GridColumn IDGuiTinGroup_ChiTiet;
+        private DevExpress.XtraGrid.Columns.GridColumn colTenNhom;
+        private DevExpress.XtraGrid.Columns.GridColumn colTenThanhVien;
+        private DevExpress.XtraGrid.Columns.GridColumn colTrangThai;
         private SimpleButton IIIIIIII111411ThanhVien2;
         private LayoutControlItem IIIIIIII1115280;
+        private LayoutControlItem layoutControlItem1;
+        private LayoutControlItem layoutControlItem2;
+        private LayoutControlItem layoutControlItem3;
+        private LayoutControlItem layoutControlItem4;
+        private LayoutControlItem layoutControlItem5;
+        private LayoutControlItem layoutControlItem6;
+        private LayoutControlItem layoutControlItem7;
+        private LayoutControlItem layoutControlItem8;
         private LayoutControlItem layoutControlItem9;
         private LayoutControlItem layoutIIIIIIII111372;
         private LayoutControlItem layoutIIIIIIII111373;
@@ -108,6 +119,7 @@ namespace ZaloMarketing
             this.lblThongBao = new LabelControl();
             this.IIIIIIII111661 = new GridControl();
             this.gvNhom = new GridView();
+            this.colTenNhom = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtTenNhom = new TextEdit();
             this.IIIIIIII111198 = new SimpleButton();
             this.cbLeader = new CheckEdit();
@@ -141,9 +153,19 @@ namespace ZaloMarketing
             this.IIIIIIII111386 = new Label();
             this.IIIIIIII111337 = new GridControl();
             this.IIIIIIII111338 = new GridView();
-            this.IDGuiTinGroup_ChiTiet = new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "ID", FieldName = "IDGuiTinGroup_ChiTiet", Visible = true, Width = 50 };
+            this.IDGuiTinGroup_ChiTiet = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTenThanhVien = new DevExpress.XtraGrid.Columns.GridColumn();
+            this.colTrangThai = new DevExpress.XtraGrid.Columns.GridColumn();
             this.IIIIIIII111411ThanhVien2 = new SimpleButton();
             this.IIIIIIII1115280 = new LayoutControlItem();
+            this.layoutControlItem1 = new LayoutControlItem();
+            this.layoutControlItem2 = new LayoutControlItem();
+            this.layoutControlItem3 = new LayoutControlItem();
+            this.layoutControlItem4 = new LayoutControlItem();
+            this.layoutControlItem5 = new LayoutControlItem();
+            this.layoutControlItem6 = new LayoutControlItem();
+            this.layoutControlItem7 = new LayoutControlItem();
+            this.layoutControlItem8 = new LayoutControlItem();
             this.layoutControlItem9 = new LayoutControlItem();
             this.layoutIIIIIIII111372 = new LayoutControlItem();
             this.layoutIIIIIIII111373 = new LayoutControlItem();
@@ -180,11 +202,15 @@ namespace ZaloMarketing
             this.IIIIIIII111661.MainView = this.gvNhom;
             this.IIIIIIII111661.Size = new System.Drawing.Size(388, 420);
             this.IIIIIIII111661.ViewCollection.Add(this.gvNhom);
-            this.gvNhom.Columns.Add(new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "Tên nhóm", FieldName = "TenNhom", Visible = true, Width = 300 });
+            this.gvNhom.Columns.Add(this.colTenNhom);
             this.gvNhom.OptionsBehavior.Editable = false;
             this.gvNhom.OptionsSelection.MultiSelect = true;
             this.gvNhom.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CheckBoxRowSelect;
             this.gvNhom.OptionsView.ShowGroupPanel = false;
+            this.colTenNhom.Caption = "Tên nhóm";
+            this.colTenNhom.FieldName = "TenNhom";
+            this.colTenNhom.Visible = true;
+            this.colTenNhom.Width = 300;
             this.txtTenNhom.Location = new System.Drawing.Point(110, 516);
             this.txtTenNhom.Size = new System.Drawing.Size(200, 20);
             this.IIIIIIII111198.Enabled = false;
@@ -300,12 +326,24 @@ namespace ZaloMarketing
             this.IIIIIIII111337.ViewCollection.Add(this.IIIIIIII111338);
             this.IIIIIIII111338.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.IDGuiTinGroup_ChiTiet,
-            new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "Tên", FieldName = "TenThanhVien", Visible = true, Width = 250 },
-            new DevExpress.XtraGrid.Columns.GridColumn() { Caption = "Trạng thái", FieldName = "TrangThai", Visible = true, Width = 200 }});
+            this.colTenThanhVien,
+            this.colTrangThai});
             this.IIIIIIII111338.OptionsBehavior.Editable = false;
             this.IIIIIIII111338.OptionsSelection.MultiSelect = true;
             this.IIIIIIII111338.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CheckBoxRowSelect;
             this.IIIIIIII111338.OptionsView.ShowGroupPanel = false;
+            this.IDGuiTinGroup_ChiTiet.Caption = "ID";
+            this.IDGuiTinGroup_ChiTiet.FieldName = "IDGuiTinGroup_ChiTiet";
+            this.IDGuiTinGroup_ChiTiet.Visible = true;
+            this.IDGuiTinGroup_ChiTiet.Width = 50;
+            this.colTenThanhVien.Caption = "Tên";
+            this.colTenThanhVien.FieldName = "TenThanhVien";
+            this.colTenThanhVien.Visible = true;
+            this.colTenThanhVien.Width = 250;
+            this.colTrangThai.Caption = "Trạng thái";
+            this.colTrangThai.FieldName = "TrangThai";
+            this.colTrangThai.Visible = true;
+            this.colTrangThai.Width = 200;
             this.IIIIIIII111411ThanhVien2.Location = new System.Drawing.Point(890, 544);
             this.IIIIIIII111411ThanhVien2.Size = new System.Drawing.Size(100, 24);
             this.IIIIIIII111411ThanhVien2.Text = "Xóa dòng chọn";
@@ -341,17 +379,28 @@ namespace ZaloMarketing
             this.IIIIIIII1115253.Control = this.IIIIIIII111529;
             this.IIIIIIII1115284.Control = this.IIIIIIII111386;
             this.IIIIIIII1115284.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            this.layoutControlItem1.Control = this.IIIIIIII111196;
+            this.layoutControlItem1.Text = "Tài khoản Zalo";
+            this.layoutControlItem2.Control = this.IIIIIIII111385;
+            this.layoutControlItem2.Text = "ID";
+            this.layoutControlItem3.Control = this.IIIIIIII111199;
+            this.layoutControlItem3.Text = "Tên chiến dịch";
+            this.layoutControlItem4.Control = this.IIIIIIII111367;
+            this.layoutControlItem4.Text = "File đính kèm";
+            this.layoutControlItem5.Control = this.IIIIIIII111369;
+            this.layoutControlItem5.Text = "Nghỉ giữa 2 lần gửi (giây)";
+            this.layoutControlItem6.Control = this.IIIIIIII111368;
+            this.layoutControlItem6.Text = "Giới hạn gửi";
+            this.layoutControlItem7.Control = this.IIIIIIII111203;
+            this.layoutControlItem7.Text = "Tạm nghỉ khi gửi được (tin)";
+            this.layoutControlItem8.Control = this.IIIIIIII111204;
+            this.layoutControlItem8.Text = "Thời gian tạm nghỉ (giây)";
             this.Root.Items.AddRange(new BaseLayoutItem[] {
-            new LayoutControlItem() { Control = this.IIIIIIII111196, Text = "Tài khoản Zalo" },
+            this.layoutControlItem1,
             this.IIIIIIII1115280, this.layoutControlItem9, this.layoutIIIIIIII111372, this.layoutIIIIIIII111373, this.layoutIIIIIIII111374,
             this.layoutIIIIIIII111375, this.layoutThoiGianGiuaCacNoiDung, this.IIIIIIII1115252, this.IIIIIIII1115253, this.IIIIIIII1115284,
-            new LayoutControlItem() { Control = this.IIIIIIII111385, Text = "ID" },
-            new LayoutControlItem() { Control = this.IIIIIIII111199, Text = "Tên chiến dịch" },
-            new LayoutControlItem() { Control = this.IIIIIIII111367, Text = "File đính kèm" },
-            new LayoutControlItem() { Control = this.IIIIIIII111369, Text = "Nghỉ giữa 2 lần gửi (giây)" },
-            new LayoutControlItem() { Control = this.IIIIIIII111368, Text = "Giới hạn gửi" },
-            new LayoutControlItem() { Control = this.IIIIIIII111203, Text = "Tạm nghỉ khi gửi được (tin)" },
-            new LayoutControlItem() { Control = this.IIIIIIII111204, Text = "Thời gian tạm nghỉ (giây)" }});
+            this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4, this.layoutControlItem5,
+            this.layoutControlItem6, this.layoutControlItem7, this.layoutControlItem8});
             // 
             // IIIIIIII111358: the countdown, one tick a second
             // 

@@ -63,7 +63,7 @@ namespace ZaloMarketing
         int maxIDSDT;
         int soLuong;
         /// <summary>
-        /// Accounts to send from; LoadChienDich reads it right after IIIIIIII111653 and matches it
+        /// Accounts to send from; LoadChienDich reads it right after ParseZaloSelected and matches it
         /// against listTaiKhoanZalo by IDTaiKhoanZalo, and KiemTraDangNhapZalo iterates it.
         /// </summary>
         List<TaiKhoanZalo> IIIIIIII111145ZaloSelected;

@@ -63,7 +63,7 @@ namespace ZaloMarketing
         private void btnNewCampaign_Click(object sender,
                                          EventArgs e)
         {
-            // Clears IIIIIIII111109 and zeroes IIIIIIII111108 before the close, so both are set
+            // Clears IIIIIIII111109 and zeroes IIIIIIII111108V2 before the close, so both are set
             // while the form's closing runs.
             CommonClass.IIIIIIII111142.IIIIIIII111109 = false;
             CommonClass.IIIIIIII111142.IIIIIIII111108V2 = 0;

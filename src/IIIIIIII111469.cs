@@ -349,10 +349,10 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(registerAccount);
                 }
 
-                // The same success string as SubmitAccount uses. Any
+                // This success string is compared separately from the one SubmitAccount uses. Any
                 // other reply is not shown at all, and exceptions are swallowed by the empty
                 // catch.
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -385,7 +385,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot1);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -421,7 +421,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot2);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -457,7 +457,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot3);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -493,7 +493,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot4);
                 }
 
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }
@@ -531,7 +531,7 @@ namespace ZaloMarketing
                     msg = CommonClass.IIIIIIII111439.IIIIIIII111118_TaoHamGayRoi01(accountSlot5);
                 }
                 // On this reply the shared success message is shown; other replies show nothing.
-                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
+                if (msg == CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-79-0-65-0-68-0-57-0-112-0-97-0-107-0-122-0-110-0-73-0-61-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-106-0-77-0-89-0-114-0-47-0-79-0-116-0-105-0-67-0-107-0-103-0-52-0-57-0-111-0-89-0-122-0-103-0-83-0-71-0-81-0-71-0-101-0-103-0-108-0-80-0-122-0-75-0-70-0-57-0-104-0-79-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 }

@@ -126,8 +126,6 @@ namespace DevExpress.XtraWaitForm
             Controls.Add(description);
             Controls.Add(new ProgressBar { Style = ProgressBarStyle.Marquee, Location = new Point(12, 52), Size = new Size(222, 14) });
         }
-        public virtual void SetCaption(string text) { caption.Text = text; }
-        public virtual void SetDescription(string text) { description.Text = text; }
     }
 }
 

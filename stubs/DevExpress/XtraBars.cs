@@ -56,11 +56,8 @@ namespace DevExpress.XtraBars
 
     public class LinkPersistInfo
     {
-        public LinkPersistInfo(BarItem item) { Item = item; }
-        public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) { Item = item; PaintStyle = paintStyle; }
         public BarItem Item { get; }
-        public bool BeginGroup { get; }
         public BarItemPaintStyle PaintStyle { get; }
     }
 
@@ -87,7 +84,6 @@ namespace DevExpress.XtraBars
             if (OptionsBar.MultiLine) Strip.LayoutStyle = ToolStripLayoutStyle.Flow;
             foreach (var link in LinksPersistInfo)
             {
-                if (link.BeginGroup) Strip.Items.Add(new ToolStripSeparator());
                 if (link.PaintStyle == BarItemPaintStyle.Caption) link.Item.Button.DisplayStyle = ToolStripItemDisplayStyle.Text;
                 Strip.Items.Add(link.Item.Button);
             }
