@@ -118,6 +118,7 @@ namespace ZaloMarketing
 			{
 				shtest = IIIIIIII111439.IIIIIIII111707(IIIIIIII111593.IIIIIIII111330);
 			}
+			if (shtest == null) shtest = IIIIIIII111459.IIIIIIII111352;
 		}
 		private void LoadData()
 		{
@@ -820,6 +821,7 @@ namespace ZaloMarketing
 				{
 					process.Kill();
 				}
+				IIIIIIII111451.IIIIIIII111131();
 				IIIIIIII111451.ListThreadDisable.Clear();
 				return true;
 			}

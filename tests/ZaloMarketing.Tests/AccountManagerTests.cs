@@ -68,10 +68,9 @@ namespace ZaloMarketing.Tests
         // The main form's account entry.
         static IIIIIIII111468 Open(IIIIIIII111140 licenceAccount = null)
         {
+            if (licenceAccount != null) IIIIIIII111459.IIIIIIII111352 = licenceAccount; // the main form's record
             Call(new IIIIIIII111459(), "btnTaiKhoan_ItemClick");
-            var form = Application.OpenForms.OfType<IIIIIIII111468>().Last();
-            if (licenceAccount != null) Set(form, "shtest", licenceAccount); // what the licence server would answer
-            return form;
+            return Application.OpenForms.OfType<IIIIIIII111468>().Last();
         }
 
         static List<string> Phones(IIIIIIII111468 form)
@@ -156,11 +155,12 @@ namespace ZaloMarketing.Tests
             {
                 texts = Ui.Run(() =>
                 {
-                    var form = Open(new IIIIIIII111140 { DungThu = true });
+                    var licence = new IIIIIIII111140 { DungThu = true };
+                    var form = Open(licence);
                     var split = F<SplitContainerControl>(form, "splitContainerControl1");
                     void Add() { split.PanelVisibility = SplitPanelVisibility.Panel2; Click(form, "btnThemTaiKhoan"); shown.Add(split.PanelVisibility == SplitPanelVisibility.Both); }
                     Add(); // trial: 2 accounts at most
-                    Set(form, "shtest", new IIIIIIII111140 { DungThu = false });
+                    licence.DungThu = false;
                     Add();
                     using (var db = new IIIIIIII111703())
                     {
@@ -168,10 +168,10 @@ namespace ZaloMarketing.Tests
                         db.SaveChanges();
                     }
                     Add(); // paid: 100 at most
-                    Set(form, "shtest", new IIIIIIII111140 { DungThu = false, LongTime = Paid });
+                    licence.LongTime = Paid;
                     Add(); // no limit
                     IIIIIIII111439.IIIIIIII111104 = true;
-                    Set(form, "shtest", new IIIIIIII111140 { DungThu = false });
+                    licence.LongTime = null;
                     Add(); // expired
                     form.Close();
                 });
@@ -369,17 +369,25 @@ namespace ZaloMarketing.Tests
         }
 
         [Fact]
-        public void CloseAllBrowsersClearsTheThreadList()
+        public void CloseAllBrowsersClosesTheOpenSessionsAndClearsTheThreadList()
         {
             Fresh();
+            Account("0901", "A", true);
             IIIIIIII111451.ListThreadDisable.Add("run");
+            var browsers = (System.Collections.IDictionary)typeof(IIIIIIII111451).GetField("browsers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            AutoModun.Services.IIIIIIII111447 session = null;
             var texts = Ui.Run(() =>
             {
                 var form = Open();
+                Focus(form, "0901");
+                Click(form, "btnMoTaiKhoanTrenTrinhDuyet"); // left open in the browser
+                Ui.Pump(() => Row("0901").Status == LoggedIn, 10000);
+                session = (AutoModun.Services.IIIIIIII111447)browsers["A"];
                 Click(form, "btnTatHetChrome");
                 form.Close();
             }, DialogResult.Yes);
             Assert.Empty(IIIIIIII111451.ListThreadDisable);
+            Assert.Equal(NotLoggedIn, session.IIIIIIII111153()); // closed
             Assert.Equal(2, texts.Count); // confirm, done
         }
     }
