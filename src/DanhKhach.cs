@@ -281,6 +281,7 @@ namespace ZaloMarketing
                     {
                         // Each item is saved on its own, so an exception partway leaves the
                         // earlier removals saved and is reported by the catch below.
+                        // A row not stored for this campaign (imported, not saved yet) is skipped.
                         var itemXoa = IIIIIIII111695.GuiTinDanhBa_ChiTiet.Where(m => m.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet && m.IDGuiTinDB_DanhMuc == item.IDGuiTinDB_DanhMuc).FirstOrDefault();
                         if (itemXoa == null) continue;
                         IIIIIIII111695.GuiTinDanhBa_ChiTiet.Remove(itemXoa);

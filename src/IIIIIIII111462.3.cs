@@ -224,7 +224,7 @@ namespace ZaloMarketing
 				Invoke((MethodInvoker)delegate
 				{
 					IIIIIIII1115280.Enabled = false;
-					IIIIIIII111198.Enabled = false;
+					IIIIIIII1115280.Enabled = false;
 				});
 			}
 			catch

@@ -291,7 +291,6 @@ namespace ZaloMarketing
 					{
 						while (true)
 						{
-							Thread.Sleep(500);
 							bool isClose = gologin.IsBrowserClosed();
 							if (isClose)
 							{

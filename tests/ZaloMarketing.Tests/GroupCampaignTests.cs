@@ -98,7 +98,7 @@ namespace ZaloMarketing.Tests
             var off = Account("off", false, "G9");
             List<string> names = null;
             int bound = 0, selected = 0, afterLoggedOut = -1;
-            bool addEnabled = true;
+            bool nameBoxEnabled = true;
             var texts = Ui.Run(() =>
             {
                 var f = Open("btnNewCampaign");
@@ -109,9 +109,9 @@ namespace ZaloMarketing.Tests
                 Call(f, "IIIIIIII111198_Click");
                 bound = groups.RowCount;
                 selected = groups.SelectedRowsCount;
-                F<SimpleButton>(f, "IIIIIIII111198").Enabled = true;
+                F<DevExpress.XtraLayout.LayoutControlItem>(f, "IIIIIIII1115280").Enabled = true;
                 Call(f, "btnRefesh_Click");
-                addEnabled = F<SimpleButton>(f, "IIIIIIII111198").Enabled;
+                nameBoxEnabled = F<DevExpress.XtraLayout.LayoutControlItem>(f, "IIIIIIII1115280").Enabled;
                 ChooseAccount(f, off);
                 afterLoggedOut = groups.RowCount;
                 CloseAll();
@@ -119,7 +119,7 @@ namespace ZaloMarketing.Tests
             Assert.Equal(new[] { "G1", "G2" }, names);
             Assert.Equal(1, bound);
             Assert.Equal(1, selected);
-            Assert.False(addEnabled);
+            Assert.False(nameBoxEnabled);
             Assert.Equal(0, afterLoggedOut);
             Assert.Single(texts); // the logged-out account's message
             Assert.StartsWith("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-51", texts[0]);
