@@ -57,9 +57,9 @@ namespace ZaloMarketing
 
         private void btnNhapCapNhatBanBe_Click(object sender, EventArgs e)
         {
-            // The placeholder text means no account is picked, and the import needs the combo's
+            // No EditValue means no account is picked, and the import needs the combo's
             // EditValue as the account ID.
-            if (IIIIIIII111196.Text == "Chọn tài khoản")
+            if (IIIIIIII111196.EditValue == null)
             {
                 MessageBox.Show("Vui lòng chọn tài khoản!");
                 return;

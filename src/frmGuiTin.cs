@@ -391,12 +391,13 @@ namespace ZaloMarketing
         static EventWaitHandle pauseEvent = new ManualResetEvent(true);
 
         /// <summary>
-        /// Licence gate of a run, as the other send forms check it: no licence record, or an expired
-        /// one, shows the licence notice and stops the run before it starts.
+        /// Licence gate of a run, as the other send forms check it: no licence record, an expired one,
+        /// or a trial one at its cap of 100 sends shows the licence notice and stops the run before it starts.
         /// </summary>
         bool XacThuc()
         {
-            if (IIIIIIII111459.IIIIIIII111352 == null || (IIIIIIII111439.IIIIIIII111104 && IIIIIIII111459.IIIIIIII111352.IIIIIIII111621() != IIIIIIII111451.IIIIIIII111511("118-0-81-0-86-0-71-0-74-0-117-0-75-0-72-0-109-0-57-0-115-0-61-0")))
+            if (IIIIIIII111459.IIIIIIII111352 == null || (IIIIIIII111439.IIIIIIII111104 && IIIIIIII111459.IIIIIIII111352.IIIIIIII111621() != IIIIIIII111451.IIIIIIII111511("118-0-81-0-86-0-71-0-74-0-117-0-75-0-72-0-109-0-57-0-115-0-61-0"))
+                || (IIIIIIII111459.IIIIIIII111352.IIIIIIII111508() == true && IIIIIIII111459.IIIIIIII111348 >= 100 && IIIIIIII111459.IIIIIIII111352.IIIIIIII111621() != IIIIIIII111451.IIIIIIII111511("118-0-81-0-86-0-71-0-74-0-117-0-75-0-72-0-109-0-57-0-115-0-61-0")))
             {
                 IIIIIIII111451.IIIIIIII111134();
                 return false;

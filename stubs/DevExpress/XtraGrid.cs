@@ -30,7 +30,8 @@ namespace DevExpress.XtraGrid
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
         public bool UseEmbeddedNavigator { get; set; }
         public BaseView MainView { get { return mainView; } set { mainView = value; if (value != null) value.GridControl = this; } }
-        public object DataSource { get { return dataSource; } set { dataSource = value; (mainView as GridView)?.Bind(); } }
+        // Assigning the object that is already the source only refreshes the rows, keeping their state.
+        public object DataSource { get { return dataSource; } set { if (value == dataSource) (mainView as GridView)?.RefreshData(); else { dataSource = value; (mainView as GridView)?.Bind(); } } }
 
         protected override void OnCreateControl() { base.OnCreateControl(); if (Table.Columns.Count == 0) (mainView as GridView)?.Bind(); }
         void ISupportInitialize.BeginInit() { }

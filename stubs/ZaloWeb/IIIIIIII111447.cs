@@ -13,6 +13,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using AutoModun.Framework;
 using Newtonsoft.Json;
 
@@ -171,15 +172,16 @@ namespace AutoModun.Services
         /// <summary>Sends text (and files) to the contact or chat of that name.</summary>
         public SendResult SendMessage(string name, string text, string attachments, string unused, bool unusedFlag, int delay)
         {
-            return SendMessage_KichBan(name, 1, text, null, null, null, attachments, unused, unusedFlag, delay);
+            State state = Load();
+            return Send(state, state.Contacts.Any(c => c.Name == name) || state.Chats.Contains(name), "send", name, new[] { text }, attachments);
         }
 
-        /// <summary>Sends the first count of the four script parts, one message each.</summary>
-        public SendResult SendMessage_KichBan(string name, int count, string part1, string part2, string part3, string part4, string attachments, string unused, bool unusedFlag, int delay)
+        /// <summary>Sends each non-empty script part in order, one message each, pausing the given seconds between parts.</summary>
+        public SendResult SendMessage_KichBan(string name, int pause, string part1, string part2, string part3, string part4, string attachments, string unused, bool unusedFlag, int delay)
         {
             State state = Load();
-            string[] parts = new[] { part1, part2, part3, part4 }.Take(Math.Max(1, Math.Min(4, count))).ToArray();
-            return Send(state, state.Contacts.Any(c => c.Name == name) || state.Chats.Contains(name), "send", name, parts, attachments);
+            string[] parts = new[] { part1, part2, part3, part4 }.Where(p => !string.IsNullOrEmpty(p)).ToArray();
+            return Send(state, state.Contacts.Any(c => c.Name == name) || state.Chats.Contains(name), "send", name, parts, attachments, pause);
         }
 
         /// <summary>Sends text (and files) to the account with that phone number.</summary>
@@ -215,7 +217,7 @@ namespace AutoModun.Services
             Record("rename", phone, name, null);
         }
 
-        SendResult Send(State state, bool known, string action, string to, string[] parts, string attachments)
+        SendResult Send(State state, bool known, string action, string to, string[] parts, string attachments, int pause = 0)
         {
             if (!Open(state))
                 return new SendResult { Status = SessionEnded };
@@ -224,8 +226,11 @@ namespace AutoModun.Services
             string[] files = string.IsNullOrEmpty(attachments) ? new string[0] : attachments.Split(new[] { FileSeparator }, StringSplitOptions.RemoveEmptyEntries);
             if (files.Any(f => !File.Exists(f)))
                 return new SendResult { Status = FileNotFound };
-            foreach (string text in parts)
-                Record(action, to, text, string.Join(";", files));
+            for (int i = 0; i < parts.Length; i++)
+            {
+                if (i > 0) Thread.Sleep(pause * 1000);
+                Record(action, to, parts[i], string.Join(";", files));
+            }
             return new SendResult { Status = Sent };
         }
     }

@@ -143,10 +143,12 @@ namespace ZaloMarketing.Tests
             var tk = Account("acc", new string[0], new[] { "X:T9" }, "X", "Y");
             string[] imported = null, stored = null, log = null;
             int storedAfterStop = -1;
-            bool importEnabled = false, stopEnabled = true, aliveAfterStop = true;
-            Ui.Run(() =>
+            bool importEnabled = false, stopEnabled = true, aliveAfterStop = true, enabledWithoutAccount = false;
+            var texts = Ui.Run(() =>
             {
                 var f = Open();
+                Call(f, "btnNhapCapNhatBanBe_Click"); // no account chosen yet
+                enabledWithoutAccount = F<SimpleButton>(f, "btnNhapCapNhatBanBe").Enabled;
                 ChooseAccount(f, tk);
                 Call(f, "btnNhapCapNhatBanBe_Click");
                 Ui.Pump(() => !F<Thread>(f, "threadDanhBa").IsAlive, 20000);
@@ -164,6 +166,8 @@ namespace ZaloMarketing.Tests
                 stopEnabled = F<SimpleButton>(f, "btnDung").Enabled;
                 CloseAll();
             }, DialogResult.Yes);
+            Assert.Equal("Vui lòng chọn tài khoản!", texts[0]);
+            Assert.True(enabledWithoutAccount);
             Assert.Equal(new[] { "X", "Y" }, imported);
             Assert.Equal(new[] { "X:T9", "Y:" }, stored);
             Assert.True(log.Length >= 3);
@@ -252,7 +256,7 @@ namespace ZaloMarketing.Tests
         }
 
         [Fact]
-        public void StartIsRefusedWithoutLicenceAndStopsAtTheLimitAndAtTheTrialCap()
+        public void StartIsRefusedWithoutLicenceOrAtTheTrialCapAndStopsAtTheLimitAndAtTheCap()
         {
             Fresh();
             var tk = Account("acc", new[] { "A:", "B:", "C:" }, new[] { "A", "B", "C" });
@@ -291,6 +295,14 @@ namespace ZaloMarketing.Tests
                 countAfterCap = IIIIIIII111459.IIIIIIII111348;
                 CloseAll();
             }));
+            texts.AddRange(Ui.Run(() =>
+            {
+                var f = Open();
+                ChooseAccount(f, tk);
+                Fill(f, "AtCap", "Hi");
+                Start(f);
+                CloseAll();
+            }));
             Assert.Equal(0, noLicence);
             Assert.StartsWith("73-0-103-0-116-0-73-0-98-0-122-0-53-0-81", texts[0]); // the licence notice
             Assert.Equal(2, limited);
@@ -298,7 +310,10 @@ namespace ZaloMarketing.Tests
             Assert.Equal(1, capped);
             Assert.Equal(100, countAfterCap);
             Assert.StartsWith("122-0-109-0-57-0-89-0-68-0-110-0-89-0-98", texts[2]); // the trial-cap notice
-            Assert.Equal(3, texts.Count);
+            Assert.StartsWith("73-0-103-0-116-0-73-0-98-0-122-0-53-0-81", texts[3]); // a start at the cap: the licence notice
+            Assert.Equal(limited + capped, Sends(tk).Length);
+            Assert.Equal(100, IIIIIIII111459.IIIIIIII111348);
+            Assert.Equal(4, texts.Count);
         }
 
         [Fact]
@@ -335,10 +350,10 @@ namespace ZaloMarketing.Tests
         }
 
         [Fact]
-        public void SavedCampaignReopensByIdWithHeaderPartsAndRows()
+        public void SavedCampaignReopensByIdWithHeaderPartsAndRowsAndGoesOnSendingEachPart()
         {
             Fresh();
-            var tk = Account("acc", new[] { "A:T1" }, new string[0]);
+            var tk = Account("acc", new[] { "A:T1" }, new[] { "B" });
             int four, one;
             using (var db = new IIIIIIII111703())
             {
@@ -373,6 +388,12 @@ namespace ZaloMarketing.Tests
                 nightPause = F<CheckEdit>(f, "chkKhongGuiBuoiToi").Checked;
                 rows = Names(F<GridView>(f, "IIIIIIII111338"));
                 selected = Names(F<GridView>(f, "IIIIIIII111338"), true);
+                // Going on with B ticked too and part 3 left empty, one second between parts.
+                F<GridView>(f, "IIIIIIII111338").SelectRow(1);
+                Fill(f, "Four", "t");
+                F<MemoEdit>(f, "txtNoiDung3").Text = "";
+                F<TextEdit>(f, "txtThoiGianGiuaCacNoiDung").Text = "1";
+                Start(f);
 
                 IIIIIIII111142.IIIIIIII111106 = one;
                 var g = new IIIIIIII111461();
@@ -391,6 +412,11 @@ namespace ZaloMarketing.Tests
             Assert.Equal(0, sharedAfter);
             Assert.Equal(0, oneMode);
             Assert.Equal("only", oneText);
+            var sent = Sends(tk).Select(l => JsonConvert.DeserializeAnonymousType(l, new { Time = DateTime.Now, To = "", Text = "" })).ToArray();
+            Assert.Equal(new[] { "B:p1", "B:p2", "B:p4" }, sent.Select(m => m.To + ":" + m.Text));
+            Assert.True((sent[2].Time - sent[0].Time).TotalSeconds >= 2);
+            using (var db = new IIIIIIII111703())
+                Assert.True(db.GuiTinDanhBa_ChiTiet.Single(r => r.IDGuiTinDB_ChiTiet == 8).Selected);
         }
 
         [Fact]
