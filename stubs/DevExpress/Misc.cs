@@ -66,8 +66,8 @@ namespace DevExpress.Utils.Frames
 
 namespace DevExpress.Data
 {
-    public delegate void SelectionChangedEventHandler(object sender, SelectionChangedEventArgs e);
-    public class SelectionChangedEventArgs : EventArgs { }
+    // Imported by the program, no type of it is used.
+    internal static class NamespaceAnchor { }
 }
 
 namespace DevExpress.XtraSplashScreen

@@ -102,19 +102,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public void BeginInit() { }
         public virtual void EndInit() { }
     }
-
-    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
-
-    public class FocusedRowChangedEventArgs : EventArgs
-    {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle;
-            FocusedRowHandle = focusedRowHandle;
-        }
-        public int PrevFocusedRowHandle { get; }
-        public int FocusedRowHandle { get; }
-    }
 }
 
 namespace DevExpress.XtraGrid.Views.Grid
@@ -134,9 +121,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class GridView : BaseView
     {
-        int focused = GridControl.InvalidRowHandle;
-        bool binding;
-
         public GridView() { }
         public GridView(GridControl grid) { GridControl = grid; }
 
@@ -146,21 +130,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
-
-        public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event DevExpress.Data.SelectionChangedEventHandler SelectionChanged;
-
-        public override GridControl GridControl
-        {
-            get { return base.GridControl; }
-            set
-            {
-                base.GridControl = value;
-                if (value == null) return;
-                value.Table.CurrentCellChanged += (s, e) => RaiseFocused();
-                value.Table.SelectionChanged += (s, e) => { if (!binding) SelectionChanged?.Invoke(this, new DevExpress.Data.SelectionChangedEventArgs()); };
-            }
-        }
 
         DataGridView Table => GridControl?.Table;
         bool CheckBoxes => OptionsSelection.MultiSelect && OptionsSelection.MultiSelectMode == GridMultiSelectMode.CheckBoxRowSelect;
@@ -173,7 +142,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var t = Table;
             if (t == null) return;
-            binding = true;
             t.ClearSelection();
             t.DataSource = null;
             t.Columns.Clear();
@@ -195,17 +163,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (source != null && t.BindingContext != null) (t.BindingContext[source] as CurrencyManager)?.Refresh();
             t.DataSource = source;
             if (CheckBoxes) t.ClearSelection();
-            binding = false;
-            RaiseFocused();
-        }
-
-        void RaiseFocused()
-        {
-            int now = FocusedRowHandle;
-            if (now == focused) return;
-            int prev = focused;
-            focused = now;
-            if (!binding || prev != GridControl.InvalidRowHandle) FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, now));
         }
 
         bool Valid(int handle) => Table != null && handle >= 0 && handle < Table.Rows.Count;
@@ -238,19 +195,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public object GetRowCellValue(int rowHandle, string fieldName) => Valid(rowHandle) ? Rows.Field(GetRow(rowHandle), fieldName) : null;
         public object GetRowCellValue(int rowHandle, GridColumn column) => GetRowCellValue(rowHandle, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
-
-        public void SetRowCellValue(int rowHandle, string fieldName, object value)
-        {
-            var row = GetRow(rowHandle);
-            if (row == null) return;
-            if (row is System.Data.DataRowView v) v[fieldName] = value ?? DBNull.Value;
-            else
-            {
-                var p = TypeDescriptor.GetProperties(row)[fieldName];
-                p?.SetValue(row, value == null ? null : Convert.ChangeType(value, Nullable.GetUnderlyingType(p.PropertyType) ?? p.PropertyType));
-            }
-            Table.InvalidateRow(rowHandle);
-        }
 
         public int SelectedRowsCount => GetSelectedRows().Length;
 
