@@ -150,16 +150,9 @@ namespace ZaloMarketing
         {
             stream = Open(filename, FileMode.Open, FileAccess.Read);
             IExcelDataReader excelReader;
-            if (openFileDialog.FileName.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("114-0-109-0-81-0-74-0-111-0-55-0-117-0-101-0-71-0-70-0-48-0-61-0")))
-            {
-                excelReader = ExcelReaderFactory.CreateOpenXmlReader(stream);
-            } 
-            else
-            {
-                excelReader = ExcelReaderFactory.CreateBinaryReader(stream);
-            }
+            excelReader = ExcelReaderFactory.CreateReader(stream);
           
-            maxIDThamGiaNhom_ChiTiet = CommonData.IIIIIIII111446.IIIIIIII111293();
+            maxIDThamGiaNhom_ChiTiet = Math.Max(CommonData.IIIIIIII111446.IIIIIIII111293(), groupLinks.Select(t => t.IDThamGiaNhom_ChiTiet).DefaultIfEmpty().Max());
             while (excelReader.Read())
             {
                 try
@@ -167,7 +160,7 @@ namespace ZaloMarketing
                     var kwm = "";
                     try
                     {
-                        kwm = Convert.ToString(excelReader.GetString(0));
+                        kwm = Convert.ToString(excelReader.GetValue(0));
                     }
                     catch
                     {
@@ -204,7 +197,7 @@ namespace ZaloMarketing
                 return false;
             }
             else if (string.IsNullOrEmpty(txtIDCamp.Text)) if (CommonData.IIIIIIII111446.IIIIIIII111297(txtTenChienDich.Text, CommonClass.IIIIIIII111141.IIIIIIII111635)) { MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-88-0-119-0-100-0-108-0-97-0-98-0-72-0-43-0-118-0-103-0-73-0-119-0-112-0-88-0-118-0-84-0-83-0-107-0-113-0-118-0-88-0-75-0-57-0-106-0-109-0-84-0-54-0-82-0-102-0-71-0-113-0-43-0-70-0-57-0-100-0-86-0-101-0-70-0-78-0-108-0-90-0-69-0-86-0-67-0-76-0-81-0-89-0-51-0-77-0-65-0-73-0-67-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0")); return false; }
-            if (lkeAccount.Text == CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-108-0-88-0-72-0-119-0-84-0-102-0-108-0-70-0-83-0-69-0-98-0-76-0-71-0-54-0-97-0-57-0-82-0-103-0-75-0-52-0-81-0-61-0-61-0"))
+            if (lkeAccount.EditValue == null)
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-56-0-114-0-74-0-86-0-88-0-121-0-119-0-108-0-114-0-78-0-121-0-120-0-99-0-82-0-80-0-78-0-68-0-71-0-75-0-76-0-79-0-65-0-87-0-78-0-52-0-68-0-48-0-72-0-55-0-86-0-48-0-115-0-73-0-119-0-85-0-78-0-107-0-54-0-78-0-111-0-81-0-80-0-65-0-86-0-73-0-84-0-85-0-99-0-117-0-113-0-98-0-112-0-100-0-86-0-89-0-66-0-78-0-117-0-98-0-82-0-69-0-83-0-106-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return false;
@@ -487,6 +480,7 @@ namespace ZaloMarketing
                 new Thread(() =>
                 {
                     Thread.CurrentThread.IsBackground = true;
+                    thread?.Abort();
                     if (chrome != null)
                     {
                         chrome.Quit();
@@ -657,7 +651,7 @@ namespace ZaloMarketing
 
             int maxIDThamGiaNhom_ChiTiet = CommonData.IIIIIIII111446.IIIIIIII111293();
             ThamGiaNhom_ChiTiet chiTiet = new ThamGiaNhom_ChiTiet();
-            chiTiet.IDThamGiaNhom_ChiTiet = maxIDThamGiaNhom_ChiTiet + groupLinks.Count + 1;
+            chiTiet.IDThamGiaNhom_ChiTiet = Math.Max(maxIDThamGiaNhom_ChiTiet, groupLinks.Select(t => t.IDThamGiaNhom_ChiTiet).DefaultIfEmpty().Max()) + 1;
             chiTiet.LinkNhom = txtLink.Text;
             groupLinks.Add(chiTiet);
             BindGrid(0);

@@ -87,6 +87,7 @@ namespace ZaloMarketing
 						// A background thread does not keep the process alive, so an unfinished
 						// call is cut off when the application exits.
 						Thread.CurrentThread.IsBackground = true;
+						IIIIIIII111513?.Abort();
 						// If chrome is set while IIIIIIII111144 is null, for example after
 						// btnRefesh_Click, reading ZaloName throws; the catch then also skips the
 						// call below.

@@ -375,16 +375,7 @@ namespace ZaloMarketing
 
             IExcelDataReader excelDataReader;
 
-            // The reader type is chosen from the dialog's file name, not from the filename
-            // parameter. The two are equal on the one call path in btnNhapExcel_Click.
-            if (IIIIIIII111504.FileName.Contains(IIIIIIII111451.IIIIIIII111511("114-0-109-0-81-0-74-0-111-0-55-0-117-0-101-0-71-0-70-0-48-0-61-0")))
-            {
-                excelDataReader = ExcelReaderFactory.CreateOpenXmlReader(stream);
-            }
-            else
-            {
-                excelDataReader = ExcelReaderFactory.CreateBinaryReader(stream);
-            }
+            excelDataReader = ExcelReaderFactory.CreateReader(stream);
 
             // IDs for new rows continue from the number returned by
             // IIIIIIII111446.IIIIIIII111273V2. With 100 returned, the first two accepted rows get
@@ -403,11 +394,11 @@ namespace ZaloMarketing
 
                     string value4 = "";
 
-                    // Each of the four cells is read in its own try, so a missing or non-text cell
+                    // Each of the four cells is read in its own try, so a missing cell
                     // leaves "" for that column instead of skipping the row.
                     try
                     {
-                        value = Convert.ToString(excelDataReader.GetString(0));
+                        value = Convert.ToString(excelDataReader.GetValue(0));
                     }
                     catch
                     {
@@ -415,7 +406,7 @@ namespace ZaloMarketing
 
                     try
                     {
-                        value2 = excelDataReader.GetString(1);
+                        value2 = Convert.ToString(excelDataReader.GetValue(1));
                     }
                     catch
                     {
@@ -423,7 +414,7 @@ namespace ZaloMarketing
 
                     try
                     {
-                        value3 = excelDataReader.GetString(2);
+                        value3 = Convert.ToString(excelDataReader.GetValue(2));
                     }
                     catch
                     {
@@ -431,7 +422,7 @@ namespace ZaloMarketing
 
                     try
                     {
-                        value4 = excelDataReader.GetString(3);
+                        value4 = Convert.ToString(excelDataReader.GetValue(3));
                     }
                     catch
                     {

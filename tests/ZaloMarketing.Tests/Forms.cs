@@ -1,7 +1,9 @@
 using System;
 using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Reflection;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using Timer = System.Windows.Forms.Timer;
@@ -78,6 +80,21 @@ namespace ZaloMarketing.Tests
             rec(0x000A, new byte[0]);
             string path = Path.Combine(Path.GetTempPath(), "zm-" + Guid.NewGuid().ToString("N") + ".xls");
             File.WriteAllBytes(path, ms.ToArray());
+            return path;
+        }
+
+        // The same as an .xlsx (the sheet's XML in a zip); a cell that is not text is a number cell.
+        public static string Xlsx(params object[][] rows)
+        {
+            string path = Path.Combine(Path.GetTempPath(), "zm-" + Guid.NewGuid().ToString("N") + ".xlsx"), ns = "http://schemas.openxmlformats.org/";
+            using (var zip = new ZipArchive(File.Create(path), ZipArchiveMode.Create))
+            {
+                Action<string, string> part = (name, xml) => { using (var w = new StreamWriter(zip.CreateEntry(name).Open())) w.Write(xml); };
+                part("xl/_rels/workbook.xml.rels", "<Relationships xmlns=\"" + ns + "package/2006/relationships\"><Relationship Id=\"r1\" Type=\"" + ns + "officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/></Relationships>");
+                part("xl/workbook.xml", "<workbook xmlns=\"" + ns + "spreadsheetml/2006/main\" xmlns:r=\"" + ns + "officeDocument/2006/relationships\"><sheets><sheet name=\"1\" sheetId=\"1\" r:id=\"r1\"/></sheets></workbook>");
+                part("xl/worksheets/sheet1.xml", "<worksheet xmlns=\"" + ns + "spreadsheetml/2006/main\"><sheetData>" + string.Concat(rows.Select(r => "<row>" + string.Concat(r.Select(c =>
+                    c is string t ? "<c t=\"inlineStr\"><is><t>" + SecurityElement.Escape(t) + "</t></is></c>" : "<c><v>" + c + "</v></c>")) + "</row>")) + "</sheetData></worksheet>");
+            }
             return path;
         }
     }

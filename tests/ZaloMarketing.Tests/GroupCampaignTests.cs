@@ -90,6 +90,18 @@ namespace ZaloMarketing.Tests
             Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive, 30000);
         }
 
+        // Starts a run over all the account's groups with a long pause and waits until it is in that pause.
+        static void StartPaused(IIIIIIII111462 f, TaiKhoanZalo tk)
+        {
+            ChooseAccount(f, tk);
+            F<MemoEdit>(f, "IIIIIIII111200").Text = "Hello";
+            F<TextEdit>(f, "IIIIIIII111369").Text = "60";
+            F<CheckEdit>(f, "IIIIIIII111660").Checked = false;
+            F<GridView>(f, "gvNhom").SelectAll();
+            Call(f, "IIIIIIII111345_Click");
+            Ui.Pump(() => F<LabelControl>(f, "lblDemNguoc").Text != "", 20000);
+        }
+
         [Fact]
         public void ChosenAccountLogsInAndFillsGroupsOneGroupCanBeBoundRefreshClears()
         {
@@ -266,14 +278,8 @@ namespace ZaloMarketing.Tests
             var texts = Ui.Run(() =>
             {
                 var f = Open("btnNewCampaign");
-                ChooseAccount(f, tk);
                 F<TextEdit>(f, "IIIIIIII111199").Text = "Camp";
-                F<MemoEdit>(f, "IIIIIIII111200").Text = "Hello";
-                F<TextEdit>(f, "IIIIIIII111369").Text = "60";
-                F<CheckEdit>(f, "IIIIIIII111660").Checked = false;
-                F<GridView>(f, "gvNhom").SelectAll();
-                Call(f, "IIIIIIII111345_Click");
-                Ui.Pump(() => F<LabelControl>(f, "lblDemNguoc").Text != "", 20000);
+                StartPaused(f, tk);
                 Call(f, "IIIIIIII111384_Click");
                 Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive);
                 id = int.Parse(F<TextEdit>(f, "IIIIIIII111385").Text);
@@ -306,6 +312,24 @@ namespace ZaloMarketing.Tests
             }
             Assert.Equal(1, rowsLeft);
             Assert.Equal(2, File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")).Count(l => l.Contains("send-group")));
+        }
+
+        [Fact]
+        public void ClosingMidRunEndsTheRun()
+        {
+            Fresh();
+            var tk = Account("acc", true, "G1", "G2");
+            bool alive = true;
+            var texts = Ui.Run(() =>
+            {
+                var f = Open("btnNewCampaign");
+                StartPaused(f, tk);
+                f.Close();
+                alive = !Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive, 5000);
+                CloseAll();
+            });
+            Assert.False(alive);
+            Assert.Empty(texts);
         }
 
         [Fact]

@@ -125,26 +125,30 @@ namespace ZaloMarketing.Tests
                 chosen = IIIIIIII111456.IIIIIIII111347.ZaloName;
                 F<TextEdit>(f, "txtLink").Text = "no marker";
                 Call(f, "btnThemLink_Click");
-                Choose(F<OpenFileDialog>(f, "openFileDialog"), Xls(new[] { Link("x") }, new[] { Link("y") }));
-                Call(f, "btnImportExcel_Click");
                 F<TextEdit>(f, "txtLink").Text = Link("a");
                 Call(f, "btnThemLink_Click");
-                ids = Links(f).Select(l => l.IDThamGiaNhom_ChiTiet).ToArray();
-                imported = string.Join(",", Links(f).Select(l => l.LinkNhom));
+                Choose(F<OpenFileDialog>(f, "openFileDialog"), Xls(new[] { Link("x") }, new[] { Link("y") }));
+                Call(f, "btnImportExcel_Click");
+                Choose(F<OpenFileDialog>(f, "openFileDialog"), Xlsx(new[] { Link("z") }));
+                Call(f, "btnImportExcel_Click");
                 var view = F<GridView>(f, "gridViewLinks");
                 view.ClearSelection();
                 view.SelectRow(0);
                 Call(f, "btnXoaChon_Click");
-                afterDelete = Links(f).Count;
+                F<TextEdit>(f, "txtLink").Text = Link("b");
+                Call(f, "btnThemLink_Click");
+                ids = Links(f).Select(l => l.IDThamGiaNhom_ChiTiet).ToArray();
+                imported = string.Join(",", Links(f).Select(l => l.LinkNhom));
+                afterDelete = view.RowCount;
                 Call(f, "btnXoaHet_Click");
                 afterClear = Links(f).Count;
                 Settle();
             }, DialogResult.Yes);
             Assert.Null(chosenBusy);
             Assert.Equal("acc", chosen);
-            Assert.Equal(string.Join(",", Link("x"), Link("y"), Link("a")), imported);
-            Assert.Equal(3, ids.Distinct().Count());
-            Assert.Equal(2, afterDelete);
+            Assert.Equal(string.Join(",", Link("x"), Link("y"), Link("z"), Link("b")), imported);
+            Assert.Equal(4, ids.Distinct().Count());
+            Assert.Equal(4, afterDelete);
             Assert.Equal(0, afterClear);
             Assert.Equal(5, texts.Count); // busy, no marker, two confirmations, cleared
             Assert.StartsWith("103-0-88-0-71-0-90-0-117", texts[0]);
@@ -159,6 +163,7 @@ namespace ZaloMarketing.Tests
             var texts = Ui.Run(() =>
             {
                 var f = New();
+                Call(f, "btnStart_Click"); // no account
                 F<LookUpEdit>(f, "lkeAccount").EditValue = tk.IDTaiKhoanZalo;
                 Call(f, "btnStart_Click"); // no link
                 F<TextEdit>(f, "txtLink").Text = Link("a");
@@ -169,10 +174,11 @@ namespace ZaloMarketing.Tests
                 Call(f, "btnStart_Click"); // a blank field
                 Settle();
             });
-            Assert.Equal(3, texts.Count);
-            Assert.StartsWith("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97", texts[0]);
-            Assert.StartsWith("105-0-48-0-118-0-113-0-102-0-102", texts[1]);
-            Assert.StartsWith("113-0-115-0-106-0-73-0-49-0-55", texts[2]);
+            Assert.Equal(4, texts.Count);
+            Assert.StartsWith("76-0-56-0-114-0-74-0-86-0-88", texts[0]);
+            Assert.StartsWith("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97", texts[1]);
+            Assert.StartsWith("105-0-48-0-118-0-113-0-102-0-102", texts[2]);
+            Assert.StartsWith("113-0-115-0-106-0-73-0-49-0-55", texts[3]);
             using (var db = new IIIIIIII111703()) Assert.Equal(1, db.ThamGiaNhom_DanhMuc.Count());
         }
 
@@ -206,8 +212,10 @@ namespace ZaloMarketing.Tests
             Assert.Single(File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")), l => l.Contains("join"));
         }
 
-        [Fact]
-        public void StopEndsTheRun()
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void StopOrClosingEndsTheRun(bool close)
         {
             Fresh();
             var tk = Account("acc", ("g1", 50), ("g2", 50));
@@ -217,7 +225,7 @@ namespace ZaloMarketing.Tests
                 var f = New();
                 Run(f, tk, "0", "60", "g1", "g2");
                 Ui.Pump(() => File.Exists(Path.Combine(Profile(tk), "zaloweb.log")), 20000);
-                Call(f, "btnStop_Click");
+                if (close) f.Close(); else Call(f, "btnStop_Click");
                 alive = !Ui.Pump(() => !F<Thread>(f, "thread").IsAlive, 5000);
                 Settle();
             });

@@ -94,6 +94,7 @@ namespace ZaloMarketing.Tests
                 var f = Open("btnNewCampaign");
                 F<CheckEdit>(f, "cbLocTrung").Checked = true;
                 Import(f, good);
+                Import(f, Xlsx(new object[] { 912345680, "Pham D", "x3", "y3" }));
                 imported = Rows(f).Select(r => r.SoDienThoai + "/" + r.TenKH + "/" + r.ThongTin1 + "/" + r.ThongTin2).ToList();
                 using (new FileStream(good, FileMode.Open, FileAccess.ReadWrite, FileShare.None))
                     Import(f, good);
@@ -102,8 +103,8 @@ namespace ZaloMarketing.Tests
                 afterBad = Rows(f).Count;
                 f.Close();
             });
-            Assert.Equal(new[] { "0912345678/Nguyen A/x1/y1", "0912345679/Tran B/x2/y2" }, imported);
-            Assert.Equal(2, afterLocked);
+            Assert.Equal(new[] { "0912345678/Nguyen A/x1/y1", "0912345679/Tran B/x2/y2", "0912345680/Pham D/x3/y3" }, imported);
+            Assert.Equal(3, afterLocked);
             Assert.Equal(0, afterBad);
             Assert.Equal(2, texts.Count);
             Assert.StartsWith("90-0-85-0-70-0-55-0-76", texts[0]); // the locked-file message
