@@ -261,6 +261,7 @@ namespace ZaloMarketing.Tests
             Fresh();
             var tk = Account("acc", new[] { "A:", "B:", "C:" }, new[] { "A", "B", "C" });
             int noLicence = -1, limited = -1, capped = -1, countAfterCap = -1;
+            bool startsAtCap = true;
             // One run per Ui.Run: each run's notice comes from the send thread.
             var texts = Ui.Run(() =>
             {
@@ -295,12 +296,11 @@ namespace ZaloMarketing.Tests
                 countAfterCap = IIIIIIII111459.IIIIIIII111348;
                 CloseAll();
             }));
+            // A start at the cap: the run's licence gate, called on the window's thread (under Mono a
+            // fourth notice from a send thread breaks the window system).
             texts.AddRange(Ui.Run(() =>
             {
-                var f = Open();
-                ChooseAccount(f, tk);
-                Fill(f, "AtCap", "Hi");
-                Start(f);
+                startsAtCap = (bool)typeof(IIIIIIII111461).GetMethod("XacThuc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Open(), null);
                 CloseAll();
             }));
             Assert.Equal(0, noLicence);
@@ -310,6 +310,7 @@ namespace ZaloMarketing.Tests
             Assert.Equal(1, capped);
             Assert.Equal(100, countAfterCap);
             Assert.StartsWith("122-0-109-0-57-0-89-0-68-0-110-0-89-0-98", texts[2]); // the trial-cap notice
+            Assert.False(startsAtCap);
             Assert.StartsWith("73-0-103-0-116-0-73-0-98-0-122-0-53-0-81", texts[3]); // a start at the cap: the licence notice
             Assert.Equal(limited + capped, Sends(tk).Length);
             Assert.Equal(100, IIIIIIII111459.IIIIIIII111348);
