@@ -55,8 +55,9 @@ namespace ZaloMarketing.Tests
         {
             IIIIIIII111459.IIIIIIII111352 = null;
             string dir = AppDomain.CurrentDomain.BaseDirectory, cwd = Environment.CurrentDirectory;
-            File.WriteAllText(Path.Combine(dir, "company.txt"), "68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0");
-            bool gated = false;
+            // Edition B: its splash icon's name is too long to ship, so the splash keeps the form's icon.
+            File.WriteAllText(Path.Combine(dir, "company.txt"), "72-0-122-0-104-0-117-0-106-0-110-0-116-0-52-0-118-0-50-0-77-0-61-0");
+            bool gated = false, homeShown = false;
             try
             {
                 Environment.CurrentDirectory = dir; // the program starts from its own folder
@@ -64,6 +65,18 @@ namespace ZaloMarketing.Tests
                 {
                     When<IIIIIIII111460>(gate => { gated = true; gate.Close(); });
                     typeof(IIIIIIII111459).Assembly.EntryPoint.Invoke(null, null); // Program.Main
+                });
+                // Edition A behind the gate: its home page picture's name cannot ship either.
+                IIIIIIII111593.IIIIIIII111591 = "68-0-103-0-76-0-88-0-86-0-90-0-84-0-77-0-47-0-57-0-90-0-105-0-65-0-82-0-111-0-87-0-101-0-52-0-121-0-77-0-66-0-119-0-61-0-61-0";
+                IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140 { HoTen = "Nguyen Van A", NgayHetHan = DateTime.Now.AddDays(30) };
+                Ui.Run(() =>
+                {
+                    var main = new IIIIIIII111459();
+                    main.Show();
+                    var home = main.Controls.OfType<IIIIIIII111471>().Single();
+                    Ui.Pump(() => false, 300);
+                    homeShown = main.Visible && home.Visible && F<PictureBox>(home, "pictureBoxHome").Image != null;
+                    main.Close();
                 });
             }
             finally
@@ -73,6 +86,7 @@ namespace ZaloMarketing.Tests
                 IIIIIIII111593.IIIIIIII111591 = "";
             }
             Assert.True(gated);
+            Assert.True(homeShown);
         }
 
         [Fact]
