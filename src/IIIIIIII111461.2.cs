@@ -165,8 +165,7 @@ namespace ZaloMarketing
                 IIIIIIII111394(0);
                 int i = 0;
                 // Each reloaded row is matched by TenKH against IIIIIIII111388, and the grid row
-                // at the same position is selected; this relies on the grid order matching the
-                // list order.
+                // that shows it is selected.
                 foreach (GuiTinDanhBa_ChiTiet iten in IIIIIIII111207)
                 {
                     var checkTonTai = IIIIIIII111388.Where(t => t.TenKH == iten.TenKH).FirstOrDefault();
@@ -174,7 +173,7 @@ namespace ZaloMarketing
                     {
                         Invoke(new MethodInvoker(() =>
                         {
-                            IIIIIIII111338.SelectRow(i);
+                            IIIIIIII111338.SelectRow(IIIIIIII111338.GetRowHandle(i));
                         }));
                     }
                     i++;

@@ -502,8 +502,8 @@ namespace ZaloMarketing
                 {
                     if (item.Tag == tagSelect)
                     {
-                        // The row index passed here is the item's position in IIIIIIII111207.
-                        IIIIIIII111338.SelectRow(autoIncrement);
+                        // The item's position in IIIIIIII111207 is mapped to its current row handle.
+                        IIIIIIII111338.SelectRow(IIIIIIII111338.GetRowHandle(autoIncrement));
                         tongSoTag++;
                     }
                     autoIncrement++;

@@ -263,8 +263,7 @@ namespace ZaloMarketing
 
             }
             // Loads the recipient rows and calls IIIIIIII111394(0) before the selection loop. The
-            // loop selects grid rows by list position, so it relies on the grid showing these rows
-            // in list order.
+            // loop maps each list position to its current grid row handle.
             IIIIIIII111207 = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111262(idDanhMuc);
             IIIIIIII111394(0);
             int rowIndex = 0;
@@ -274,7 +273,7 @@ namespace ZaloMarketing
             {
                 if (chiTiet.Selected.GetValueOrDefault())
                 {
-                    IIIIIIII111338.SelectRow(rowIndex);
+                    IIIIIIII111338.SelectRow(IIIIIIII111338.GetRowHandle(rowIndex));
                 }
                 rowIndex++;
             }

@@ -299,8 +299,8 @@ namespace ZaloMarketing
             // listTaiKhoanZaloSelected is read right after this call, so it has to be set by the
             // time the loop below runs.
             ParseZaloSelected(danhMuc.ListIDZalo);
-            // dong tracks the position in listTaiKhoanZalo and is used as the grid row index,
-            // which assumes the grid rows follow the list order.
+            // dong tracks the position in listTaiKhoanZalo and is mapped to the grid row that
+            // shows that account.
             int dong;
             dong = 0;
             foreach (var item in listTaiKhoanZalo)
@@ -310,10 +310,10 @@ namespace ZaloMarketing
                     foreach (var item2 in IIIIIIII111145ZaloSelected)
                     {
                         // For example, if accounts 7, 9 and 12 are listed and 9 was saved with the
-                        // campaign, then when dong is 1 the match selects row 1.
+                        // campaign, then when dong is 1 the match selects the row that shows 9.
                         if (item.IDTaiKhoanZalo == item2.IDTaiKhoanZalo)
                         {
-                            IIIIIIII111698.SelectRow(dong);
+                            IIIIIIII111698.SelectRow(IIIIIIII111698.GetRowHandle(dong));
                         }
                     }
                     dong = dong + 1;
