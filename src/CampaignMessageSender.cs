@@ -106,8 +106,7 @@ namespace ZaloMarketing
                 // A new context is used for the recipient inserts.
                 IIIIIIII111695 = new ZaloMarketingEntities();
                 // Recipient ids are set by the client as the current maximum plus one. If the
-                // highest stored id is 120, the first recipient gets 121 and the next 122. The
-                // counter moves on only after a save succeeds.
+                // highest stored id is 120, the first recipient gets 121 and the next 122.
                 int recipientId = IIIIIIII111446.IIIIIIII111273V2() +1;
                 foreach (var recipient in IIIIIIII111207)
                 {
@@ -123,14 +122,16 @@ namespace ZaloMarketing
                         recipientDetail.ThongTin2 = recipient.ThongTin2;
                         recipientDetail.TrangThai = "";
                         IIIIIIII111695.GuiTinPhone_ChiTietV2.Add(recipientDetail);
-                        // Each recipient is saved on its own. A row that throws is skipped by the
-                        // empty catch, and the rows saved before it stay in the database.
+                        // Each recipient is saved on its own. A row that throws is skipped: a fresh
+                        // context drops it, its id is not given to the next row, and the rows saved
+                        // before it stay in the database.
                         IIIIIIII111695.SaveChanges();
                         recipientId++;
                     }
                     catch
                     {
-
+                        IIIIIIII111695 = new ZaloMarketingEntities();
+                        recipientId++;
                     }
                 }
                 // The in-memory list is replaced with the rows just stored, so the grid shows

@@ -109,6 +109,7 @@ public partial class IIIIIIII111462 : Form
 		{
 			foreach (GuiTinGroup_ChiTiet item in IIIIIIII1112071)
 			{
+				GuiTinGroup_ChiTiet queued = null;
 				try
 				{
 					GuiTinGroup_ChiTiet guiTinGroup_ChiTiet = new GuiTinGroup_ChiTiet();
@@ -122,13 +123,19 @@ public partial class IIIIIIII111462 : Form
 					guiTinGroup_ChiTiet.IDNhom = idNhom;
 					guiTinGroup_ChiTiet.TrangThai = "";
 					IIIIIIII111695.GuiTinGroup_ChiTiet.Add(guiTinGroup_ChiTiet);
-					// Each row is saved on its own. num advances only after a save succeeds, so
-					// the row after a failed one gets the failed row's ID.
+					queued = guiTinGroup_ChiTiet;
+					// Each row is saved on its own. A row that fails to save is taken out of the
+					// context and its ID is not given to the next row.
 					IIIIIIII111695.SaveChanges();
 					num++;
 				}
 				catch
 				{
+					if (queued != null)
+					{
+						IIIIIIII111695.GuiTinGroup_ChiTiet.Remove(queued);
+						num++;
+					}
 				}
 			}
 		}
