@@ -125,7 +125,10 @@ namespace ZaloMarketing
                         IIIIIIII111695.DSTenNhom.Add(item);
                         IIIIIIII111695.SaveChanges();
                     }
-                    catch { }
+                    catch
+                    {
+                        IIIIIIII111695 = new IIIIIIII111703();
+                    }
                     ID = ID + 1;
                 }
 
