@@ -109,7 +109,6 @@ public partial class IIIIIIII111462 : Form
 		{
 			foreach (GuiTinGroup_ChiTiet item in IIIIIIII1112071)
 			{
-				GuiTinGroup_ChiTiet queued = null;
 				try
 				{
 					GuiTinGroup_ChiTiet guiTinGroup_ChiTiet = new GuiTinGroup_ChiTiet();
@@ -123,19 +122,15 @@ public partial class IIIIIIII111462 : Form
 					guiTinGroup_ChiTiet.IDNhom = idNhom;
 					guiTinGroup_ChiTiet.TrangThai = "";
 					IIIIIIII111695.GuiTinGroup_ChiTiet.Add(guiTinGroup_ChiTiet);
-					queued = guiTinGroup_ChiTiet;
-					// Each row is saved on its own. A row that fails to save is taken out of the
-					// context and its ID is not given to the next row.
+					// Each row is saved on its own. A row that fails to save is dropped with a fresh
+					// context, and its ID is not given to the next row.
 					IIIIIIII111695.SaveChanges();
 					num++;
 				}
 				catch
 				{
-					if (queued != null)
-					{
-						IIIIIIII111695.GuiTinGroup_ChiTiet.Remove(queued);
-						num++;
-					}
+					IIIIIIII111695 = new IIIIIIII111703();
+					num++;
 				}
 			}
 		}
