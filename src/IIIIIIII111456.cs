@@ -530,6 +530,8 @@ namespace ZaloMarketing
                         {
                             var ctban = (dbContext.ThamGiaNhom_ChiTiet.Where(m => m.IDThamGiaNhom_ChiTiet == i.IDThamGiaNhom_ChiTiet))
                                   .FirstOrDefault();
+                            if (ctban == null)
+                                continue;
                             dbContext.ThamGiaNhom_ChiTiet.Remove(ctban);
                             dbContext.SaveChanges();
                         }
@@ -556,6 +558,8 @@ namespace ZaloMarketing
                         {
                             var ctban = (dbContext.ThamGiaNhom_ChiTiet.Where(m => m.IDThamGiaNhom_ChiTiet == i.IDThamGiaNhom_ChiTiet))
                                   .FirstOrDefault();
+                            if (ctban == null)
+                                continue;
                             dbContext.ThamGiaNhom_ChiTiet.Remove(ctban);
                             dbContext.SaveChanges();
                         }

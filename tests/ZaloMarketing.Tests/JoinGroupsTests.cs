@@ -243,7 +243,12 @@ namespace ZaloMarketing.Tests
             IIIIIIII111446.IIIIIIII111238(busy.IDTaiKhoanZalo, Running, "");
             int ofBusy = Campaign("of busy", busy.IDTaiKhoanZalo), toFinish = Campaign("finish", tk.IDTaiKhoanZalo), again = Campaign("again", tk.IDTaiKhoanZalo);
             Campaign("finished", tk.IDTaiKhoanZalo, Done);
-            int listed = 0, afterDone = 0;
+            using (var db = new IIIIIIII111703())
+            {
+                db.ThamGiaNhom_ChiTiet.Add(new ThamGiaNhom_ChiTiet { IDThamGiaNhom_ChiTiet = 1, IDThamGiaNhom_DanhMuc = again, MaKH = "", LinkNhom = Link("stored") });
+                db.SaveChanges();
+            }
+            int listed = 0, afterDone = 0, linksLeft = -1;
             IIIIIIII111456 rerun = null, exited = null;
             string idShown = null;
             bool accountLocked = false;
@@ -262,17 +267,33 @@ namespace ZaloMarketing.Tests
                 });
                 idShown = F<TextEdit>(rerun, "txtIDCamp").Text;
                 accountLocked = !F<LookUpEdit>(rerun, "lkeAccount").Enabled;
+                // Links added to a reopened campaign are not stored yet: deleting them is no error.
+                foreach (var link in new[] { "n1", "n2" })
+                {
+                    F<TextEdit>(rerun, "txtLink").Text = Link(link);
+                    Call(rerun, "btnThemLink_Click");
+                }
+                F<GridView>(rerun, "gridViewLinks").ClearSelection();
+                F<GridView>(rerun, "gridViewLinks").SelectRow(1);
+                Call(rerun, "btnXoaChon_Click");
+                Call(rerun, "btnXoaHet_Click");
+                linksLeft = Links(rerun).Count;
                 CloseAll();
                 exited = Open(p => F<SimpleButton>(p, "btnExit").PerformClick());
                 Settle();
-            });
+            }, DialogResult.Yes);
             Assert.Equal(4, listed);
             Assert.Equal(3, afterDone);
             Assert.Equal(again.ToString(), idShown);
             Assert.True(accountLocked);
             Assert.Null(exited);
-            Assert.Equal(2, texts.Count); // busy account, marked done
-            using (var db = new IIIIIIII111703()) Assert.Equal(Done, db.ThamGiaNhom_DanhMuc.Find(toFinish).TrangThaiChienDich);
+            Assert.Equal(0, linksLeft);
+            Assert.Equal(5, texts.Count); // busy account, marked done, two confirmations, cleared
+            using (var db = new IIIIIIII111703())
+            {
+                Assert.Equal(Done, db.ThamGiaNhom_DanhMuc.Find(toFinish).TrangThaiChienDich);
+                Assert.Empty(db.ThamGiaNhom_ChiTiet);
+            }
         }
     }
 }
