@@ -172,7 +172,7 @@ namespace ZaloMarketing
                 IIIIIIII111665(IIIIIIII111143);
 
                 // Each row's IDGuiTinDB_ChiTiet equals its position in IIIIIIII111207, starting at
-                // 0. luChonTag relies on the same positions as grid row indexes.
+                // 0. luChonTag maps the same positions to grid row handles.
                 int autoIncrement = 0;
                 if (IIIIIIII111143.Count > 0)
                 {
