@@ -70,7 +70,7 @@ namespace ZaloMarketing.Tests
         {
             if (licenceAccount != null) IIIIIIII111459.IIIIIIII111352 = licenceAccount; // the main form's record
             Call(new IIIIIIII111459(), "btnTaiKhoan_ItemClick");
-            return Application.OpenForms.OfType<IIIIIIII111468>().Last();
+            return OpenForms().OfType<IIIIIIII111468>().Last();
         }
 
         static List<string> Phones(IIIIIIII111468 form)

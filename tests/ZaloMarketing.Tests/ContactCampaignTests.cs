@@ -77,7 +77,7 @@ namespace ZaloMarketing.Tests
         {
             var main = new IIIIIIII111459();
             F<BarButtonItem>(main, "btnGuiTinDanhBa").PerformClick();
-            return Application.OpenForms.OfType<IIIIIIII111461>().Last();
+            return OpenForms().OfType<IIIIIIII111461>().Last();
         }
 
         static void ChooseAccount(IIIIIIII111461 f, TaiKhoanZalo tk) => F<LookUpEdit>(f, "IIIIIIII111196").EditValue = tk.IDTaiKhoanZalo;
@@ -201,7 +201,7 @@ namespace ZaloMarketing.Tests
                 count = F<LabelControl>(f, "lblKyTu").Text;
                 Call(f, "btnCheckSpin_Click");
                 spinOne = IIIIIIII111451.IIIIIIII111351;
-                previews = Application.OpenForms.OfType<IIIIIIII111467>().Count();
+                previews = OpenForms().OfType<IIIIIIII111467>().Count();
                 CloseAll();
             });
             Assert.True(partsShown);

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Compression;
 using System.Linq;
@@ -26,9 +27,18 @@ namespace ZaloMarketing.Tests
             method.Invoke(o, new object[] { null, args });
         }
 
+        // A copy of Application.OpenForms. The forms' own threads add and remove their message boxes
+        // meanwhile, and a list read while it changes throws: read it again.
+        public static List<Form> OpenForms()
+        {
+            while (true)
+                try { return Application.OpenForms.Cast<Form>().Where(f => f != null).ToList(); }
+                catch (InvalidOperationException) { }
+        }
+
         public static void CloseAll()
         {
-            foreach (var form in Application.OpenForms.Cast<Form>().ToList()) form.Close();
+            foreach (var form in OpenForms()) form.Close();
         }
 
         // Runs step on the first visible form of type T (from a timer, so also inside a modal loop).
@@ -37,7 +47,7 @@ namespace ZaloMarketing.Tests
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                var f = OpenForms().OfType<T>().FirstOrDefault(x => x.Visible);
                 if (f == null) return;
                 timer.Stop();
                 step(f);
@@ -52,7 +62,7 @@ namespace ZaloMarketing.Tests
             int seen = 0;
             timer.Tick += (s, e) =>
             {
-                if (!Application.OpenForms.Cast<Form>().Any(f => f.Visible && f.GetType().FullName.Contains("DialogForm")) || ++seen < 8) return;
+                if (!OpenForms().Any(f => f.Visible && f.GetType().FullName.Contains("DialogForm")) || ++seen < 8) return;
                 timer.Stop();
                 var bf = BindingFlags.NonPublic | BindingFlags.Instance;
                 ((Control)typeof(FileDialog).GetField("fileNameComboBox", bf).GetValue(dlg)).Text = text;

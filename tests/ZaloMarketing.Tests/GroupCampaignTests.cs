@@ -65,7 +65,7 @@ namespace ZaloMarketing.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var host = Application.OpenForms.OfType<FlyoutDialog>().FirstOrDefault(f => f.Visible);
+                var host = OpenForms().OfType<FlyoutDialog>().FirstOrDefault(f => f.Visible);
                 if (host == null) return;
                 timer.Stop();
                 var picker = host.Controls.OfType<IIIIIIII111464>().First();
@@ -75,7 +75,7 @@ namespace ZaloMarketing.Tests
             };
             timer.Start();
             F<BarButtonItem>(main, "btnGuiTinNhom").PerformClick();
-            return Application.OpenForms.OfType<IIIIIIII111462>().Last();
+            return OpenForms().OfType<IIIIIIII111462>().Last();
         }
 
         static void ChooseAccount(IIIIIIII111462 f, TaiKhoanZalo tk)
@@ -158,7 +158,7 @@ namespace ZaloMarketing.Tests
                 F<MemoEdit>(f, "IIIIIIII111200").Text = "{Chao|Xin chao} ban";
                 Call(f, "btnCheckSpin_Click");
                 spinOne = IIIIIIII111451.IIIIIIII111351;
-                previews = Application.OpenForms.OfType<IIIIIIII111467>().Count();
+                previews = OpenForms().OfType<IIIIIIII111467>().Count();
 
                 Set(f, "IIIIIIII111399", "a.png");
                 F<List<string>>(f, "IIIIIIII111674").Add("a.png");

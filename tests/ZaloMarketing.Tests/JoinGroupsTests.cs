@@ -79,7 +79,7 @@ namespace ZaloMarketing.Tests
         {
             When<FlyoutDialog>(host => step(host.Controls.OfType<IIIIIIII111456_Sub>().First()));
             F<BarButtonItem>(new IIIIIIII111459(), "btnThamGiaNhom").PerformClick();
-            return Application.OpenForms.OfType<IIIIIIII111456>().LastOrDefault();
+            return OpenForms().OfType<IIIIIIII111456>().LastOrDefault();
         }
 
         static IIIIIIII111456 New() => Open(p => F<SimpleButton>(p, "btnNewCampaign").PerformClick());

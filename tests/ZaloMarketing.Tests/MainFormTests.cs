@@ -109,7 +109,7 @@ namespace ZaloMarketing.Tests
                 var timer = new Timer { Interval = 100 };
                 timer.Tick += (s, e) =>
                 {
-                    var host = Application.OpenForms.OfType<DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog>().FirstOrDefault(f => f.Visible);
+                    var host = OpenForms().OfType<DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog>().FirstOrDefault(f => f.Visible);
                     host?.Controls.OfType<UserControl>().First().Controls.Find("btnNewCampaign", true).OfType<SimpleButton>().First().PerformClick();
                 };
                 timer.Start();
@@ -117,8 +117,8 @@ namespace ZaloMarketing.Tests
                     F<BarButtonItem>(main, item).PerformClick();
                 timer.Stop();
                 Ui.Pump(() => false, 500);
-                opened.AddRange(Application.OpenForms.Cast<Form>().Select(f => f.GetType()));
-                foreach (var f in Application.OpenForms.Cast<Form>().ToList()) f.Close();
+                opened.AddRange(OpenForms().Select(f => f.GetType()));
+                foreach (var f in OpenForms()) f.Close();
             });
             foreach (var t in new[] { typeof(IIIIIIII111468), typeof(IIIIIIII111461), typeof(IIIIIIII111463), typeof(IIIIIIII111462),
                                       typeof(IIIIIIII111456), typeof(IIIIIIII111467), typeof(IIIIIIII111470), typeof(IIIIIIII111469) })
@@ -184,7 +184,7 @@ namespace ZaloMarketing.Tests
             var texts = Ui.Run(() =>
             {
                 F<BarButtonItem>(new IIIIIIII111459(), "btnKetBan").PerformClick();
-                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Visible);
+                Assert.DoesNotContain(OpenForms(), f => f.Visible);
             });
             Assert.Single(texts);
             Assert.True(IIIIIIII111142.IIIIIIII111105);

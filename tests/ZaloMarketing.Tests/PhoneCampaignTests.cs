@@ -68,7 +68,7 @@ namespace ZaloMarketing.Tests
                 Click(picker, pickerButton);
             });
             F<BarButtonItem>(main, "btnGuiTinSDT").PerformClick();
-            return Application.OpenForms.OfType<IIIIIIII111463>().LastOrDefault();
+            return OpenForms().OfType<IIIIIIII111463>().LastOrDefault();
         }
 
         static void Import(IIIIIIII111463 f, string path)
