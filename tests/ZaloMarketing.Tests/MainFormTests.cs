@@ -118,7 +118,7 @@ namespace ZaloMarketing.Tests
                 timer.Stop();
                 Ui.Pump(() => false, 500);
                 opened.AddRange(OpenForms().Select(f => f.GetType()));
-                foreach (var f in OpenForms()) f.Close();
+                CloseAll();
             });
             foreach (var t in new[] { typeof(IIIIIIII111468), typeof(IIIIIIII111461), typeof(IIIIIIII111463), typeof(IIIIIIII111462),
                                       typeof(IIIIIIII111456), typeof(IIIIIIII111467), typeof(IIIIIIII111470), typeof(IIIIIIII111469) })

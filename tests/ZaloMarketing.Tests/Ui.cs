@@ -18,7 +18,7 @@ namespace ZaloMarketing.Tests
                 var timer = new System.Windows.Forms.Timer { Interval = 50 };
                 timer.Tick += (s, e) =>
                 {
-                    foreach (var box in Forms.OpenForms().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")).ToList())
+                    foreach (var box in Forms.OpenForms().Where(f => f.Modal && f.GetType().Name.Contains("MessageBox")))
                     {
                         var field = box.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
                         lock (texts) texts.Add(field?.GetValue(box) as string ?? box.Text);
