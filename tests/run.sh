@@ -8,6 +8,9 @@ out=tests/ZaloMarketing.Tests/bin/Debug/net48
 cp ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.* "$out/"
 cp "$out/ZaloMarketing.Tests.dll.config" "$out/xunit.console.exe.config"
 export MONO_IOMAP=all
+# Mono keeps its file dialogs' last folder in ~/.mono: one from an earlier clone, gone now, leaves the dialogs
+# unable to open a typed path. Each run starts from an empty home.
+export HOME=$(mktemp -d)
 rm -f "$out/results.xml"
 timeout -k 10 $(( $# > 0 ? 300 : 1500 )) xvfb-run -a -s "-screen 0 1600x1000x24" mono "$out/xunit.console.exe" "$out/ZaloMarketing.Tests.dll" \
   -noshadow -appdomains denied -parallel none -xml "$out/results.xml" "$@" &
