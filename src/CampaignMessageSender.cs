@@ -1,5 +1,5 @@
 /*
- * Saves a new campaign and its recipient rows through ZaloMarketingEntities, writes form edits
+ * Saves a new campaign and its recipient rows through MyDBContext, writes form edits
  * back to a saved campaign, switches form controls while a send runs, checks the send cap before
  * sending, and opens an account's browser profile to check its login. OnAdd saves the campaign row
  * first, then reads back the newest campaign id into IIIIIIII111379 and IIIIIIII111385 and uses
@@ -22,7 +22,6 @@ using System.Data.Sql;
 using System.Media;
 using DevExpress.Utils;
 using ZaloMarketing.CommonClass;
-using ZaloMarketingEntities = AutoModun.Framework.IIIIIIII111703;
 using DevExpress.XtraEditors.Repository;
 using System.Net.Http;
 using RestSharp;
@@ -44,7 +43,7 @@ namespace ZaloMarketing
                 // Reset to 0 so that if something throws before the id is read back, the cleanup
                 // in the outer catch gets 0 and not the id of an earlier campaign.
                 IIIIIIII111379 = 0;
-                IIIIIIII111695 = new ZaloMarketingEntities();
+                IIIIIIII111695 = new MyDBContext();
                 // A failure saving the campaign row is reported here, and the method still goes on
                 // to read back the latest campaign id.
                 try
@@ -96,7 +95,7 @@ namespace ZaloMarketing
                 // The id comes from CommonDataRetriever.GetLatestMessageCampaignId, not from the
                 // entity just saved. Every recipient below is linked to whatever id this call
                 // returns.
-                IIIIIIII111379 = IIIIIIII111446.GetLatestMessageCampaignId();
+                IIIIIIII111379 = CommonDataRetriever.GetLatestMessageCampaignId();
 
                 this.Invoke(new MethodInvoker(() =>
                 {
@@ -104,10 +103,10 @@ namespace ZaloMarketing
                 }));
 
                 // A new context is used for the recipient inserts.
-                IIIIIIII111695 = new ZaloMarketingEntities();
+                IIIIIIII111695 = new MyDBContext();
                 // Recipient ids are set by the client as the current maximum plus one. If the
                 // highest stored id is 120, the first recipient gets 121 and the next 122.
-                int recipientId = IIIIIIII111446.IIIIIIII111273V2() +1;
+                int recipientId = CommonDataRetriever.GetMaxRecipientIndex() +1;
                 foreach (var recipient in IIIIIIII111207)
                 {
                     try
@@ -130,7 +129,7 @@ namespace ZaloMarketing
                     }
                     catch
                     {
-                        IIIIIIII111695 = new ZaloMarketingEntities();
+                        IIIIIIII111695 = new MyDBContext();
                         recipientId++;
                     }
                 }
@@ -138,7 +137,7 @@ namespace ZaloMarketing
                 // their database ids and their empty TrangThai.
                 IIIIIIII111207.Clear();
                 List<GuiTinPhone_ChiTietV2> messageRecipients = new List<GuiTinPhone_ChiTietV2>();
-                messageRecipients = IIIIIIII111446.IIIIIIII111274V2(IIIIIIII111379, IIIIIIII111141.IIIIIIII111635);
+                messageRecipients = CommonDataRetriever.GetRecipientsByCampaignId(IIIIIIII111379, IIIIIIII111141.IIIIIIII111635);
                 IIIIIIII111207 = messageRecipients;
                 RefreshGrid(0);
 
@@ -150,7 +149,7 @@ namespace ZaloMarketing
                 MessageBox.Show(IIIIIIII111451.IIIIIIII111511("67-0-79-0-100-0-122-0-102-0-70-0-111-0-74-0-82-0-105-0-89-0-61-0") + ex.Message);
                 try
                 {
-                    IIIIIIII111446.RemoveMessageTemplate(IIIIIIII111379);
+                    CommonDataRetriever.RemoveMessageTemplate(IIIIIIII111379);
                     this.Invoke(new MethodInvoker(() =>
                     {
                         IIIIIIII111385.Text = "";
@@ -174,7 +173,7 @@ namespace ZaloMarketing
         {
             try
             {
-                IIIIIIII111695 = new ZaloMarketingEntities();
+                IIIIIIII111695 = new MyDBContext();
                 int templateId = Convert.ToInt32(IIIIIIII111385.Text);
                 GuiTinPhone_DanhMucV2 template = IIIIIIII111695.GuiTinPhone_DanhMucV2
                     .FirstOrDefault(t => t.IDGuiTinPhone_DanhMuc == templateId);
@@ -358,14 +357,14 @@ namespace ZaloMarketing
             UpdateStatusLabel(IIIIIIII111451.IIIIIIII111511("118-0-82-0-89-0-117-0-80-0-72-0-118-0-78-0-83-0-81-0-49-0-104-0-74-0-118-0-120-0-111-0-83-0-120-0-56-0-103-0-112-0-54-0-104-0-117-0-75-0-70-0-89-0-49-0-67-0-111-0-76-0-109-0-88-0-102-0-51-0-77-0-57-0-67-0-112-0-73-0-89-0-112-0-86-0-84-0-51-0-84-0-90-0-54-0-76-0-75-0-79-0-85-0-112-0-70-0-74-0-106-0-55-0-85-0-112-0-119-0-74-0-54-0-80-0-115-0"));
             // The profile folder is the executable's folder plus a fixed segment plus the
             // account's TenProfile, so each account uses its own browser profile.
-            string profilePath = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + taiKhoanZalo.TenProfile;
+            string profilePath = AutoModun.CommonCode.FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + taiKhoanZalo.TenProfile;
             // The chrome field is replaced, so it now refers to the browser for this account.
-            chrome = IIIIIIII111451.IIIIIIII111137(profilePath, taiKhoanZalo);
+            chrome = IIIIIIII111451.CreateChrome(profilePath, taiKhoanZalo);
             chrome.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
             // A fixed 2000 ms wait. The page must have loaded within that time, because its HTML
             // is read straight after.
             System.Threading.Thread.Sleep(2000);
-            string possibleError = chrome.IIIIIIII111153();
+            string possibleError = chrome.CheckStatus();
             // This compares the whole page HTML for equality with the fixed value, not a
             // substring.
             if (possibleError == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
@@ -380,7 +379,7 @@ namespace ZaloMarketing
                 listTaiKhoanZalo.FirstOrDefault(t => t.IDTaiKhoanZalo == IIIIIIII111144.IDTaiKhoanZalo).Status = IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
                 // The same status is also saved for the account, together with the campaign name
                 // from IIIIIIII111199.
-                IIIIIIII111446.IIIIIIII111238(taiKhoanZalo.IDTaiKhoanZalo, IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
+                CommonDataRetriever.UpdateZaloAccountStatus(taiKhoanZalo.IDTaiKhoanZalo, IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
 
                 this.Invoke(new MethodInvoker(() =>
                 {
@@ -394,7 +393,7 @@ namespace ZaloMarketing
             {
                 // On a mismatch, the account's data is reset by ZaloName and the account is
                 // removed from the selection, so it is not used for this campaign.
-                IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
                 IIIIIIII111145ZaloSelected.Remove(IIIIIIII111144);
 
                 // This second status is set only on the in-memory account list. Unlike the success
@@ -430,7 +429,7 @@ namespace ZaloMarketing
                 {
                     UpdateExistingMessageTemplate();
                 }
-                Dictionary<int, IIIIIIII111447> dsChrome = new Dictionary<int, IIIIIIII111447>();
+                Dictionary<int, GoLogin> dsChrome = new Dictionary<int, GoLogin>();
                 foreach (TaiKhoanZalo item in IIIIIIII111145ZaloSelected.ToList())
                 {
                     if (LaunchBrowserForZaloLogin(item))

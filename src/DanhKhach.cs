@@ -90,10 +90,10 @@ namespace ZaloMarketing
             try
             {
                 // Clears progress messages left from an earlier run before new ones are added.
-                IIIIIIII111441.IIIIIIII111151.Clear();
+                FilePath.ProgressLog.Clear();
                 // Each run gets a new context and keeps it in the field, where the delete handler
                 // later uses it.
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
                 IIIIIIII111143 = new List<TenZaloTrongDanhBa>();
                 string idTaiKhoan = IIIIIIII111196.EditValue.ToString();
                 IIIIIIII111143 = IIIIIIII111695.TenZaloTrongDanhBa.Where(t => t.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635 && t.IDTaiKhoanZalo == idTaiKhoan).ToList();
@@ -121,7 +121,7 @@ namespace ZaloMarketing
                 // below and before the browser is opened.
                 if (IIIIIIII111143.Count > 0)
                 {
-                    IIIIIIII111441.IIIIIIII111151.Add("Xóa dữ liệu của tài khoản : ");
+                    FilePath.ProgressLog.Add("Xóa dữ liệu của tài khoản : ");
                     IIIIIIII111695.TenZaloTrongDanhBa.RemoveRange(IIIIIIII111143);
                     IIIIIIII111695.SaveChanges();
                 }
@@ -130,9 +130,9 @@ namespace ZaloMarketing
                 IIIIIIII111207.Clear();
                 // The profile folder is the configured root path, the fixed profile segment and the
                 // account's profile name, as the other forms build it.
-                string pathprofile = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
-                IIIIIIII111441.IIIIIIII111151.Add("Danh sách tên trùng lập của tài khoản:" + Environment.NewLine + "" + Environment.NewLine + "");
-                chrome = CommonClass.IIIIIIII111451.IIIIIIII111137(pathprofile, IIIIIIII111144);
+                string pathprofile = FilePath.ExecutablePath.FolderExecute + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+                FilePath.ProgressLog.Add("Danh sách tên trùng lập của tài khoản:" + Environment.NewLine + "" + Environment.NewLine + "");
+                chrome = CommonClass.IIIIIIII111451.CreateChrome(pathprofile, IIIIIIII111144);
                 chrome.Navigate("https://chat.zalo.me/");
                 // The fixed wait gives the page time to load before its title is read. Any title
                 // other than "Zalo" takes the failed-login branch.
@@ -141,7 +141,7 @@ namespace ZaloMarketing
                 if (title == "Zalo")
                 {
                     List<QuetTenzaloTinNhan> lsttn = chrome.GetTenTinNhanDaThucHien(IIIIIIII111144.DelayTime);
-                    IIIIIIII111441.IIIIIIII111151.Add("Xử lý tênzalo nguồn tin nhắn danh bạ");
+                    FilePath.ProgressLog.Add("Xử lý tênzalo nguồn tin nhắn danh bạ");
                     // All new names are inserted in one transaction. On failure it is rolled back,
                     // the error goes only to the console, and the method still goes on to fetch
                     // names and fill the grid.
@@ -172,12 +172,12 @@ namespace ZaloMarketing
                     this.Invoke(new MethodInvoker(delegate ()
                     {
                         if (chrome != null)
-                            CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                            CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
                     }));
-                    // Names are fetched again through IIIIIIII111446.IIIIIIII111256 for this
+                    // Names are fetched again through CommonDataRetriever.GetTenZaloTrongDanhBa for this
                     // customer and account instead of being taken from lsttn.
-                    IIIIIIII111143 = IIIIIIII111446.IIIIIIII111256(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
-                    IIIIIIII111441.IIIIIIII111151.Add("Lấy lại danh sách từ shop : ");
+                    IIIIIIII111143 = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
+                    FilePath.ProgressLog.Add("Lấy lại danh sách từ shop : ");
                     Thread.Sleep(300);
                     // Grid rows get IDs from a counter in fetch order, and the delete handler
                     // matches on these IDs. For example, three names get IDs 0, 1 and 2, each
@@ -199,7 +199,7 @@ namespace ZaloMarketing
                 }
                 else
                 {
-                    if (chrome != null) CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                    if (chrome != null) CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
                     MessageBox.Show("Đăng nhập thất bại : " + IIIIIIII111144.ZaloName + "\r\nVui lòng kiểm tra lại.", "Cảnh báo");
                 }
                 // Runs after both the success and the failed-login branch. It rebinds the grid and
@@ -224,7 +224,7 @@ namespace ZaloMarketing
                     layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     layoutLayDanhSach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     if (chrome != null)
-                        CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                        CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
                 }));
                 // An error is shown only when its message lacks the first marker text and contains
                 // the second. Every other error ends silently after the cleanup above.

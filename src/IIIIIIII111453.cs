@@ -2,7 +2,7 @@
  * Shows the current user's unfinished friend-request campaigns in a read-only grid and lets the
  * user leave with one of three outcomes. On construction it loads the campaigns for the user id kept
  * in CommonClass. If none come back, it shows a message and closes its host form. The New Campaign,
- * Rerun and Exit buttons only set flags in CommonClass.IIIIIIII111142 and close the host form, so the
+ * Rerun and Exit buttons only set flags in CommonClass.PickerChoice and close the host form, so the
  * outcome is passed through that shared state. Mark done saves the done status and reloads.
  */
 namespace ZaloMarketing
@@ -62,7 +62,7 @@ namespace ZaloMarketing
         {
             // The list is fetched for the user id held in
             // CommonClass.IIIIIIII111141.IIIIIIII111635.
-            List<KetBanSDT_DanhMuc> list = IIIIIIII111446.IIIIIIII111252(CommonClass.IIIIIIII111141.IIIIIIII111635);
+            List<KetBanSDT_DanhMuc> list = CommonDataRetriever.GetKetBanSDTChuaHoanThanh(CommonClass.IIIIIIII111141.IIIIIIII111635);
             if (list.Count > 0)
             {
                 // BestFitColumns runs after binding so column widths match the loaded text rather
@@ -90,23 +90,23 @@ namespace ZaloMarketing
         }
         private void btnRerunCampaign_Click(object sender, EventArgs e)
         {
-            CommonClass.IIIIIIII111142.IIIIIIII111105 = false;
-            CommonClass.IIIIIIII111142.IIIIIIII111194 = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, this.IDKetBanSDT_DanhMuc);
+            CommonClass.PickerChoice.ExitKetBanSDT = false;
+            CommonClass.PickerChoice.IDKetBanSDT = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, this.IDKetBanSDT_DanhMuc);
             ((Form)this.TopLevelControl).Close();
         }
         private void btnNewCampaign_Click(object sender, EventArgs e)
         {
-            // Clearing IIIIIIII111105 and zeroing IIIIIIII111194 records the "new campaign"
-            // outcome for whatever code reads CommonClass.IIIIIIII111142 after this form closes.
+            // Clearing ExitKetBanSDT and zeroing IDKetBanSDT records the "new campaign"
+            // outcome for whatever code reads CommonClass.PickerChoice after this form closes.
             // The direct cast throws if the control is not hosted in a Form.
-            CommonClass.IIIIIIII111142.IIIIIIII111105 = false;
-            CommonClass.IIIIIIII111142.IIIIIIII111194 = 0;
+            CommonClass.PickerChoice.ExitKetBanSDT = false;
+            CommonClass.PickerChoice.IDKetBanSDT = 0;
             ((Form)this.TopLevelControl).Close();
         }
         private void btnMarkCompleted_Click(object sender, EventArgs e)
         {
             int id = (int)this.gridViewCampaigns.GetRowCellValue(this.gridViewCampaigns.FocusedRowHandle, this.IDKetBanSDT_DanhMuc);
-            IIIIIIII111703 db = new IIIIIIII111703();
+            MyDBContext db = new MyDBContext();
             db.KetBanSDT_DanhMuc.Find(id).TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
             db.SaveChanges();
             this.LoadCampaigns();
@@ -114,12 +114,12 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Exit differs from New Campaign by setting IIIIIIII111105 to true and leaving
-        /// IIIIIIII111194 unchanged.
+        /// Exit differs from New Campaign by setting ExitKetBanSDT to true and leaving
+        /// IDKetBanSDT unchanged.
         /// </summary>
         private void btnExit_Click(object sender, EventArgs e)
         {
-            CommonClass.IIIIIIII111142.IIIIIIII111105 = true;
+            CommonClass.PickerChoice.ExitKetBanSDT = true;
             ((Form)this.TopLevelControl).Close();
         }
 

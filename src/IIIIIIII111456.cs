@@ -23,11 +23,11 @@ namespace ZaloMarketing
         private static EventWaitHandle pauseEvent = new ManualResetEvent(true);
         private List<ThamGiaNhom_ChiTiet> groupLinks = new List<ThamGiaNhom_ChiTiet>();
         private int maxIDThamGiaNhom_ChiTiet;
-        private AutoModun.Services.IIIIIIII111447 chrome;
+        private AutoModun.Services.GoLogin chrome;
 
         private FileStream stream = null;
 
-        private IIIIIIII111703 dbContext;
+        private MyDBContext dbContext;
         public static TaiKhoanZalo IIIIIIII111347 = null;
         private Thread thread;
         private int localIDCAM = 0;
@@ -45,9 +45,9 @@ namespace ZaloMarketing
             lkeAccount.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(CommonClass.IIIIIIII111451.IIIIIIII111511("104-0-121-0-104-0-104-0-70-0-121-0-118-0-47-0-112-0-54-0-68-0-121-0-111-0-66-0-50-0-81-0-111-0-81-0-113-0-90-0-43-0-81-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("51-0-98-0-50-0-112-0-99-0-71-0-78-0-83-0-112-0-76-0-107-0-61-0")));
             lkeAccount.Properties.Columns.Add(new DevExpress.XtraEditors.Controls.LookUpColumnInfo(CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-99-0-87-0-106-0-86-0-55-0-43-0-102-0-104-0-90-0-56-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-56-0-100-0-74-0-121-0-121-0-119-0-99-0-51-0-86-0-71-0-65-0-69-0-56-0-49-0-67-0-120-0-99-0-88-0-101-0-76-0-81-0-61-0-61-0")));
             LoadTaiKhoan();
-            if (CommonClass.IIIIIIII111142.IIIIIIII111112 != 0)
+            if (CommonClass.PickerChoice.IDThamGiaNhom != 0)
             {
-                localIDCAM = CommonClass.IIIIIIII111142.IIIIIIII111112;
+                localIDCAM = CommonClass.PickerChoice.IDThamGiaNhom;
                 LoadChienDich(localIDCAM);
                 lkeAccount.Enabled = false;
                 txtLink.Enabled = false;
@@ -58,26 +58,26 @@ namespace ZaloMarketing
                 lkeAccount.Enabled = true;
                 txtTenChienDich.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("88-0-72-0-120-0-52-0-53-0-73-0-80-0-67-0-110-0-83-0-99-0-67-0-50-0-77-0-83-0-100-0-71-0-103-0-108-0-87-0-112-0-103-0-79-0-75-0-114-0-79-0-69-0-74-0-77-0-73-0-54-0-110-0-107-0-108-0-104-0-70-0-74-0-89-0-70-0-76-0-54-0-109-0-109-0-72-0-106-0-111-0-105-0-50-0-109-0-113-0-52-0-97-0-47-0-103-0-61-0-61-0") + DateTime.Now.Day.ToString() + CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-89-0-73-0-106-0-74-0-117-0-112-0-117-0-57-0-110-0-73-0-61-0") + DateTime.Now.Month.ToString();
             }
-            CommonClass.IIIIIIII111142.IIIIIIII111112 = 0;
+            CommonClass.PickerChoice.IDThamGiaNhom = 0;
             btnStop.Enabled = false;
         }
 
         private void LoadChienDich(int idDanhMuc)
         {
-            ThamGiaNhom_DanhMuc danhMuc = CommonData.IIIIIIII111446.IIIIIIII111294(idDanhMuc);
+            ThamGiaNhom_DanhMuc danhMuc = CommonData.CommonDataRetriever.GetThamGiaNhom_DanhMuc(idDanhMuc);
             txtTenChienDich.Text = danhMuc.TenChienDich;
             lkeAccount.EditValue = danhMuc.IDTaiKhoanZalo;
             txtGioiHan.Text = danhMuc.GioiHan.ToString();
             txtThoiGianNghi.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
             txtIDCamp.Text = danhMuc.IDThamGiaNhom_DanhMuc.ToString();
             chkOpenBrowser.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
-            groupLinks = CommonData.IIIIIIII111446.IIIIIIII111291(idDanhMuc);
+            groupLinks = CommonData.CommonDataRetriever.GetThamGiaNhom_ChiTietList(idDanhMuc);
             BindGrid(0);
         }
 
         private void LoadTaiKhoan()
         {
-            var lst = CommonData.IIIIIIII111446.IIIIIIII111243_Login(CommonClass.IIIIIIII111141.IIIIIIII111635);
+            var lst = CommonData.CommonDataRetriever.GetTaiKhoanZaloList(CommonClass.IIIIIIII111141.IIIIIIII111635);
             lkeAccount.Properties.DataSource = lst;
             lkeAccount.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
             lkeAccount.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);
@@ -152,7 +152,7 @@ namespace ZaloMarketing
             IExcelDataReader excelReader;
             excelReader = ExcelReaderFactory.CreateReader(stream);
           
-            maxIDThamGiaNhom_ChiTiet = Math.Max(CommonData.IIIIIIII111446.IIIIIIII111293(), groupLinks.Select(t => t.IDThamGiaNhom_ChiTiet).DefaultIfEmpty().Max());
+            maxIDThamGiaNhom_ChiTiet = Math.Max(CommonData.CommonDataRetriever.GetMaxThamGiaNhom_ChiTietId(), groupLinks.Select(t => t.IDThamGiaNhom_ChiTiet).DefaultIfEmpty().Max());
             while (excelReader.Read())
             {
                 try
@@ -196,7 +196,7 @@ namespace ZaloMarketing
                 CommonClass.IIIIIIII111451.IIIIIIII111134();
                 return false;
             }
-            else if (string.IsNullOrEmpty(txtIDCamp.Text)) if (CommonData.IIIIIIII111446.IIIIIIII111297(txtTenChienDich.Text, CommonClass.IIIIIIII111141.IIIIIIII111635)) { MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-88-0-119-0-100-0-108-0-97-0-98-0-72-0-43-0-118-0-103-0-73-0-119-0-112-0-88-0-118-0-84-0-83-0-107-0-113-0-118-0-88-0-75-0-57-0-106-0-109-0-84-0-54-0-82-0-102-0-71-0-113-0-43-0-70-0-57-0-100-0-86-0-101-0-70-0-78-0-108-0-90-0-69-0-86-0-67-0-76-0-81-0-89-0-51-0-77-0-65-0-73-0-67-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0")); return false; }
+            else if (string.IsNullOrEmpty(txtIDCamp.Text)) if (CommonData.CommonDataRetriever.ExistsTenChienDichThamGiaNhom(txtTenChienDich.Text, CommonClass.IIIIIIII111141.IIIIIIII111635)) { MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-88-0-119-0-100-0-108-0-97-0-98-0-72-0-43-0-118-0-103-0-73-0-119-0-112-0-88-0-118-0-84-0-83-0-107-0-113-0-118-0-88-0-75-0-57-0-106-0-109-0-84-0-54-0-82-0-102-0-71-0-113-0-43-0-70-0-57-0-100-0-86-0-101-0-70-0-78-0-108-0-90-0-69-0-86-0-67-0-76-0-81-0-89-0-51-0-77-0-65-0-73-0-67-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0")); return false; }
             if (lkeAccount.EditValue == null)
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-56-0-114-0-74-0-86-0-88-0-121-0-119-0-108-0-114-0-78-0-121-0-120-0-99-0-82-0-80-0-78-0-68-0-71-0-75-0-76-0-79-0-65-0-87-0-78-0-52-0-68-0-48-0-72-0-55-0-86-0-48-0-115-0-73-0-119-0-85-0-78-0-107-0-54-0-78-0-111-0-81-0-80-0-65-0-86-0-73-0-84-0-85-0-99-0-117-0-113-0-98-0-112-0-100-0-86-0-89-0-66-0-78-0-117-0-98-0-82-0-69-0-83-0-106-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
@@ -226,8 +226,8 @@ namespace ZaloMarketing
         }
         private void OnUpdate()
         {
-            dbContext = new IIIIIIII111703();
-            ThamGiaNhom_DanhMuc danhMuc = CommonData.IIIIIIII111446.IIIIIIII111294(Convert.ToInt32(txtIDCamp.Text));
+            dbContext = new MyDBContext();
+            ThamGiaNhom_DanhMuc danhMuc = CommonData.CommonDataRetriever.GetThamGiaNhom_DanhMuc(Convert.ToInt32(txtIDCamp.Text));
             danhMuc.TenChienDich = txtTenChienDich.Text;
             danhMuc.GioiHan = Convert.ToInt32(txtGioiHan.Text);
             danhMuc.ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianNghi.Text);
@@ -239,7 +239,7 @@ namespace ZaloMarketing
         {
             try
             {
-                dbContext = new IIIIIIII111703();
+                dbContext = new MyDBContext();
                 ThamGiaNhom_DanhMuc danhMuc = new ThamGiaNhom_DanhMuc();
                 danhMuc.TenChienDich = txtTenChienDich.Text;
                 danhMuc.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
@@ -252,13 +252,13 @@ namespace ZaloMarketing
                 danhMuc.isOpenBrowser = chkOpenBrowser.Checked;
                 dbContext.ThamGiaNhom_DanhMuc.Add(danhMuc);
                 dbContext.SaveChanges();
-                int idDanhMuc = CommonData.IIIIIIII111446.IIIIIIII111298();
+                int idDanhMuc = CommonData.CommonDataRetriever.GetMaxThamGiaNhom_DanhMucId();
                 this.Invoke(new MethodInvoker(() =>
                 {
                     txtIDCamp.Text = idDanhMuc.ToString();
                 }));
-                dbContext = new IIIIIIII111703();
-                maxIDThamGiaNhom_ChiTiet = CommonData.IIIIIIII111446.IIIIIIII111293();
+                dbContext = new MyDBContext();
+                maxIDThamGiaNhom_ChiTiet = CommonData.CommonDataRetriever.GetMaxThamGiaNhom_ChiTietId();
                 foreach (var item in groupLinks)
                 {
                     maxIDThamGiaNhom_ChiTiet++;
@@ -353,15 +353,15 @@ namespace ZaloMarketing
             SetControlsEnabled(false);
             bool bBreak = false;
             bool bSkip = false;
-            string tenprofile = CommonCode.IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111347.TenProfile;
-            chrome = new IIIIIIII111447(tenprofile, IIIIIIII111347.IPProxy, chkOpenBrowser.Checked);
+            string tenprofile = CommonCode.FilePath.ExecutablePath.FolderExecute + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111347.TenProfile;
+            chrome = new GoLogin(tenprofile, IIIIIIII111347.IPProxy, chkOpenBrowser.Checked);
             chrome.Navigate(CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
             Thread.Sleep(3000);
-            string loginzalo = chrome.IIIIIIII111153();
+            string loginzalo = chrome.CheckStatus();
             if (loginzalo == CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
             {
                 int i = 0;
-                CommonData.IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(lkeAccount.EditValue.ToString()), CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), txtTenChienDich.Text);
+                CommonData.CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(lkeAccount.EditValue.ToString()), CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), txtTenChienDich.Text);
                 foreach (var item in groupLinks)
                 {
                     i++;
@@ -379,13 +379,13 @@ namespace ZaloMarketing
                         BindGrid(rowHandle);
                         pauseEvent.WaitOne();
                         ThamGiaNhom_ChiTiet ketQua = new ThamGiaNhom_ChiTiet();
-                        ketQua = chrome.IIIIIIII111154(item.LinkNhom, Convert.ToInt32(txtGioiHanThanhVien.Text), IIIIIIII111347.DelayTime);
+                        ketQua = chrome.JoinGroup(item.LinkNhom, Convert.ToInt32(txtGioiHanThanhVien.Text), IIIIIIII111347.DelayTime);
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().TrangThai = ketQua.TrangThai;
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().TenNhom = ketQua.TenNhom;
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().SoThanhVien = ketQua.SoThanhVien;
                         rowHandle = gridViewLinks.FocusedRowHandle;
                         BindGrid(rowHandle);
-                        CommonData.IIIIIIII111446.IIIIIIII111292(item);
+                        CommonData.CommonDataRetriever.UpdateThamGiaNhom_ChiTiet(item);
                     }
                     this.Invoke(new MethodInvoker(() =>
                     {
@@ -411,10 +411,10 @@ namespace ZaloMarketing
                 }
 
 
-                CommonData.IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(lkeAccount.EditValue.ToString()), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                CommonData.CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(lkeAccount.EditValue.ToString()), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
                 if (!bBreak || i == groupLinks.Count)
                 {
-                    CommonData.IIIIIIII111446.IIIIIIII111296(Convert.ToInt32(txtIDCamp.Text), CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0"));
+                    CommonData.CommonDataRetriever.UpdateTrangThaiThamGiaNhom(Convert.ToInt32(txtIDCamp.Text), CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0"));
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("50-0-77-0-114-0-99-0-56-0-71-0-110-0-104-0-86-0-86-0-80-0-105-0-50-0-78-0-98-0-70-0-89-0-122-0-48-0-54-0-66-0-54-0-57-0-54-0-74-0-70-0-106-0-53-0-117-0-103-0-54-0-49-0-65-0-77-0-109-0-89-0-114-0-102-0-111-0-116-0-101-0-50-0-74-0-104-0-56-0-118-0-82-0-71-0-55-0-104-0-112-0-43-0-51-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     StopRun();
                 }
@@ -432,7 +432,7 @@ namespace ZaloMarketing
         }
         private void lkeAccount_EditValueChanged(object sender, EventArgs e)
         {
-            if (CommonData.IIIIIIII111446.IIIIIIII111239(Convert.ToInt32(lkeAccount.EditValue)))
+            if (CommonData.CommonDataRetriever.IsTaiKhoanDangChay(Convert.ToInt32(lkeAccount.EditValue)))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-80-0-109-0-98-0-89-0-67-0-108-0-116-0-116-0-116-0-52-0-67-0-50-0-53-0-113-0-87-0-113-0-106-0-107-0-112-0-106-0-99-0-121-0-118-0-52-0-122-0-55-0-121-0-53-0-76-0-71-0-49-0-47-0-75-0-121-0-53-0-115-0-47-0-81-0-80-0-121-0-72-0-80-0-117-0-78-0-116-0-71-0-104-0-70-0-67-0-53-0-48-0-68-0-116-0-43-0-67-0-118-0-109-0-68-0-110-0-105-0-73-0-79-0-72-0-120-0-51-0-67-0-111-0-84-0-104-0-74-0-108-0-102-0-67-0-68-0-66-0-71-0-76-0-67-0-89-0-108-0-53-0-47-0-49-0-101-0-115-0-83-0-99-0-72-0-85-0-103-0-80-0-107-0-68-0-48-0-101-0-82-0-75-0-114-0-109-0-54-0-109-0-111-0-54-0-120-0-104-0-84-0-89-0-116-0-110-0-115-0-84-0-55-0-65-0-89-0-100-0-114-0-87-0-75-0-85-0-66-0-78-0-76-0-102-0-115-0-113-0-105-0-68-0-72-0-98-0-89-0-71-0-54-0-98-0-47-0-71-0-70-0-120-0-119-0-56-0-119-0-49-0-112-0-99-0-114-0-75-0-50-0-119-0-53-0-77-0-67-0-113-0-80-0-73-0-108-0-83-0-87-0-67-0-105-0-105-0-106-0-73-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return;
@@ -440,7 +440,7 @@ namespace ZaloMarketing
             else
             {
                 this.Text = lkeAccount.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-121-0-90-0-48-0-90-0-112-0-87-0-102-0-74-0-53-0-80-0-80-0-110-0-106-0-101-0-53-0-113-0-100-0-99-0-67-0-70-0-103-0-61-0-61-0");
-                IIIIIIII111347 = CommonData.IIIIIIII111446.IIIIIIII111240(Convert.ToInt32(lkeAccount.EditValue));
+                IIIIIIII111347 = CommonData.CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(lkeAccount.EditValue));
             }
         }
 
@@ -463,7 +463,7 @@ namespace ZaloMarketing
                     this.Text = lkeAccount.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-118-0-79-0-65-0-122-0-121-0-103-0-57-0-104-0-53-0-97-0-50-0-48-0-50-0-99-0-108-0-71-0-70-0-105-0-68-0-81-0-119-0");
                     lblTrangThai.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
                 }));
-                CommonData.IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(lkeAccount.EditValue.ToString()), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                CommonData.CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(lkeAccount.EditValue.ToString()), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
                 thread.Abort();
             }
             catch (System.Exception ex)
@@ -485,7 +485,7 @@ namespace ZaloMarketing
                     {
                         chrome.Quit();
                     }
-                    CommonData.IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(lkeAccount.EditValue), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                    CommonData.CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(lkeAccount.EditValue), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
                 }).Start();
             }
             catch
@@ -525,7 +525,7 @@ namespace ZaloMarketing
                     if (!string.IsNullOrEmpty(txtIDCamp.Text))
                     {
                         if (dbContext == null)
-                            dbContext = new IIIIIIII111703();
+                            dbContext = new MyDBContext();
                         foreach (var i in lstDelete)
                         {
                             var ctban = (dbContext.ThamGiaNhom_ChiTiet.Where(m => m.IDThamGiaNhom_ChiTiet == i.IDThamGiaNhom_ChiTiet))
@@ -553,7 +553,7 @@ namespace ZaloMarketing
                     if (!string.IsNullOrEmpty(txtIDCamp.Text))
                     {
                         if (dbContext == null)
-                            dbContext = new IIIIIIII111703();
+                            dbContext = new MyDBContext();
                         foreach (var i in groupLinks)
                         {
                             var ctban = (dbContext.ThamGiaNhom_ChiTiet.Where(m => m.IDThamGiaNhom_ChiTiet == i.IDThamGiaNhom_ChiTiet))
@@ -653,7 +653,7 @@ namespace ZaloMarketing
                 return;
             }
 
-            int maxIDThamGiaNhom_ChiTiet = CommonData.IIIIIIII111446.IIIIIIII111293();
+            int maxIDThamGiaNhom_ChiTiet = CommonData.CommonDataRetriever.GetMaxThamGiaNhom_ChiTietId();
             ThamGiaNhom_ChiTiet chiTiet = new ThamGiaNhom_ChiTiet();
             chiTiet.IDThamGiaNhom_ChiTiet = Math.Max(maxIDThamGiaNhom_ChiTiet, groupLinks.Select(t => t.IDThamGiaNhom_ChiTiet).DefaultIfEmpty().Max()) + 1;
             chiTiet.LinkNhom = txtLink.Text;

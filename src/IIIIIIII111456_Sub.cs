@@ -1,10 +1,10 @@
 /*
- * A user control that lists rows from IIIIIIII111446.IIIIIIII111295 in a read-only grid. It passes
- * the user's choice out through the static fields IIIIIIII111142.IIIIIIII111113 and IIIIIIII111112
+ * A user control that lists rows from CommonDataRetriever.GetThamGiaNhomChuaHoanThanh in a read-only grid. It passes
+ * the user's choice out through the static fields PickerChoice.ExitThamGiaNhom and IDThamGiaNhom
  * and then closes its top-level form. The list is loaded in the constructor and reloaded only
  * after a row is marked done. Rerun, new campaign and exit each set those two fields before
  * closing, so the fields still hold the choice once the form is gone. Marking a row done writes to
- * the database through IIIIIIII111703 and refreshes the grid without closing.
+ * the database through MyDBContext and refreshes the grid without closing.
  */
 using System;
 using System.Collections.Generic;
@@ -30,7 +30,7 @@ namespace ZaloMarketing
         {
             // The argument is the static value CommonClass.IIIIIIII111141.IIIIIIII111635, read
             // again on every load.
-            List<ThamGiaNhom_DanhMuc> danhMucList = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111295(CommonClass.IIIIIIII111141.IIIIIIII111635);
+            List<ThamGiaNhom_DanhMuc> danhMucList = AutoModun.CommonData.CommonDataRetriever.GetThamGiaNhomChuaHoanThanh(CommonClass.IIIIIIII111141.IIIIIIII111635);
             if (danhMucList.Count > 0)
             {
                 gridControl.DataSource = danhMucList;
@@ -57,20 +57,20 @@ namespace ZaloMarketing
             // Reads a named column of the focused row; the cast to int requires that cell to hold
             // an int.
             int selectedId = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, IDTaiKhoanZalo);
-            // When IIIIIIII111239 returns true for this id, only a message is shown and the form
+            // When IsTaiKhoanDangChay returns true for this id, only a message is shown and the form
             // stays open with the shared fields unchanged.
-            if (AutoModun.CommonData.IIIIIIII111446.IIIIIIII111239(selectedId))
+            if (AutoModun.CommonData.CommonDataRetriever.IsTaiKhoanDangChay(selectedId))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-80-0-109-0-98-0-89-0-67-0-108-0-116-0-116-0-116-0-52-0-67-0-50-0-53-0-113-0-87-0-113-0-106-0-107-0-112-0-106-0-99-0-121-0-118-0-52-0-122-0-55-0-121-0-53-0-76-0-71-0-49-0-47-0-75-0-121-0-53-0-115-0-47-0-81-0-80-0-121-0-72-0-80-0-117-0-78-0-116-0-71-0-104-0-70-0-67-0-53-0-48-0-68-0-116-0-43-0-67-0-118-0-109-0-68-0-110-0-105-0-73-0-79-0-72-0-120-0-51-0-67-0-111-0-84-0-104-0-74-0-108-0-102-0-67-0-68-0-66-0-71-0-76-0-67-0-89-0-108-0-53-0-47-0-49-0-101-0-115-0-83-0-99-0-72-0-85-0-103-0-80-0-107-0-68-0-48-0-101-0-82-0-75-0-114-0-109-0-54-0-109-0-111-0-54-0-120-0-104-0-84-0-89-0-116-0-110-0-115-0-84-0-55-0-65-0-89-0-100-0-114-0-87-0-75-0-85-0-66-0-78-0-76-0-102-0-115-0-113-0-105-0-68-0-72-0-98-0-89-0-71-0-54-0-98-0-47-0-71-0-70-0-120-0-119-0-56-0-119-0-49-0-112-0-99-0-114-0-75-0-50-0-119-0-53-0-77-0-67-0-113-0-80-0-73-0-108-0-83-0-87-0-67-0-105-0-105-0-106-0-73-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
             }
             else
             {
-                // Setting IIIIIIII111113 to false separates rerun and new campaign from exit,
+                // Setting ExitThamGiaNhom to false separates rerun and new campaign from exit,
                 // which sets it to true.
-                CommonClass.IIIIIIII111142.IIIIIIII111113 = false;
+                CommonClass.PickerChoice.ExitThamGiaNhom = false;
                 // The column name passed here is the same string that btnMarkDone_Click uses, and
                 // it differs from the one read for the check above.
-                CommonClass.IIIIIIII111142.IIIIIIII111112 = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, IDThamGiaNhom_DanhMuc);
+                CommonClass.PickerChoice.IDThamGiaNhom = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, IDThamGiaNhom_DanhMuc);
                 ((Form)this.TopLevelControl).Close();
 
             }
@@ -79,9 +79,9 @@ namespace ZaloMarketing
 
         private void btnNewCampaign_Click(object sender, EventArgs e)
         {
-            CommonClass.IIIIIIII111142.IIIIIIII111113 = false;
+            CommonClass.PickerChoice.ExitThamGiaNhom = false;
             // This path writes 0 where rerun writes a value taken from the selected row.
-            CommonClass.IIIIIIII111142.IIIIIIII111112 = 0;
+            CommonClass.PickerChoice.IDThamGiaNhom = 0;
             ((Form)this.TopLevelControl).Close();
         }
 
@@ -89,7 +89,7 @@ namespace ZaloMarketing
         {
             int id = (int)gridView.GetRowCellValue(gridView.FocusedRowHandle, IDThamGiaNhom_DanhMuc);
             // Each click creates a new context, and the row is loaded and saved within it.
-            AutoModun.Framework.IIIIIIII111703 db = new AutoModun.Framework.IIIIIIII111703();
+            AutoModun.Framework.MyDBContext db = new AutoModun.Framework.MyDBContext();
             ThamGiaNhom_DanhMuc danhMuc = null;
             danhMuc = db.ThamGiaNhom_DanhMuc.Where(t => t.IDThamGiaNhom_DanhMuc == id).FirstOrDefault();
             // Sets the status column of the loaded row to a fixed string.
@@ -105,8 +105,8 @@ namespace ZaloMarketing
 
         private void btnExit_Click(object sender, EventArgs e)
         {
-            // Only exit sets IIIIIIII111113 to true, and it leaves IIIIIIII111112 as it was.
-            CommonClass.IIIIIIII111142.IIIIIIII111113 = true;
+            // Only exit sets ExitThamGiaNhom to true, and it leaves IDThamGiaNhom as it was.
+            CommonClass.PickerChoice.ExitThamGiaNhom = true;
             ((Form)this.TopLevelControl).Close();
         }
     }

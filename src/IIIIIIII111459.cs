@@ -3,7 +3,7 @@
  * for this machine key and keeps it. With no record only the registration gate IIIIIIII111460 shows;
  * closing that gate ends the program. With a record it keeps the send count and the expiry flag,
  * shows the home page IIIIIIII111471 and opens the feature forms from its menu bar. The pickers are
- * hosted modally; each one reports the user's choice through its exit flag in IIIIIIII111142.
+ * hosted modally; each one reports the user's choice through its exit flag in PickerChoice.
  */
 using System;
 using System.Windows.Forms;
@@ -22,7 +22,7 @@ namespace ZaloMarketing
         {
             InitializeComponent();
             // The first start makes the database file with its schema.
-            new AutoModun.Framework.IIIIIIII111703().Dispose();
+            new AutoModun.Framework.MyDBContext().Dispose();
             // A real start has no record yet. The gate is shown before the window's message loop
             // runs: under Mono an exit from a dialog inside that loop would not end it.
             if (IIIIIIII111352 == null) CheckLicense();
@@ -96,38 +96,38 @@ namespace ZaloMarketing
 
         private void btnGuiTinDanhBa_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111106 = 0;
+            PickerChoice.IDGuiTinDanhBa = 0;
             new IIIIIIII111461().Show();
         }
 
         private void btnGuiTinSDT_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111109 = false;
-            IIIIIIII111142.IIIIIIII111108V2 = 0;
+            PickerChoice.ExitGuiTinPhone = false;
+            PickerChoice.IDGuiTinPhoneV2 = 0;
             ShowPicker(new IIIIIIII111465());
-            if (!IIIIIIII111142.IIIIIIII111109) new IIIIIIII111463().Show();
+            if (!PickerChoice.ExitGuiTinPhone) new IIIIIIII111463().Show();
         }
 
         private void btnGuiTinNhom_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111111 = false;
-            IIIIIIII111142.IIIIIIII111110 = 0;
+            PickerChoice.ExitGuiTinGroup = false;
+            PickerChoice.IDGuiTinGroup = 0;
             ShowPicker(new IIIIIIII111464());
-            if (!IIIIIIII111142.IIIIIIII111111) new IIIIIIII111462().Show();
+            if (!PickerChoice.ExitGuiTinGroup) new IIIIIIII111462().Show();
         }
 
         private void btnThamGiaNhom_ItemClick(object sender, ItemClickEventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111113 = false;
-            IIIIIIII111142.IIIIIIII111112 = 0;
+            PickerChoice.ExitThamGiaNhom = false;
+            PickerChoice.IDThamGiaNhom = 0;
             ShowPicker(new IIIIIIII111456_Sub());
-            if (!IIIIIIII111142.IIIIIIII111113) new IIIIIIII111456().Show();
+            if (!PickerChoice.ExitThamGiaNhom) new IIIIIIII111456().Show();
         }
 
         private void btnKetBan_ItemClick(object sender, ItemClickEventArgs e)
         {
             // No friend-request campaign form exists; the picker only records the choice.
-            IIIIIIII111142.IIIIIIII111105 = true;
+            PickerChoice.ExitKetBanSDT = true;
             ShowPicker(new IIIIIIII111453());
         }
 

@@ -1,6 +1,6 @@
 /*
  * Saves a messaging campaign, its recipient rows and, for the second campaign type, an alternate
- * message set through the IIIIIIII111703 context, then reloads the recipients and reselects them
+ * message set through the MyDBContext context, then reloads the recipients and reselects them
  * in the grid. OnAdd creates all of these records from the form fields. IIIIIIII111341 writes the
  * edited fields back to the record whose id is in txtMaChienDich. The fields IIIIIIII111207 (every
  * recipient row) and IIIIIIII111388 (the selected subset) are shared, and IIIIIIII111378 rebuilds
@@ -33,10 +33,10 @@ namespace ZaloMarketing
         /// Context instance; each save step creates a fresh one, so entities from an earlier step
         /// are not tracked by the next.
         /// </summary>
-        private IIIIIIII111703 IIIIIIII111695;
+        private MyDBContext IIIIIIII111695;
         /// <summary>
         /// Id of the campaign just saved; it stays 0 if saving fails before the id is read, and the
-        /// error path passes it to IIIIIIII111446.IIIIIIII111316.
+        /// error path passes it to CommonDataRetriever.IIIIIIII111316.
         /// </summary>
         int IIIIIIII111379;
         /// <summary>
@@ -48,14 +48,14 @@ namespace ZaloMarketing
         /// Creates the campaign from the form, then its recipient rows, then for combo index 1 its
         /// message set, and finally reloads the rows and restores the grid selection. A failure
         /// outside the inner recipient block shows a message, passes the current campaign id to
-        /// IIIIIIII111446.IIIIIIII111316, clears the id box and calls IIIIIIII111397.
+        /// CommonDataRetriever.IIIIIIII111316, clears the id box and calls IIIIIIII111397.
         /// </summary>
         void OnAdd()
         {
             try
             {
                 IIIIIIII111379 = 0;
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
                 // The Convert.ToInt32 calls throw FormatException on empty or non-numeric text,
                 // which reaches the outer catch before anything is saved, with the id still 0.
                 GuiTinDanhBa_DanhMuc danhMuc = new GuiTinDanhBa_DanhMuc()
@@ -87,10 +87,10 @@ namespace ZaloMarketing
                 }
                 IIIIIIII111695.GuiTinDanhBa_DanhMuc.Add(danhMuc);
                 IIIIIIII111695.SaveChanges();
-                // The campaign id is read back through IIIIIIII111446.IIIIIIII111257 after the
+                // The campaign id is read back through CommonDataRetriever.GetMaxGuiTinDanhBa_DanhMucId after the
                 // save, not taken from danhMuc, and is shown in txtMaChienDich, which
                 // IIIIIIII111341 later parses.
-                IIIIIIII111379 = IIIIIIII111446.IIIIIIII111257();
+                IIIIIIII111379 = CommonDataRetriever.GetMaxGuiTinDanhBa_DanhMucId();
                 Invoke(new MethodInvoker(() =>
                 {
                     txtMaChienDich.Text = IIIIIIII111379.ToString();
@@ -98,10 +98,10 @@ namespace ZaloMarketing
                 List<GuiTinDanhBa_ChiTiet> savedItems;
                 try
                 {
-                    IIIIIIII111695 = new IIIIIIII111703();
+                    IIIIIIII111695 = new MyDBContext();
                     // Recipient ids are assigned here in sequence, starting one past the value
-                    // from IIIIIIII111261; for example, 40 gives 41, 42 and 43 for three rows.
-                    int nextId = IIIIIIII111446.IIIIIIII111261() + 1;
+                    // from GetMaxGuiTinDanhBa_ChiTietId; for example, 40 gives 41, 42 and 43 for three rows.
+                    int nextId = CommonDataRetriever.GetMaxGuiTinDanhBa_ChiTietId() + 1;
                     List<GuiTinDanhBa_ChiTiet> newItems = new List<GuiTinDanhBa_ChiTiet>();
                     foreach (GuiTinDanhBa_ChiTiet t in IIIIIIII111207)
                     {
@@ -142,7 +142,7 @@ namespace ZaloMarketing
                 // Only combo index 1 stores a message set: four texts plus the ThoiGian number.
                 if (chkLoaiChienDich.SelectedIndex == 1)
                 {
-                    IIIIIIII111695 = new IIIIIIII111703();
+                    IIIIIIII111695 = new MyDBContext();
                     GuiTinDanhBa_NoiDung noiDung = new GuiTinDanhBa_NoiDung()
                     {
                         IDGuiTinDB_DanhMuc = IIIIIIII111379,
@@ -160,7 +160,7 @@ namespace ZaloMarketing
                 // campaign id.
                 IIIIIIII111207.Clear();
                 savedItems = new List<GuiTinDanhBa_ChiTiet>();
-                savedItems = IIIIIIII111446.IIIIIIII111262(IIIIIIII111379);
+                savedItems = CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(IIIIIIII111379);
                 IIIIIIII111207 = savedItems;
                 IIIIIIII111394(0);
                 int i = 0;
@@ -185,7 +185,7 @@ namespace ZaloMarketing
                 try
                 {
                     // Cleanup is best effort; any exception it throws is swallowed.
-                    IIIIIIII111446.IIIIIIII111316(IIIIIIII111379);
+                    CommonDataRetriever.IIIIIIII111316(IIIIIIII111379);
                     Invoke(new MethodInvoker(() =>
                     {
                         txtMaChienDich.Text = "";
@@ -206,7 +206,7 @@ namespace ZaloMarketing
         {
             try
             {
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
 
                 int id = Convert.ToInt32(txtMaChienDich.Text);
                 var checkExist = IIIIIIII111695.GuiTinDanhBa_DanhMuc.Where(t => t.IDGuiTinDB_DanhMuc == id).FirstOrDefault();
@@ -246,10 +246,10 @@ namespace ZaloMarketing
 
                 if (chkLoaiChienDich.SelectedIndex == 1)
                 {
-                    IIIIIIII111695 = new IIIIIIII111703();
-                    // The message set is fetched through IIIIIIII111446.IIIIIIII111290 and
+                    IIIIIIII111695 = new MyDBContext();
+                    // The message set is fetched through CommonDataRetriever.GetGuiTinDanhBa_NoiDung and
                     // attached to the fresh context as Modified.
-                    var noiDung = IIIIIIII111446.IIIIIIII111290(Convert.ToInt32(txtMaChienDich.Text));
+                    var noiDung = CommonDataRetriever.GetGuiTinDanhBa_NoiDung(Convert.ToInt32(txtMaChienDich.Text));
                     noiDung.IIIIIIII111372 = txtNoiDung1.Text;
                     noiDung.IIIIIIII111373 = txtNoiDung2.Text;
                     noiDung.IIIIIIII111374 = txtNoiDung3.Text;
@@ -266,14 +266,14 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Passes each selected row's id, together with true, to IIIIIIII111446.IIIIIIII111263, one
+        /// Passes each selected row's id, together with true, to CommonDataRetriever.SetGuiTinDanhBa_ChiTietSelected, one
         /// call per row.
         /// </summary>
         private void IIIIIIII111382()
         {
             foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111388)
             {
-                IIIIIIII111446.IIIIIIII111263(item.IDGuiTinDB_ChiTiet, true);
+                CommonDataRetriever.SetGuiTinDanhBa_ChiTietSelected(item.IDGuiTinDB_ChiTiet, true);
             }
         }
 

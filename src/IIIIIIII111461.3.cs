@@ -1,6 +1,6 @@
 /*
  * Drives a screen that sends messages from a chosen account: the lookup IIIIIIII111196 picks the
- * account, and IIIIIIII111207 is rebuilt from IIIIIIII111446 with one selected row per contact.
+ * account, and IIIIIIII111207 is rebuilt from CommonDataRetriever with one selected row per contact.
  * The grid selection can then be narrowed to one tag through luChonTag. Attachments are kept in
  * three matching forms: the path list IIIIIIII111674, the joined string IIIIIIII111399 and the
  * file names shown in txtFileDinhKem. The radio group chkLoaiChienDich switches between one content
@@ -44,8 +44,8 @@ namespace ZaloMarketing
         }
         /// <summary>
         /// Stops a running send in this order: it passes the account id and a fixed text to
-        /// IIIIIIII111446.IIIIIIII111238, calls IIIIIIII111344(true), updates the title and label,
-        /// and hands the account's ZaloName to IIIIIIII111138. Only after that are the timer
+        /// CommonDataRetriever.UpdateZaloAccountStatus, calls IIIIIIII111344(true), updates the title and label,
+        /// and hands the account's ZaloName to QuitChrome. Only after that are the timer
         /// stopped and the worker thread aborted.
         /// </summary>
         private void StopSending()
@@ -54,7 +54,7 @@ namespace ZaloMarketing
             {
                 // A non-numeric EditValue throws here and jumps straight to the catch, so none of
                 // the later steps run.
-                IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(Convert.ToInt32(IIIIIIII111196.EditValue)), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(Convert.ToInt32(IIIIIIII111196.EditValue)), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
                 IIIIIIII111344(true);
                 // Invoke moves the title and label update onto the UI thread, so this method can
                 // also be called from a worker thread; on the UI thread it simply runs in place.
@@ -63,10 +63,10 @@ namespace ZaloMarketing
                     Text = IIIIIIII111196.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-121-0-111-0-79-0-57-0-43-0-85-0-110-0-56-0-98-0-98-0-116-0-71-0-102-0-71-0-108-0-79-0-47-0-66-0-82-0-101-0-113-0-102-0-52-0-90-0-83-0-82-0-105-0-72-0-48-0-90-0-51-0-99-0-61-0");
                     txt_TrangThai.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
                 });
-                // IIIIIIII111138 is called only when a browser object exists, so stopping before
+                // QuitChrome is called only when a browser object exists, so stopping before
                 // any browser was opened skips this step.
                 if (chrome != null)
-                    CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName); 
+                    CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName); 
                 timer.Stop();
                 IIIIIIII111513.Abort();
             }
@@ -163,12 +163,12 @@ namespace ZaloMarketing
             try
             {
                 IIIIIIII111144 = new TaiKhoanZalo();
-                IIIIIIII111144 = IIIIIIII111446.IIIIIIII111240(Convert.ToInt32(IIIIIIII111196.EditValue));
+                IIIIIIII111144 = CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(IIIIIIII111196.EditValue));
                 IIIIIIII111207.Clear();
                 IIIIIIII111143 = new List<TenZaloTrongDanhBa>();
                 // The contact query takes the shared value IIIIIIII111141.IIIIIIII111635 together
                 // with the account id as a string.
-                IIIIIIII111143 = IIIIIIII111446.IIIIIIII111256(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
+                IIIIIIII111143 = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
                 IIIIIIII111665(IIIIIIII111143);
 
                 // Each row's IDGuiTinDB_ChiTiet equals its position in IIIIIIII111207, starting at
@@ -265,10 +265,10 @@ namespace ZaloMarketing
                         // foreground thread ends.
                         Thread.CurrentThread.IsBackground = true;
                         if (chrome != null)
-                            CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
-                        // The browser is handled before the IIIIIIII111238 call here, which is the
+                            CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+                        // The browser is handled before the UpdateZaloAccountStatus call here, which is the
                         // reverse of the order used in StopSending.
-                        IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(IIIIIIII111196.EditValue), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                        CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(IIIIIIII111196.EditValue), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
                     }
                     catch { }
                 }).Start();
@@ -383,7 +383,7 @@ namespace ZaloMarketing
 
             }
             if (chrome != null)
-                CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
             timer2.Stop();
             buttonCapNhatBanBe(false);
         }
@@ -395,10 +395,10 @@ namespace ZaloMarketing
         {
             try
             {
-                if (AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111151.Count != logCount)
+                if (AutoModun.CommonCode.FilePath.ProgressLog.Count != logCount)
                 {
                     mmProcess.Text = null;
-                    foreach (var item in AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111151)
+                    foreach (var item in AutoModun.CommonCode.FilePath.ProgressLog)
                     {
                         // Each entry is inserted at SelectionLength, which is 0 when nothing is
                         // selected. A list A, B, C then reads C, B, A from top to bottom.
@@ -407,7 +407,7 @@ namespace ZaloMarketing
                     // logCount is updated only after a full pass, so a tick that throws, for
                     // example because the list changed during enumeration, is redone on the next
                     // tick.
-                    logCount = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111151.Count;
+                    logCount = AutoModun.CommonCode.FilePath.ProgressLog.Count;
                 }
             }
             catch (Exception)
@@ -418,21 +418,21 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Index 0 sends the single editor's text, and any other index, including -1, joins the
-        /// four parts with newlines. The text is stored in the static IIIIIIII111451.IIIIIIII111351
+        /// four parts with newlines. The text is stored in the static IIIIIIII111451.NoiDungCheckSpin
         /// before IIIIIIII111467 is shown non-modally.
         /// </summary>
         private void btnCheckSpin_Click(object sender, EventArgs e)
         {
             if (chkLoaiChienDich.SelectedIndex == 0)
             {
-                CommonClass.IIIIIIII111451.IIIIIIII111351 = txtNoiDung.Text;
+                CommonClass.IIIIIIII111451.NoiDungCheckSpin = txtNoiDung.Text;
                 IIIIIIII111467 checkSpin = new IIIIIIII111467();
                 checkSpin.Show();
             }
             else
             {
                 var text = this.txtNoiDung1.Text + Environment.NewLine + this.txtNoiDung2.Text + Environment.NewLine + this.txtNoiDung3.Text + Environment.NewLine + this.txtNoiDung4.Text;
-                CommonClass.IIIIIIII111451.IIIIIIII111351 = text;
+                CommonClass.IIIIIIII111451.NoiDungCheckSpin = text;
                 IIIIIIII111467 checkSpin = new IIIIIIII111467();
                 checkSpin.Show();
             }
@@ -457,7 +457,7 @@ namespace ZaloMarketing
 
             }
             if (chrome != null)
-                CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
             timer2.Stop();
             buttonCapNhatBanBe(false);
             try

@@ -1,7 +1,7 @@
 /*
  * Sets up the campaign form and fills it either for a new campaign or from a saved one. The Load
  * handler sets up the account lookup and binds its accounts first. It then reads the shared
- * campaign id in CommonClass.IIIIIIII111142.IIIIIIII111106. A nonzero id sends control to
+ * campaign id in CommonClass.PickerChoice.IDGuiTinDanhBa. A nonzero id sends control to
  * IIIIIIII111195, which loads the saved header, content parts and recipient rows into the controls
  * and grid. A zero id fills default name and message text instead. The shared id is always cleared
  * at the end of Load, so each id passed in is used by one form only.
@@ -45,7 +45,7 @@ namespace ZaloMarketing
         private List<GuiTinDanhBa_ChiTiet> IIIIIIII111207;
 
         private TaiKhoanZalo IIIIIIII111144;
-        private IIIIIIII111447 chrome;
+        private GoLogin chrome;
         /// <summary>
         /// Id of the campaign this form was opened for. It stays 0 for a new campaign and is copied
         /// from the shared id in Load.
@@ -114,16 +114,16 @@ namespace ZaloMarketing
 
             layoutLayDanhSach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
 
-            // Starts a new campaign with no detail rows and a fresh IIIIIIII111703. The reopen
+            // Starts a new campaign with no detail rows and a fresh MyDBContext. The reopen
             // branch below replaces both as needed.
             IIIIIIII111207 = new List<GuiTinDanhBa_ChiTiet>();
-            IIIIIIII111695 = new IIIIIIII111703();
+            IIIIIIII111695 = new MyDBContext();
 
             // A nonzero shared id means an existing campaign is being reopened. The account lookup
             // is then disabled, so the campaign stays tied to its saved account.
-            if (CommonClass.IIIIIIII111142.IIIIIIII111106 != 0)
+            if (CommonClass.PickerChoice.IDGuiTinDanhBa != 0)
             {
-                localIDCAM = CommonClass.IIIIIIII111142.IIIIIIII111106;
+                localIDCAM = CommonClass.PickerChoice.IDGuiTinDanhBa;
                 IIIIIIII111195(localIDCAM);
                 IIIIIIII111196.Enabled = false;
             }
@@ -166,22 +166,22 @@ namespace ZaloMarketing
 
             // Clears the shared id after it has been read. A later form opens as a new campaign
             // unless a caller sets the id again.
-            CommonClass.IIIIIIII111142.IIIIIIII111106 = 0;
+            CommonClass.PickerChoice.IDGuiTinDanhBa = 0;
 
             // btnKetThuc starts disabled whether the campaign is new or reopened.
             btnKetThuc.Enabled = false;
         }
 
         /// <summary>
-        /// Loads a saved campaign by id into the form. It reads the header with IIIIIIII111259 and,
-        /// for campaign types other than the fixed one, the content parts with IIIIIIII111290. It
-        /// then reads the detail rows with IIIIIIII111262. Finally it selects the rows saved as
+        /// Loads a saved campaign by id into the form. It reads the header with GetGuiTinDanhBa_DanhMuc and,
+        /// for campaign types other than the fixed one, the content parts with GetGuiTinDanhBa_NoiDung. It
+        /// then reads the detail rows with GetGuiTinDanhBa_ChiTietList. Finally it selects the rows saved as
         /// selected and shows the sent and selected counts. It needs the account lookup already
         /// bound by IIIIIIII111376.
         /// </summary>
         private void IIIIIIII111195(int idDanhMuc)
         {
-            GuiTinDanhBa_DanhMuc danhMuc = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111259(idDanhMuc);
+            GuiTinDanhBa_DanhMuc danhMuc = AutoModun.CommonData.CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(idDanhMuc);
             // Shows the campaign id in txtMaChienDich.
             txtMaChienDich.Text = danhMuc.IDGuiTinDB_DanhMuc.ToString();
             txtTenChienDich.Text = danhMuc.TenChienDich;
@@ -232,12 +232,12 @@ namespace ZaloMarketing
             else
             {
                 chkLoaiChienDich.SelectedIndex = 1;
-                // Replaces IIIIIIII111703 with a fresh instance when a multi-part campaign is
+                // Replaces MyDBContext with a fresh instance when a multi-part campaign is
                 // loaded.
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
                 // The content record is looked up by the header's own id, not by the idDanhMuc
                 // argument.
-                GuiTinDanhBa_NoiDung noiDung = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111290(danhMuc.IDGuiTinDB_DanhMuc);
+                GuiTinDanhBa_NoiDung noiDung = AutoModun.CommonData.CommonDataRetriever.GetGuiTinDanhBa_NoiDung(danhMuc.IDGuiTinDB_DanhMuc);
                 // Any exception while copying the four parts is ignored. The memos then keep
                 // whatever text they had before.
                 try
@@ -264,7 +264,7 @@ namespace ZaloMarketing
             }
             // Loads the recipient rows and calls IIIIIIII111394(0) before the selection loop. The
             // loop maps each list position to its current grid row handle.
-            IIIIIIII111207 = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111262(idDanhMuc);
+            IIIIIIII111207 = AutoModun.CommonData.CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(idDanhMuc);
             IIIIIIII111394(0);
             int rowIndex = 0;
             // Selected is nullable, and GetValueOrDefault treats null as not selected. For
@@ -295,13 +295,13 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Fills the account lookup with the accounts IIIIIIII111243_Login returns for
+        /// Fills the account lookup with the accounts GetTaiKhoanZaloList returns for
         /// IIIIIIII111141.IIIIIIII111635. The value member is the account id and the display member its Zalo name.
         /// EditValue in IIIIIIII111195 is matched against the value member.
         /// </summary>
         private void IIIIIIII111376()
         {
-            IList<TaiKhoanZalo> taiKhoans = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111243_Login(IIIIIIII111141.IIIIIIII111635);
+            IList<TaiKhoanZalo> taiKhoans = AutoModun.CommonData.CommonDataRetriever.GetTaiKhoanZaloList(IIIIIIII111141.IIIIIIII111635);
             IIIIIIII111196.Properties.DataSource = taiKhoans;
             IIIIIIII111196.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
             IIIIIIII111196.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);

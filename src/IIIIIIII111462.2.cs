@@ -101,10 +101,10 @@ public partial class IIIIIIII111462 : Form
 	/// </summary>
 	private void IIIIIIII111408(int idNhom)
 	{
-		IIIIIIII111695 = new IIIIIIII111703();
-		// IDs are assigned here, not by the database. They start one past the value IIIIIIII111283
+		IIIIIIII111695 = new MyDBContext();
+		// IDs are assigned here, not by the database. They start one past the value GetMaxGuiTinGroup_ChiTietId
 		// returns: if it returns 120, the rows get 121, 122, and so on.
-		int num = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111283() + 1;
+		int num = AutoModun.CommonData.CommonDataRetriever.GetMaxGuiTinGroup_ChiTietId() + 1;
 		try
 		{
 			foreach (GuiTinGroup_ChiTiet item in IIIIIIII1112071)
@@ -129,7 +129,7 @@ public partial class IIIIIIII111462 : Form
 				}
 				catch
 				{
-					IIIIIIII111695 = new IIIIIIII111703();
+					IIIIIIII111695 = new MyDBContext();
 					num++;
 				}
 			}
@@ -143,7 +143,7 @@ public partial class IIIIIIII111462 : Form
 		// The old list is cleared, then replaced with the rows read back from the database for
 		// this category and group. After this the grid shows the stored IDs.
 		IIIIIIII1112071.Clear();
-		IIIIIIII1112071 = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111284(Convert.ToInt32(IIIIIIII111385.Text), idNhom);
+		IIIIIIII1112071 = AutoModun.CommonData.CommonDataRetriever.GetGuiTinGroup_ChiTietList(Convert.ToInt32(IIIIIIII111385.Text), idNhom);
 		IIIIIIII111394(0);
 	}
 
@@ -258,7 +258,7 @@ public partial class IIIIIIII111462 : Form
 
 	/// <summary>
 	/// Stops a run. It counts the stop in countStop, records a fixed status for the selected
-	/// account through IIIIIIII111238, updates the title and label, and then halts the countdown
+	/// account through UpdateZaloAccountStatus, updates the title and label, and then halts the countdown
 	/// timer and the worker thread.
 	/// </summary>
 	private void IIIIIIII111397()
@@ -266,18 +266,18 @@ public partial class IIIIIIII111462 : Form
 		try
 		{
 			countStop++;
-			AutoModun.CommonData.IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(Convert.ToInt32(IIIIIIII111196.EditValue)), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+			AutoModun.CommonData.CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(Convert.ToInt32(IIIIIIII111196.EditValue)), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
 			IIIIIIII111344(true);
 			Invoke(new MethodInvoker(delegate
 			{
 				Text = IIIIIIII111196.Text + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-121-0-111-0-79-0-57-0-43-0-85-0-110-0-56-0-98-0-98-0-103-0-103-0-72-0-97-0-72-0-57-0-85-0-73-0-76-0-50-0-99-0");
 				IIIIIIII111349.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
 			}));
-			// IIIIIIII111138 is called with the account's ZaloName only when a browser object
+			// QuitChrome is called with the account's ZaloName only when a browser object
 			// exists.
 			if (chrome != null)
 			{
-				ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+				ZaloMarketing.CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
 			}
 			try
 			{
@@ -366,7 +366,7 @@ public partial class IIIIIIII111462 : Form
 			IIIIIIII111144 = new TaiKhoanZalo();
 			// Loads the selected account's record by its ID, so IIIIIIII111144 is set before the
 			// loader thread reads it.
-			IIIIIIII111144 = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111240(Convert.ToInt32(IIIIIIII111196.EditValue));
+			IIIIIIII111144 = AutoModun.CommonData.CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(IIIIIIII111196.EditValue));
 			if (localIDCAM == 0)
 			{
 				// Groups are loaded only when localIDCAM is 0. A fixed text in the selector makes
@@ -394,22 +394,22 @@ public partial class IIIIIIII111462 : Form
 	{
 		try
 		{
-			// The profile folder is the base path from IIIIIIII111147, then a fixed segment, then
+			// The profile folder is the base path from FolderExecute, then a fixed segment, then
 			// the account's TenProfile.
-			string path = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
-			chrome = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111137(path, IIIIIIII111144);
+			string path = AutoModun.CommonCode.FilePath.ExecutablePath.FolderExecute + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+			chrome = ZaloMarketing.CommonClass.IIIIIIII111451.CreateChrome(path, IIIIIIII111144);
 			// Two-second pauses come after opening the browser and after navigating, before the
 			// page is read.
 			Thread.Sleep(2000);
 			chrome.Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
 			Thread.Sleep(2000);
 			IIIIIIII111401 = new List<DSTenNhom>();
-			string tinNhan = chrome.IIIIIIII111153();
-			// When IIIIIIII111153 returns the fixed text, the groups are not read. The browser is
-			// passed to IIIIIIII111138 and a message is shown instead.
+			string tinNhan = chrome.CheckStatus();
+			// When CheckStatus returns the fixed text, the groups are not read. The browser is
+			// passed to QuitChrome and a message is shown instead.
 			if (tinNhan != ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-122-0-43-0-83-0-54-0-104-0-85-0-75-0-87-0-70-0-86-0-84-0-51-0-84-0-90-0-54-0-76-0-75-0-79-0-85-0-112-0-70-0-74-0-106-0-55-0-85-0-112-0-119-0-74-0-54-0-80-0-115-0"))
 			{
-				IIIIIIII111401 = chrome.IIIIIIII111163();
+				IIIIIIII111401 = chrome.GetGroupList();
 				// A null group list enables two controls instead of binding the grid.
 				if (IIIIIIII111401 == null)
 				{
@@ -428,15 +428,15 @@ public partial class IIIIIIII111462 : Form
 			{
 				if (chrome != null)
 				{
-					ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+					ZaloMarketing.CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
 				}
 				MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-51-0-72-0-87-0-72-0-106-0-85-0-84-0-113-0-77-0-43-0-54-0-118-0-103-0-55-0-101-0-116-0-107-0-81-0-77-0-47-0-117-0-105-0-98-0-73-0-54-0-99-0-73-0-100-0-75-0-116-0-47-0-85-0-79-0-55-0-97-0-48-0-117-0-65-0-76-0-88-0-88-0-69-0-77-0-110-0-122-0-114-0-90-0-122-0-115-0-82-0-78-0-80-0-53-0"), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
 			}
 			// This runs after either branch, so on the branch that matched the fixed text
-			// IIIIIIII111138 runs twice.
+			// QuitChrome runs twice.
 			if (chrome != null)
 			{
-				ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+				ZaloMarketing.CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
 			}
 			// The label reset and closing the wait form go through Invoke, because this code runs
 			// on the loader thread.
@@ -458,7 +458,7 @@ public partial class IIIIIIII111462 : Form
 					IIIIIIII111421.CloseWaitForm();
 					if (chrome != null)
 					{
-						ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+						ZaloMarketing.CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
 					}
 				}));
 				// The error is shown unless its message contains a fixed text.

@@ -1,7 +1,7 @@
 /*
  * Event handlers for a form. Five numeric text boxes accept only digits, a decimal point and
  * control keys. One button stores either a single message or four variant lines in
- * IIIIIIII111451.IIIIIIII111351 and opens an IIIIIIII111467 window, and another binds a one-row
+ * IIIIIIII111451.NoiDungCheckSpin and opens an IIIIIIII111467 window, and another binds a one-row
  * group list to the grid. A checkbox adds or strips a fixed suffix, refresh clears the selection
  * state, and closing starts a background thread that makes the release calls. Most handlers
  * swallow exceptions, so a failure leaves the form unchanged and shows no message.
@@ -93,11 +93,11 @@ namespace ZaloMarketing
 						// call below.
 						if (chrome != null)
 						{
-							IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+							IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
 						}
 						// EditValue is converted to an int, and a null value, as left by refresh,
 						// becomes 0.
-						IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(IIIIIIII111196.EditValue), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+						CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(IIIIIIII111196.EditValue), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
 					}
 					catch
 					{
@@ -134,14 +134,14 @@ namespace ZaloMarketing
 			{
 				// The preview window gets its text from this shared static field, so the field
 				// must be set before Show.
-				IIIIIIII111451.IIIIIIII111351 = IIIIIIII111200.Text;
+				IIIIIIII111451.NoiDungCheckSpin = IIIIIIII111200.Text;
 				spinForm = new IIIIIIII111467();
 				spinForm.Show();
 			}
 			else
 			{
 				text = IIIIIIII1112001.Text + Environment.NewLine + IIIIIIII1112002.Text + Environment.NewLine + IIIIIIII1112003.Text + Environment.NewLine + IIIIIIII1112004.Text;
-				IIIIIIII111451.IIIIIIII111351 = text;
+				IIIIIIII111451.NoiDungCheckSpin = text;
 				spinFormAll = new IIIIIIII111467();
 				spinFormAll.Show();
 			}

@@ -15,13 +15,13 @@ namespace ZaloMarketing
     public partial class IIIIIIII111462 : Form
     {
         private int IIIIIIII111379;
-        private IIIIIIII111703 IIIIIIII111695;
+        private MyDBContext IIIIIIII111695;
         private List<DSTenNhom> IIIIIIII111401;
         private List<DSTenNhom> IIIIIIII111401Selected;
         private List<GuiTinGroup_ChiTiet> IIIIIIII1112071 = new List<GuiTinGroup_ChiTiet>();
         private Thread IIIIIIII111513;
         private Thread loadNhom;
-        private IIIIIIII111447 chrome;
+        private GoLogin chrome;
         private TaiKhoanZalo IIIIIIII111144;
         private int countStop = 0;
         private int localIDCAM = 0;

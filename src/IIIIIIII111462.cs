@@ -1,7 +1,7 @@
 /*
  * Windows Forms code that saves, updates and locks a group-messaging campaign. OnAdd writes a new
  * GuiTinGroup_DanhMuc row, then an optional GuiTinGroup_NoiDung row with alternate texts, then one
- * DSTenNhom row per selected group. Each of these steps uses a fresh IIIIIIII111703 context. The
+ * DSTenNhom row per selected group. Each of these steps uses a fresh MyDBContext context. The
  * new campaign ID lives in IIIIIIII111379 and in the text of IIIIIIII111385, and later steps and
  * IIIIIIII111341 read it back from that text. IIIIIIII111344 and CheckIIIIIIII1112071 gate a send
  * run, which the click handler starts on a background thread, and UI changes go through Invoke so
@@ -45,7 +45,7 @@ namespace ZaloMarketing
                 // The ID is reset to 0 first, so a failure before the save makes the cleanup call
                 // in the catch receive 0.
                 IIIIIIII111379 = 0;
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
                 GuiTinGroup_DanhMuc danhMuc = new GuiTinGroup_DanhMuc();
                 danhMuc.TenChienDich = IIIIIIII111199.Text;
                 danhMuc.IDTaiKhoanZalo = Convert.ToInt32(IIIIIIII111196.EditValue);
@@ -78,10 +78,10 @@ namespace ZaloMarketing
                 // rows that point to its ID are written.
                 IIIIIIII111695.GuiTinGroup_DanhMuc.Add(danhMuc);
                 IIIIIIII111695.SaveChanges();
-                // The ID comes from IIIIIIII111446.IIIIIIII111279 after the save, not from the
+                // The ID comes from CommonDataRetriever.GetMaxGuiTinGroup_DanhMucId after the save, not from the
                 // saved entity. It is shown in IIIIIIII111385, and the group loop and
                 // IIIIIIII111341 read it back from there.
-                IIIIIIII111379 = CommonData.IIIIIIII111446.IIIIIIII111279();
+                IIIIIIII111379 = CommonData.CommonDataRetriever.GetMaxGuiTinGroup_DanhMucId();
                 this.Invoke(new MethodInvoker(() =>
                 {
                     IIIIIIII111385.Text = IIIIIIII111379.ToString();
@@ -90,7 +90,7 @@ namespace ZaloMarketing
                 // stored. They are linked to the campaign through IDGuiTinDB_DanhMuc.
                 if (IIIIIIII111370.SelectedIndex == 1)
                 {
-                    IIIIIIII111695 = new IIIIIIII111703();
+                    IIIIIIII111695 = new MyDBContext();
                     GuiTinGroup_NoiDung noiDung = new GuiTinGroup_NoiDung();
                     noiDung.IDGuiTinDB_DanhMuc = IIIIIIII111379;
                     noiDung.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
@@ -105,11 +105,11 @@ namespace ZaloMarketing
 
                 // A fresh context keeps the group inserts apart from entities tracked by the
                 // earlier saves.
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
 
-                // Group IDs continue from IIIIIIII111446.IIIIIIII111286. If it returns 40 and
+                // Group IDs continue from CommonDataRetriever.GetMaxDSTenNhomId. If it returns 40 and
                 // three groups are selected, they get 41, 42 and 43.
-                int ID = CommonData.IIIIIIII111446.IIIIIIII111286() + 1;
+                int ID = CommonData.CommonDataRetriever.GetMaxDSTenNhomId() + 1;
                 foreach (DSTenNhom item in IIIIIIII111401Selected)
                 {
                     // Each group is saved on its own. A failed group is skipped silently, and its
@@ -127,7 +127,7 @@ namespace ZaloMarketing
                     }
                     catch
                     {
-                        IIIIIIII111695 = new IIIIIIII111703();
+                        IIIIIIII111695 = new MyDBContext();
                     }
                     ID = ID + 1;
                 }
@@ -138,7 +138,7 @@ namespace ZaloMarketing
                 {
                     IIIIIIII111401.Clear();
                 }
-                IIIIIIII111401 = CommonData.IIIIIIII111446.IIIIIIII111287(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111379);
+                IIIIIIII111401 = CommonData.CommonDataRetriever.GetDSTenNhomList(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111379);
                 IIIIIIII111394Nhom(0);
             }
             catch (Exception ex)
@@ -149,7 +149,7 @@ namespace ZaloMarketing
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("67-0-79-0-100-0-122-0-102-0-70-0-111-0-74-0-82-0-105-0-89-0-61-0") + ex.ToString());
                 try
                 {
-                    CommonData.IIIIIIII111446.IIIIIIII111316(IIIIIIII111379);
+                    CommonData.CommonDataRetriever.IIIIIIII111316(IIIIIIII111379);
                     this.Invoke(new MethodInvoker(() =>
                     {
                         IIIIIIII111385.Text = "";
@@ -171,7 +171,7 @@ namespace ZaloMarketing
         {
             try
             {
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
                 int IDDanhMuc = Convert.ToInt32(IIIIIIII111385.Text);
                 // If no row has that ID, the campaign fields are left alone and the code goes on
                 // to the content step.
@@ -204,8 +204,8 @@ namespace ZaloMarketing
                 // is added.
                 if (IIIIIIII111370.SelectedIndex == 1)
                 {
-                    IIIIIIII111695 = new IIIIIIII111703();
-                    GuiTinGroup_NoiDung noiDung = CommonData.IIIIIIII111446.IIIIIIII111289(Convert.ToInt32(IIIIIIII111385.Text));
+                    IIIIIIII111695 = new MyDBContext();
+                    GuiTinGroup_NoiDung noiDung = CommonData.CommonDataRetriever.GetGuiTinGroup_NoiDung(Convert.ToInt32(IIIIIIII111385.Text));
                     if (noiDung != null)
                     {
                         noiDung.IIIIIIII111372 = IIIIIIII1112001.Text;
@@ -221,7 +221,7 @@ namespace ZaloMarketing
                     {
                         if (noiDung == null)
                         {
-                            IIIIIIII111695 = new IIIIIIII111703();
+                            IIIIIIII111695 = new MyDBContext();
                             GuiTinGroup_NoiDung noiDungMoi = new GuiTinGroup_NoiDung();
                             noiDungMoi.IDGuiTinDB_DanhMuc = danhMuc.IDGuiTinGroup_DanhMuc;
                             noiDungMoi.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
@@ -378,19 +378,19 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Binds the accounts, starts in the single-message mode, then reopens the campaign whose
-        /// id the picker left in IIIIIIII111142.IIIIIIII111110 (0 = a new campaign). localIDCAM is
+        /// id the picker left in PickerChoice.IDGuiTinGroup (0 = a new campaign). localIDCAM is
         /// set before the account is, so reopening does not load the groups from the browser.
         /// </summary>
         private void IIIIIIII111462_Load(object sender, EventArgs e)
         {
             IIIIIIII111376();
             IIIIIIII111370.SelectedIndex = 0;
-            if (CommonClass.IIIIIIII111142.IIIIIIII111110 != 0)
+            if (CommonClass.PickerChoice.IDGuiTinGroup != 0)
             {
-                localIDCAM = CommonClass.IIIIIIII111142.IIIIIIII111110;
+                localIDCAM = CommonClass.PickerChoice.IDGuiTinGroup;
                 IIIIIIII111195(localIDCAM);
             }
-            CommonClass.IIIIIIII111142.IIIIIIII111110 = 0;
+            CommonClass.PickerChoice.IDGuiTinGroup = 0;
         }
 
         /// <summary>
@@ -399,7 +399,7 @@ namespace ZaloMarketing
         /// </summary>
         private void IIIIIIII111195(int idDanhMuc)
         {
-            IIIIIIII111695 = new IIIIIIII111703();
+            IIIIIIII111695 = new MyDBContext();
             GuiTinGroup_DanhMuc danhMuc = IIIIIIII111695.GuiTinGroup_DanhMuc.Where(t => t.IDGuiTinGroup_DanhMuc == idDanhMuc).FirstOrDefault();
             IIIIIIII111385.Text = danhMuc.IDGuiTinGroup_DanhMuc.ToString();
             IIIIIIII111199.Text = danhMuc.TenChienDich;
@@ -423,7 +423,7 @@ namespace ZaloMarketing
             if (danhMuc.CampType != CommonClass.IIIIIIII111451.IIIIIIII111511("99-0-57-0-120-0-122-0-47-0-101-0-108-0-120-0-103-0-119-0-103-0-61-0"))
             {
                 IIIIIIII111370.SelectedIndex = 1;
-                GuiTinGroup_NoiDung noiDung = IIIIIIII111446.IIIIIIII111289(idDanhMuc);
+                GuiTinGroup_NoiDung noiDung = CommonDataRetriever.GetGuiTinGroup_NoiDung(idDanhMuc);
                 if (noiDung != null)
                 {
                     IIIIIIII1112001.Text = noiDung.IIIIIIII111372;
@@ -432,12 +432,12 @@ namespace ZaloMarketing
                     IIIIIIII1112004.Text = noiDung.IIIIIIII111375;
                 }
             }
-            IIIIIIII111401 = IIIIIIII111446.IIIIIIII111287(IIIIIIII111141.IIIIIIII111635, idDanhMuc);
+            IIIIIIII111401 = CommonDataRetriever.GetDSTenNhomList(IIIIIIII111141.IIIIIIII111635, idDanhMuc);
             IIIIIIII111394Nhom(0);
             gvNhom.SelectAll();
             foreach (DSTenNhom nhom in IIIIIIII111401)
             {
-                IIIIIIII1112071.AddRange(IIIIIIII111446.IIIIIIII111284(idDanhMuc, nhom.IDNhom));
+                IIIIIIII1112071.AddRange(CommonDataRetriever.GetGuiTinGroup_ChiTietList(idDanhMuc, nhom.IDNhom));
             }
             IIIIIIII111394(0);
         }
@@ -448,7 +448,7 @@ namespace ZaloMarketing
         /// </summary>
         private void IIIIIIII111376()
         {
-            IIIIIIII111196.Properties.DataSource = IIIIIIII111446.IIIIIIII111243_Login(IIIIIIII111141.IIIIIIII111635);
+            IIIIIIII111196.Properties.DataSource = CommonDataRetriever.GetTaiKhoanZaloList(IIIIIIII111141.IIIIIIII111635);
             IIIIIIII111196.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
             IIIIIIII111196.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);
         }
@@ -495,11 +495,11 @@ namespace ZaloMarketing
                 }
                 int idDanhMuc = Convert.ToInt32(IIIIIIII111385.Text);
                 IIIIIIII111344(false);
-                IIIIIIII111446.IIIIIIII111238(IIIIIIII111144.IDTaiKhoanZalo, CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
-                string path = AutoModun.CommonCode.IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
-                chrome = CommonClass.IIIIIIII111451.IIIIIIII111137(path, IIIIIIII111144);
+                CommonDataRetriever.UpdateZaloAccountStatus(IIIIIIII111144.IDTaiKhoanZalo, CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), IIIIIIII111199.Text);
+                string path = AutoModun.CommonCode.FilePath.ExecutablePath.FolderExecute + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+                chrome = CommonClass.IIIIIIII111451.CreateChrome(path, IIIIIIII111144);
                 chrome.Navigate(CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
-                if (chrome.IIIIIIII111153() != CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
+                if (chrome.CheckStatus() != CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-51-0-72-0-87-0-72-0-106-0-85-0-84-0-113-0-77-0-43-0-54-0-118-0-103-0-55-0-101-0-116-0-107-0-81-0-77-0-47-0-117-0-105-0-98-0-73-0-54-0-99-0-73-0-100-0-75-0-116-0-47-0-85-0-79-0-55-0-97-0-48-0-117-0-65-0-76-0-88-0-88-0-69-0-77-0-110-0-122-0-114-0-90-0-122-0-115-0-82-0-78-0-80-0-53-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     IIIIIIII111397();
@@ -551,7 +551,7 @@ namespace ZaloMarketing
                         trangThai = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-65-0-85-0-122-0-105-0-87-0-89-0-81-0-67-0-120-0-79-0-55-0-52-0-71-0-73-0-67-0-77-0-72-0-76-0-56-0-84-0-83-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0");
                     }
                     dong.TrangThai = trangThai;
-                    IIIIIIII111695 = new IIIIIIII111703();
+                    IIIIIIII111695 = new MyDBContext();
                     IIIIIIII111695.Entry(dong).State = EntityState.Modified;
                     IIIIIIII111695.SaveChanges();
                     IIIIIIII111394(ketQua.IndexOf(dong));
@@ -588,7 +588,7 @@ namespace ZaloMarketing
                         CheckAtNight();
                     }
                 }
-                IIIIIIII111695 = new IIIIIIII111703();
+                IIIIIIII111695 = new MyDBContext();
                 GuiTinGroup_DanhMuc danhMuc = IIIIIIII111695.GuiTinGroup_DanhMuc.Where(t => t.IDGuiTinGroup_DanhMuc == idDanhMuc).FirstOrDefault();
                 danhMuc.TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
                 IIIIIIII111695.SaveChanges();

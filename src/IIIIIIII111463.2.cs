@@ -145,12 +145,12 @@ namespace ZaloMarketing
                     }
                 }
             }
-            // Every selected account is passed by id to IIIIIIII111239. The first one for which it
+            // Every selected account is passed by id to IsTaiKhoanDangChay. The first one for which it
             // returns true stops validation, and its ZaloName is placed between the two message
             // parts.
             foreach (TaiKhoanZalo item in IIIIIIII111145ZaloSelected)
             {
-                if (AutoModun.CommonData.IIIIIIII111446.IIIIIIII111239(item.IDTaiKhoanZalo))
+                if (AutoModun.CommonData.CommonDataRetriever.IsTaiKhoanDangChay(item.IDTaiKhoanZalo))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-78-0-53-0-55-0-118-0-78-0-83-0-89-0-110-0-82-0-48-0-115-0-81-0-61-0-61-0") + item.ZaloName + CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-115-0-83-0-55-0-86-0-74-0-108-0-57-0-75-0-105-0-66-0-79-0-98-0-103-0-81-0-90-0-87-0-67-0-106-0-77-0-48-0-117-0-74-0-109-0-75-0-111-0-105-0-115-0-102-0-108-0-115-0-120-0-109-0-66-0-106-0-57-0-87-0-90-0-50-0-105-0-71-0-88-0-73-0-65-0-117-0-102-0-87-0-78-0-70-0-115-0-106-0-115-0-75-0-81-0-79-0-86-0-105-0-106-0-110-0-85-0-67-0-109-0-74-0-79-0-89-0-89-0-77-0-112-0-52-0-77-0-68-0-104-0-85-0-73-0-55-0-117-0-97-0-102-0-72-0-53-0-55-0-71-0-113-0-109-0-100-0-72-0-68-0-104-0-118-0-68-0-82-0-55-0-55-0-97-0-116-0-75-0-66-0-99-0-118-0-118-0-108-0-103-0-72-0-89-0-69-0-57-0-109-0-49-0-53-0-119-0-119-0-57-0-72-0-114-0-86-0-78-0-104-0-73-0-50-0-87-0-109-0-72-0-54-0-98-0-88-0-70-0-73-0-86-0-72-0-87-0-105-0-85-0-100-0-97-0-57-0-83-0-89-0-78-0-83-0-80-0-72-0-52-0-67-0-57-0-53-0-90-0-90-0-76-0-81-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     return false;

@@ -167,8 +167,8 @@ namespace ZaloMarketing
                     this.Invoke(new MethodInvoker(() => timerThoiGianNghi.Stop()));
                     foreach (TaiKhoanZalo item in IIIIIIII111145ZaloSelected)
                     {
-                        IIIIIIII111446.IIIIIIII111238(item.IDTaiKhoanZalo, IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
-                        IIIIIIII111451.IIIIIIII111138(item.ZaloName);
+                        CommonDataRetriever.UpdateZaloAccountStatus(item.IDTaiKhoanZalo, IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                        IIIIIIII111451.QuitChrome(item.ZaloName);
                     }
                     UpdateStatusLabel(IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0"));
                 }
@@ -378,9 +378,9 @@ namespace ZaloMarketing
             excelDataReader = ExcelReaderFactory.CreateReader(stream);
 
             // IDs for new rows continue from the number returned by
-            // IIIIIIII111446.IIIIIIII111273V2. With 100 returned, the first two accepted rows get
+            // CommonDataRetriever.GetMaxRecipientIndex. With 100 returned, the first two accepted rows get
             // 101 and 102.
-            maxIDSDT = IIIIIIII111446.IIIIIIII111273V2();
+            maxIDSDT = CommonDataRetriever.GetMaxRecipientIndex();
 
             while (excelDataReader.Read())
             {
@@ -429,13 +429,13 @@ namespace ZaloMarketing
                     }
 
                     // A row is kept only when column 0 is non-empty both before and after
-                    // IIIIIIII111130 and IIIIIIII111133 run, so blank or rejected numbers add
+                    // DigitsOnly and NormalizePhoneNumber run, so blank or rejected numbers add
                     // nothing and use no ID.
                     if (!string.IsNullOrEmpty(value))
                     {
-                        value = IIIIIIII111451.IIIIIIII111130(value);
+                        value = IIIIIIII111451.DigitsOnly(value);
 
-                        value = IIIIIIII111451.IIIIIIII111133(value);
+                        value = IIIIIIII111451.NormalizePhoneNumber(value);
 
                         if (!string.IsNullOrEmpty(value))
                         {
@@ -449,11 +449,11 @@ namespace ZaloMarketing
 
                                     SoDienThoai = value,
 
-                                    TenKH = IIIIIIII111451.IIIIIIII111129(value2),
+                                    TenKH = IIIIIIII111451.CleanCellText(value2),
 
-                                    ThongTin1 = IIIIIIII111451.IIIIIIII111129(value3),
+                                    ThongTin1 = IIIIIIII111451.CleanCellText(value3),
 
-                                    ThongTin2 = IIIIIIII111451.IIIIIIII111129(value4)
+                                    ThongTin2 = IIIIIIII111451.CleanCellText(value4)
                                 };
 
                                 IIIIIIII111207.Add(item);
@@ -562,7 +562,7 @@ namespace ZaloMarketing
 
                         if (chrome != null)
                         {
-                            IIIIIIII111451.IIIIIIII111138(IIIIIIII111144.ZaloName);
+                            IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
                         }
                     }
                     catch
@@ -614,9 +614,9 @@ namespace ZaloMarketing
 
         private void btnCheckSpin_Click(object sender, EventArgs e)
         {
-            // The editor text is placed in the static IIIIIIII111451.IIIIIIII111351 before the
+            // The editor text is placed in the static IIIIIIII111451.NoiDungCheckSpin before the
             // modal dialog IIIIIIII111467 opens.
-            IIIIIIII111451.IIIIIIII111351 = IIIIIIII111200.Text;
+            IIIIIIII111451.NoiDungCheckSpin = IIIIIIII111200.Text;
 
             IIIIIIII111467 form = new IIIIIIII111467();
 
@@ -652,7 +652,7 @@ namespace ZaloMarketing
 
             // Consumes str from the front. Each pass takes the text before the first separator,
             // converts it with Convert.ToInt32, which throws FormatException on non-numeric text,
-            // looks the account up through IIIIIIII111446.IIIIIIII111240; each piece is cut with
+            // looks the account up through CommonDataRetriever.GetTaiKhoanZaloById; each piece is cut with
             // its separator. The loop stops once no separator remains.
             while (str.Contains(IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
             {
@@ -664,7 +664,7 @@ namespace ZaloMarketing
 
                 if (!string.IsNullOrEmpty(text))
                 {
-                    TaiKhoanZalo item = IIIIIIII111446.IIIIIIII111240(Convert.ToInt32(text));
+                    TaiKhoanZalo item = CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(text));
 
                     IIIIIIII111145ZaloSelected.Add(item);
                 }
@@ -680,7 +680,7 @@ namespace ZaloMarketing
         {
             try
             {
-                IIIIIIII111451.IIIIIIII111131();
+                IIIIIIII111451.QuitAllChrome();
             }
             catch
             {

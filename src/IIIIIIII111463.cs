@@ -49,11 +49,11 @@ namespace ZaloMarketing
         /// Browser session from the most recent KiemTraDangNhapZalo call; each call overwrites it
         /// without closing the previous one.
         /// </summary>
-        private IIIIIIII111447 chrome;
-        private IIIIIIII111703 IIIIIIII111695;
+        private GoLogin chrome;
+        private MyDBContext IIIIIIII111695;
         private Thread threadGuiTin;
         /// <summary>
-        /// Every account returned by IIIIIIII111243_Login; it is bound to gridControl2, and its
+        /// Every account returned by GetTaiKhoanZaloList; it is bound to gridControl2, and its
         /// Status values are cleared on load and set by the login check.
         /// </summary>
         private List<TaiKhoanZalo> listTaiKhoanZalo;
@@ -216,12 +216,12 @@ namespace ZaloMarketing
         {
             LoadTaiKhoanZalo();
             IIIIIIII111207 = new List<GuiTinPhone_ChiTietV2>();
-            IIIIIIII111695 = new IIIIIIII111703();
-            // A non-zero IIIIIIII111108V2 is taken as the id of a stored campaign to reopen; zero
+            IIIIIIII111695 = new MyDBContext();
+            // A non-zero IDGuiTinPhoneV2 is taken as the id of a stored campaign to reopen; zero
             // means a new campaign with default values.
-            if (IIIIIIII111142.IIIIIIII111108V2 != 0)
+            if (PickerChoice.IDGuiTinPhoneV2 != 0)
             {
-                LoadChienDich(IIIIIIII111142.IIIIIIII111108V2);
+                LoadChienDich(PickerChoice.IDGuiTinPhoneV2);
                 // Reopening a stored campaign reuses its saved recipient rows, so the button that
                 // fetches a recipient list is turned off on this path only.
                 btnLayDanhSach.Enabled = false;
@@ -256,7 +256,7 @@ namespace ZaloMarketing
         {
             // Fetch is scoped by IIIIIIII111141.IIIIIIII111635; the lines below dereference
             // danhMuc with no null check, so a missing campaign throws here.
-            GuiTinPhone_DanhMucV2 danhMuc = CommonData.IIIIIIII111446.IIIIIIII111267(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
+            GuiTinPhone_DanhMucV2 danhMuc = CommonData.CommonDataRetriever.GetGuiTinPhone_DanhMucV2(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
             IIIIIIII111385.Text = danhMuc.IDGuiTinPhone_DanhMuc.ToString();
             IIIIIIII111199.Text = danhMuc.TenChienDich;
             IIIIIIII111200.Text = danhMuc.NoiDungGui;
@@ -325,7 +325,7 @@ namespace ZaloMarketing
             }
             // Replaces the empty list set in Load with the campaign's stored recipient rows, using
             // the same scope value as the campaign fetch.
-            IIIIIIII111207 = CommonData.IIIIIIII111446.IIIIIIII111274V2(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
+            IIIIIIII111207 = CommonData.CommonDataRetriever.GetRecipientsByCampaignId(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
             RefreshGrid(0);
             var index = 0;
             foreach (var item in IIIIIIII111207)
@@ -346,7 +346,7 @@ namespace ZaloMarketing
         /// </summary>
         private void LoadTaiKhoanZalo()
         {
-            listTaiKhoanZalo = CommonData.IIIIIIII111446.IIIIIIII111243_Login(IIIIIIII111141.IIIIIIII111635);
+            listTaiKhoanZalo = CommonData.CommonDataRetriever.GetTaiKhoanZaloList(IIIIIIII111141.IIIIIIII111635);
             foreach (var item in listTaiKhoanZalo)
             {
                 // The lookup finds the first entry with the same id, so when ids are unique this
@@ -368,15 +368,15 @@ namespace ZaloMarketing
             foreach (var item in IIIIIIII111145ZaloSelected)
             {
                 // Profile path is the base folder from
-                // IIIIIIII111441.IIIIIIII111220.IIIIIIII111147, a fixed separator and the
+                // FilePath.ExecutablePath.FolderExecute, a fixed separator and the
                 // account's TenProfile, so each account keeps its own browser profile.
-                string ProfileDir = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + item.TenProfile;
-                chrome = IIIIIIII111451.IIIIIIII111137(ProfileDir, item);
-                ((IIIIIIII111447)chrome).Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
+                string ProfileDir = FilePath.ExecutablePath.FolderExecute + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + item.TenProfile;
+                chrome = IIIIIIII111451.CreateChrome(ProfileDir, item);
+                ((GoLogin)chrome).Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
                 // Blocks the calling thread for two seconds after navigating, before the page
                 // result is read.
                 Thread.Sleep(2000);
-                string rs = chrome.IIIIIIII111153();
+                string rs = chrome.CheckStatus();
                 // Only an exact match with one fixed string counts as a pass; any other value,
                 // including null, takes the failure branch.
                 if (rs == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))

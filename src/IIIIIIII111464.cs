@@ -1,9 +1,9 @@
 /*
- * Shows the unfinished campaigns from IIIIIIII111446.IIIIIIII111280 in a read-only grid, or shows
+ * Shows the unfinished campaigns from CommonDataRetriever.GetGuiTinGroupChuaHoanThanh in a read-only grid, or shows
  * a message and closes the form when that list is empty (the close waits for Load). The
  * grid columns bind by FieldName to properties of the list items. The new-campaign and exit
  * buttons both close the form; they differ only in what they first write to the static fields of
- * IIIIIIII111142.
+ * PickerChoice.
  */
 using AutoModun;
 using AutoModun.CommonConventional;
@@ -65,7 +65,7 @@ namespace ZaloMarketing
         /// </summary>
         private void LoadUnfinishedCampaigns()
         {
-            var lst = IIIIIIII111446.IIIIIIII111280(IIIIIIII111141.IIIIIIII111635);
+            var lst = CommonDataRetriever.GetGuiTinGroupChuaHoanThanh(IIIIIIII111141.IIIIIIII111635);
             // Only a non-empty list is bound. BestFitColumns then replaces the designer widths of
             // 50 to 150 with widths fitted to the content.
             if (lst.Count > 0)
@@ -91,26 +91,26 @@ namespace ZaloMarketing
         private void btnRerunSelected_Click(object sender, EventArgs e)
         {
             GuiTinGroup_DanhMuc danhMuc = (GuiTinGroup_DanhMuc)gridViewCampaigns.GetRow(gridViewCampaigns.FocusedRowHandle);
-            IIIIIIII111142.IIIIIIII111111 = false;
-            IIIIIIII111142.IIIIIIII111110 = danhMuc.IDGuiTinGroup_DanhMuc;
+            PickerChoice.ExitGuiTinGroup = false;
+            PickerChoice.IDGuiTinGroup = danhMuc.IDGuiTinGroup_DanhMuc;
             ((Form)TopLevelControl).Close();
         }
 
         /// <summary>
-        /// Sets IIIIIIII111111 to false, the opposite of btnExit_Click, and zeroes IIIIIIII111110
+        /// Sets ExitGuiTinGroup to false, the opposite of btnExit_Click, and zeroes IDGuiTinGroup
         /// before closing.
         /// </summary>
         private void btnNewCampaign_Click(object sender, EventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111111 = false;
-            IIIIIIII111142.IIIIIIII111110 = 0;
+            PickerChoice.ExitGuiTinGroup = false;
+            PickerChoice.IDGuiTinGroup = 0;
             ((Form)TopLevelControl).Close();
         }
 
         private void btnMarkCompleted_Click(object sender, EventArgs e)
         {
             GuiTinGroup_DanhMuc danhMuc = (GuiTinGroup_DanhMuc)gridViewCampaigns.GetRow(gridViewCampaigns.FocusedRowHandle);
-            IIIIIIII111703 db = new IIIIIIII111703();
+            MyDBContext db = new MyDBContext();
             danhMuc.TrangThaiChienDich = IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
             db.Entry(danhMuc).State = System.Data.Entity.EntityState.Modified;
             db.SaveChanges();
@@ -119,11 +119,11 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Leaves IIIIIIII111110 unchanged.
+        /// Leaves IDGuiTinGroup unchanged.
         /// </summary>
         private void btnExit_Click(object sender, EventArgs e)
         {
-            IIIIIIII111142.IIIIIIII111111 = true;
+            PickerChoice.ExitGuiTinGroup = true;
             ((Form)TopLevelControl).Close();
         }
 

@@ -1,8 +1,8 @@
 /*
- * Fills a read-only grid with the list that IIIIIIII111446.IIIIIIII111270 returns for
+ * Fills a read-only grid with the list that CommonDataRetriever.GetGuiTinPhoneChuaHoanThanh returns for
  * CommonClass.IIIIIIII111141.IIIIIIII111635 while the control is being built. If that list is
  * empty, it shows a message box and closes its hosting form once the control loads. The buttons
- * close the top-level form after setting static values on CommonClass.IIIIIIII111142, so those
+ * close the top-level form after setting static values on CommonClass.PickerChoice, so those
  * values record which button was used.
  */
 using System;
@@ -28,7 +28,7 @@ namespace ZaloMarketing
         private void BindUI()
         {
             List<GuiTinPhone_DanhMuc> list =
-                IIIIIIII111446.IIIIIIII111270(CommonClass.IIIIIIII111141
+                CommonDataRetriever.GetGuiTinPhoneChuaHoanThanh(CommonClass.IIIIIIII111141
                                                             .IIIIIIII111635);
             if (list.Count > 0)
             {
@@ -55,18 +55,18 @@ namespace ZaloMarketing
         private void btnRerunCampaign_Click(object sender,
                                          EventArgs e)
         {
-            CommonClass.IIIIIIII111142.IIIIIIII111109 = false;
-            CommonClass.IIIIIIII111142.IIIIIIII111108V2 = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, IDGuiTinPhone_DanhMuc);
+            CommonClass.PickerChoice.ExitGuiTinPhone = false;
+            CommonClass.PickerChoice.IDGuiTinPhoneV2 = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, IDGuiTinPhone_DanhMuc);
             ((Form)TopLevelControl).Close();
         }
 
         private void btnNewCampaign_Click(object sender,
                                          EventArgs e)
         {
-            // Clears IIIIIIII111109 and zeroes IIIIIIII111108V2 before the close, so both are set
+            // Clears ExitGuiTinPhone and zeroes IDGuiTinPhoneV2 before the close, so both are set
             // while the form's closing runs.
-            CommonClass.IIIIIIII111142.IIIIIIII111109 = false;
-            CommonClass.IIIIIIII111142.IIIIIIII111108V2 = 0;
+            CommonClass.PickerChoice.ExitGuiTinPhone = false;
+            CommonClass.PickerChoice.IDGuiTinPhoneV2 = 0;
             ((Form)TopLevelControl).Close();
         }
 
@@ -75,7 +75,7 @@ namespace ZaloMarketing
         {
             // Marks the focused campaign done, reloads the list and shows a message.
             int id = (int)gridView1.GetRowCellValue(gridView1.FocusedRowHandle, IDGuiTinPhone_DanhMuc);
-            IIIIIIII111703 db = new IIIIIIII111703();
+            MyDBContext db = new MyDBContext();
             GuiTinPhone_DanhMucV2 danhMuc = db.GuiTinPhone_DanhMucV2.Where(t => t.IDGuiTinPhone_DanhMuc == id).FirstOrDefault();
             danhMuc.TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
             db.SaveChanges();
@@ -89,9 +89,9 @@ namespace ZaloMarketing
         private void btnExit_Click(object sender,
                                   EventArgs e)
         {
-            // Setting IIIIIIII111109 to true, unlike the new-campaign path, is what tells the two
-            // closes apart. IIIIIIII111108 is left unchanged.
-            CommonClass.IIIIIIII111142.IIIIIIII111109 = true;
+            // Setting ExitGuiTinPhone to true, unlike the new-campaign path, is what tells the two
+            // closes apart. IDGuiTinPhone is left unchanged.
+            CommonClass.PickerChoice.ExitGuiTinPhone = true;
             ((Form)TopLevelControl).Close();
         }
     }

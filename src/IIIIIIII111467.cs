@@ -78,7 +78,7 @@ namespace ZaloMarketing
         {
             // Set in Load rather than in the constructor, so it replaces any text put into the box
             // before the form is shown.
-            txtContent.Text = IIIIIIII111451.IIIIIIII111351;
+            txtContent.Text = IIIIIIII111451.NoiDungCheckSpin;
         }
         private void btnAutoSpin_Click(object sender, EventArgs e)
         {

@@ -23,9 +23,6 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using ZaloMarketing.CommonClass;
-using CommonDelete = AutoModun.CommonData.IIIIIIII111446;
-using GoLogin = AutoModun.Services.IIIIIIII111447;
-using MyDBContext = AutoModun.Framework.IIIIIIII111703;
 
 namespace ZaloMarketing
 {
@@ -126,7 +123,7 @@ namespace ZaloMarketing
 			{
 				this.Invoke(new MethodInvoker(() =>
 				{
-					gridControl1.DataSource = IIIIIIII111446.IIIIIIII111243_Login(CommonClass.IIIIIIII111141.IIIIIIII111635);
+					gridControl1.DataSource = CommonDataRetriever.GetTaiKhoanZaloList(CommonClass.IIIIIIII111141.IIIIIIII111635);
 					gridView1.BestFitColumns();
 				}));
 			}
@@ -167,7 +164,7 @@ namespace ZaloMarketing
 					}
 
 
-					List<TaiKhoanZalo> list = IIIIIIII111446.IIIIIIII111243_Login(CommonClass.IIIIIIII111141.IIIIIIII111635);
+					List<TaiKhoanZalo> list = CommonDataRetriever.GetTaiKhoanZaloList(CommonClass.IIIIIIII111141.IIIIIIII111635);
 					if (shtest.IIIIIIII111508() == true && list.Count >= 2)
 					{
 						MessageBox.Show(IIIIIIII111451.IIIIIIII111511("73-0-81-0-81-0-74-0-119-0-88-0-99-0-65-0-83-0-50-0-121-0-71-0-101-0-90-0-84-0-47-0-57-0-43-0-80-0-118-0-67-0-109-0-71-0-43-0-79-0-80-0-80-0-118-0-57-0-117-0-74-0-121-0-116-0-88-0-112-0-66-0-51-0-105-0-72-0-48-0-69-0-118-0-100-0-104-0-81-0-57-0-73-0-97-0-112-0-51-0-89-0-86-0-69-0-121-0-89-0-74-0-85-0-79-0-43-0-66-0-66-0-105-0-114-0-107-0-81-0-83-0-117-0-76-0-43-0-102-0-112-0-67-0-98-0-54-0-47-0-50-0-87-0-86-0-52-0-88-0-57-0-111-0-80-0-97-0-68-0-110-0-113-0-51-0-51-0-81-0-88-0-107-0-43-0-50-0-89-0-120-0-108-0-57-0-71-0-102-0-99-0-69-0-86-0-103-0-81-0-67-0-74-0-68-0-54-0-53-0-71-0-43-0-86-0-85-0-80-0-107-0-70-0-65-0-61-0-61-0") + Environment.NewLine + IIIIIIII111451.IIIIIIII111511("73-0-103-0-116-0-73-0-98-0-122-0-53-0-81-0-109-0-111-0-74-0-79-0-112-0-89-0-104-0-81-0-114-0-52-0-87-0-72-0-115-0-54-0-100-0-106-0-88-0-119-0-106-0-66-0-87-0-119-0-51-0-99-0-109-0-87-0-99-0-102-0-69-0-121-0-65-0-105-0-66-0-67-0-89-0-87-0-120-0-108-0-43-0-84-0-84-0-116-0-117-0-89-0-107-0-80-0-118-0-80-0-83-0-48-0-50-0-82-0-98-0-84-0-86-0-82-0-98-0-79-0-101-0-118-0-77-0-49-0-56-0-68-0-67-0-102-0-111-0-61-0"), IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
@@ -264,28 +261,28 @@ namespace ZaloMarketing
 				string tenProfile = null;
 				if (editStatus.Contains(IIIIIIII111451.IIIIIIII111511("51-0-122-0-110-0-105-0-85-0-73-0-100-0-107-0-77-0-107-0-119-0-61-0")))
 				{
-					tenProfile = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + CommonClass.LoginInfo.ProfileName;
+					tenProfile = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + CommonClass.LoginInfo.ProfileName;
 				}
 				else
 				{
 					string tenzalo = txtTenZalo.Text.Replace(IIIIIIII111451.IIIIIIII111511("74-0-56-0-75-0-122-0-100-0-85-0-116-0-121-0-108-0-51-0-103-0-61-0"), "") + IIIIIIII111451.IIIIIIII111511("65-0-76-0-85-0-116-0-48-0-78-0-78-0-102-0-66-0-56-0-52-0-61-0") + txtSoZalo.Text.Trim();
-					tenProfile = (IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0")) + tenzalo;
+					tenProfile = (FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0")) + tenzalo;
 				}
 				tkzalopublic = new TaiKhoanZalo();
 				tkzalopublic.ZaloName = txtTenZalo.Text;
 				tkzalopublic.IPProxy = txtIPProxy.Text;
 
-				GoLogin gologin = IIIIIIII111451.IIIIIIII111137(tenProfile, tkzalopublic);
+				GoLogin gologin = IIIIIIII111451.CreateChrome(tenProfile, tkzalopublic);
 				try
 				{
 					gologin.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
 					Thread.Sleep(1000);
-					bool isLogin = gologin.IIIIIIII111153() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
+					bool isLogin = gologin.CheckStatus() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
 					if (isLogin)
 					{
 						CommonClass.LoginInfo.LoginStatus = IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
 						gologin.Quit();
-						IIIIIIII111451.IIIIIIII111138(tkzalopublic.ZaloName);
+						IIIIIIII111451.QuitChrome(tkzalopublic.ZaloName);
 					}
 					else
 					{
@@ -296,7 +293,7 @@ namespace ZaloMarketing
 							{
 								break;
 							}
-							bool status = gologin.IIIIIIII111153() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
+							bool status = gologin.CheckStatus() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
 							if (status)
 							{
 								CommonClass.LoginInfo.LoginStatus = IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
@@ -304,7 +301,7 @@ namespace ZaloMarketing
 							}
 						}
 						gologin.Quit();
-						IIIIIIII111451.IIIIIIII111138(tkzalopublic.ZaloName);
+						IIIIIIII111451.QuitChrome(tkzalopublic.ZaloName);
 					}
 				}
 				catch
@@ -381,12 +378,12 @@ namespace ZaloMarketing
 					return false;
 				}
 
-				if (IIIIIIII111446.GetTaiKhoanZaloWithZalo(txtSoZalo.Text, CommonClass.IIIIIIII111141.IIIIIIII111635) != null && editStatus == IIIIIIII111451.IIIIIIII111511("54-0-122-0-65-0-88-0-79-0-48-0-79-0-86-0-117-0-55-0-103-0-61-0"))
+				if (CommonDataRetriever.GetTaiKhoanZaloWithZalo(txtSoZalo.Text, CommonClass.IIIIIIII111141.IIIIIIII111635) != null && editStatus == IIIIIIII111451.IIIIIIII111511("54-0-122-0-65-0-88-0-79-0-48-0-79-0-86-0-117-0-55-0-103-0-61-0"))
 				{
 					MessageBox.Show(IIIIIIII111451.IIIIIIII111511("90-0-114-0-81-0-49-0-86-0-98-0-99-0-82-0-78-0-99-0-70-0-118-0-80-0-53-0-105-0-81-0-97-0-116-0-78-0-117-0-72-0-83-0-115-0-43-0-119-0-110-0-69-0-102-0-53-0-101-0-121-0-109-0-105-0-102-0-74-0-66-0-97-0-88-0-67-0-78-0-51-0-90-0-55-0-81-0-66-0-49-0-74-0-90-0-52-0-43-0-85-0-48-0-110-0-97-0-47-0-80-0-81-0-57-0-84-0-88-0-110-0-116-0-83-0-66-0-110-0-43-0-57-0-77-0-105-0-99-0-97-0-51-0-81-0-86-0-73-0-72-0-116-0-82-0-47-0-83-0-107-0-121-0-70-0-68-0-115-0-81-0-61-0-61-0"), IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
 					return false;
 				}
-				else if (IIIIIIII111446.GetTaiKhoanZalo(txtTenZalo.Text, CommonClass.IIIIIIII111141.IIIIIIII111635) != null && editStatus == IIIIIIII111451.IIIIIIII111511("54-0-122-0-65-0-88-0-79-0-48-0-79-0-86-0-117-0-55-0-103-0-61-0"))
+				else if (CommonDataRetriever.GetTaiKhoanZalo(txtTenZalo.Text, CommonClass.IIIIIIII111141.IIIIIIII111635) != null && editStatus == IIIIIIII111451.IIIIIIII111511("54-0-122-0-65-0-88-0-79-0-48-0-79-0-86-0-117-0-55-0-103-0-61-0"))
 				{
 					MessageBox.Show(IIIIIIII111451.IIIIIIII111511("66-0-70-0-114-0-54-0-80-0-52-0-73-0-49-0-66-0-51-0-97-0-104-0-120-0-43-0-52-0-105-0-115-0-85-0-103-0-51-0-105-0-120-0-53-0-118-0-70-0-119-0-51-0-90-0-104-0-81-0-102-0-51-0-117-0-106-0-102-0-68-0-48-0-106-0-65-0-98-0-79-0-76-0-114-0-121-0-111-0-66-0-50-0-81-0-111-0-81-0-113-0-90-0-43-0-81-0-61-0-61-0"), IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
 					return false;
@@ -406,7 +403,7 @@ namespace ZaloMarketing
 
 		private void btnLuu_Click(object sender, EventArgs e)
 		{
-			IIIIIIII111451.IIIIIIII111138(txtTenZalo.Text);
+			IIIIIIII111451.QuitChrome(txtTenZalo.Text);
 			Save();
 		}
 		private void Save()
@@ -487,22 +484,22 @@ namespace ZaloMarketing
 					TaiKhoanZalo tk = db.TaiKhoanZalo.Where(m => m.SoDienThoai == soDienThoai && m.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635).FirstOrDefault();
 					tenprofile = tk.TenProfile;
 					int iD = tk.IDTaiKhoanZalo;
-					IIIIIIII111451.IIIIIIII111138(tk.ZaloName);
+					IIIIIIII111451.QuitChrome(tk.ZaloName);
 					db.TaiKhoanZalo.Remove(tk);
 					db.SaveChanges();
-					CommonDelete.DeleteTaiKhoan(iD);
-					CommonDelete.DeleteNhatKy(iD);
-					CommonDelete.DeleteNhomBan(iD);
-					CommonDelete.XoaTinNhan(iD);
-					CommonDelete.XoaTinNhanThongTin(iD);
-					CommonDelete.XoaPicture(iD);
+					CommonDataRetriever.DeleteTaiKhoan(iD);
+					CommonDataRetriever.DeleteNhatKy(iD);
+					CommonDataRetriever.DeleteNhomBan(iD);
+					CommonDataRetriever.XoaTinNhan(iD);
+					CommonDataRetriever.XoaTinNhanThongTin(iD);
+					CommonDataRetriever.XoaPicture(iD);
 
 
-					string tenprofile_re = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tenprofile;
+					string tenprofile_re = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tenprofile;
 					Directory.Delete(tenprofile_re, true);
 					try
 					{
-						List<TenZaloTrongDanhBa> lst = IIIIIIII111446.IIIIIIII111256(CommonClass.IIIIIIII111141.IIIIIIII111635, tk.IDTaiKhoanZalo.ToString());
+						List<TenZaloTrongDanhBa> lst = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, tk.IDTaiKhoanZalo.ToString());
 						if (lst.Count>0)
 						{
 							db.TenZaloTrongDanhBa.RemoveRange(lst);
@@ -556,7 +553,7 @@ namespace ZaloMarketing
 					splashScreenManager1.CloseWaitForm();
 					return;
 				}
-				string path = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tk.TenProfile;
+				string path = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tk.TenProfile;
 				splashScreenManager1.CloseWaitForm();
 				Thread thread = new Thread(() => ShowChrome(false, path, tk));
 				thread.Start();
@@ -576,10 +573,10 @@ namespace ZaloMarketing
 		}
 		private void ShowChrome(bool quitChrome,string path ,TaiKhoanZalo tk)
         {
-			GoLogin gologin = IIIIIIII111451.IIIIIIII111137(path, tk);
+			GoLogin gologin = IIIIIIII111451.CreateChrome(path, tk);
 			gologin.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
 			Thread.Sleep(2000);
-			bool isLogin = gologin.IIIIIIII111153() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
+			bool isLogin = gologin.CheckStatus() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
 			if (isLogin)
 			{
 				MyDBContext dbLocal = new MyDBContext();
@@ -603,7 +600,7 @@ namespace ZaloMarketing
 						{
 							return;
 						}
-						bool status = gologin.IIIIIIII111153() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
+						bool status = gologin.CheckStatus() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0");
 						if (status)
 						{
 							break;
@@ -643,10 +640,10 @@ namespace ZaloMarketing
 				}
 				db = new MyDBContext();
 				TaiKhoanZalo tk = db.TaiKhoanZalo.Where(m => m.SoDienThoai == soDienThoai && m.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635).FirstOrDefault();
-				string path = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tk.TenProfile;
+				string path = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tk.TenProfile;
 				GoLogin gologin = new GoLogin(path,tk.IPProxy,false);
 				gologin.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
-				if (gologin.IIIIIIII111153() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
+				if (gologin.CheckStatus() == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
 				{
 					string rs = gologin.LogOut();
 					if (rs == IIIIIIII111451.IIIIIIII111511("49-0-56-0-89-0-80-0-100-0-114-0-114-0-88-0-106-0-48-0-99-0-61-0"))
@@ -707,7 +704,7 @@ namespace ZaloMarketing
 				TaiKhoanZalo tk = db.TaiKhoanZalo.Where(m => m.SoDienThoai == SoDT && m.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635).FirstOrDefault();
 
 				splashScreenManager1.ShowWaitForm();
-				List<TenZaloTrongDanhBa> lst = IIIIIIII111446.IIIIIIII111256(CommonClass.IIIIIIII111141.IIIIIIII111635, tk.IDTaiKhoanZalo.ToString());
+				List<TenZaloTrongDanhBa> lst = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, tk.IDTaiKhoanZalo.ToString());
 				if (lst.Count > 0)
 				{
 					if (MessageBox.Show(IIIIIIII111451.IIIIIIII111511("66-0-74-0-48-0-120-0-65-0-86-0-105-0-69-0-78-0-50-0-101-0-105-0-57-0-47-0-87-0-107-0-70-0-77-0-116-0-120-0-77-0-110-0-68-0-75-0-103-0-51-0-84-0-68-0-81-0-53-0-104-0-115-0-55-0-100-0-115-0-50-0-80-0-104-0-82-0-50-0-82-0-113-0-72-0-67-0-98-0-72-0-81-0-53-0-55-0-53-0-104-0-101-0-67-0-121-0-109-0-85-0-106-0-121-0-52-0-73-0-117-0-116-0-98-0-97-0-97-0-106-0-99-0-100-0-47-0-101-0-80-0-102-0-116-0-82-0-67-0-106-0-107-0-122-0-109-0-55-0-115-0-88-0-112-0-56-0-65-0-121-0-89-0-67-0-80-0-77-0-49-0-78-0-72-0-111-0-86-0-78-0-70-0-110-0-74-0-111-0-88-0-80-0-120-0-79-0-57-0-71-0-48-0-74-0-77-0-106-0-48-0-57-0-65-0-72-0-68-0-82-0-89-0-47-0-105-0-72-0-99-0-86-0-55-0-116-0-74-0-79-0-79-0-87-0-67-0-73-0-66-0-104-0-102-0-73-0-53-0-82-0-106-0-110-0-99-0-61-0"), IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), System.Windows.Forms.MessageBoxButtons.YesNo) != DialogResult.Yes)
@@ -723,11 +720,11 @@ namespace ZaloMarketing
 					}
 				}
 
-				string tenprofile = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tk.TenProfile;
+				string tenprofile = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tk.TenProfile;
 				GoLogin gologin = new GoLogin(tenprofile, tk.IPProxy,false);
 				gologin.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
 				Thread.Sleep(2000);
-				string isLogin = gologin.IIIIIIII111153();
+				string isLogin = gologin.CheckStatus();
 				if (isLogin == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
 				{
 					// Cap nhat Zalo Danh ba
@@ -780,7 +777,7 @@ namespace ZaloMarketing
 				if (MessageBox.Show(IIIIIIII111451.IIIIIIII111511("78-0-67-0-121-0-80-0-97-0-66-0-66-0-48-0-71-0-80-0-73-0-53-0-77-0-88-0-67-0-97-0-80-0-70-0-89-0-81-0-118-0-52-0-72-0-80-0-114-0-70-0-81-0-111-0-100-0-99-0-77-0-76-0-83-0-81-0-73-0-57-0-104-0-81-0-57-0-105-0-53-0-55-0-77-0-112-0-101-0-51-0-47-0-109-0-77-0-103-0-47-0-118-0-67-0-74-0-103-0-89-0-47-0-86-0-109-0-100-0-111-0-104-0-108-0-121-0-84-0-99-0-104-0-122-0-81-0-43-0-54-0-75-0-70-0-65-0-111-0-77-0-90-0-73-0-55-0-103-0-101-0-112-0-103-0-83-0-103-0-50-0-88-0-88-0-68-0-109-0-85-0-69-0-113-0-43-0-65-0-71-0-83-0-114-0-114-0-118-0-65-0-48-0-116-0-119-0-116-0-104-0-115-0-98-0-52-0-83-0-48-0-80-0-99-0-110-0-105-0-113-0-114-0-120-0-114-0-86-0-108-0-101-0-118-0-70-0-57-0-85-0-104-0-106-0-80-0-43-0-47-0-117-0-43-0-73-0-69-0-48-0-117-0-47-0-74-0-43-0-89-0-88-0-101-0-57-0-89-0-55-0-100-0-120-0-69-0-119-0-61-0-61-0") + Environment.NewLine + IIIIIIII111451.IIIIIIII111511("120-0-122-0-80-0-83-0-50-0-106-0-82-0-86-0-110-0-122-0-71-0-72-0-48-0-115-0-75-0-113-0-106-0-80-0-86-0-106-0-52-0-81-0-97-0-107-0-122-0-66-0-43-0-69-0-118-0-117-0-74-0-69-0-78-0-122-0-102-0-79-0-74-0-119-0-82-0-97-0-76-0-49-0-82-0-110-0-122-0-99-0-72-0-43-0-90-0-70-0-118-0-81-0-87-0-66-0-101-0-121-0-106-0-66-0-65-0-69-0-103-0-53-0-90-0-82-0-77-0-66-0-82-0-114-0-80-0-81-0-102-0-90-0-106-0-110-0-76-0-47-0-69-0-83-0-122-0-87-0-71-0-87-0-77-0-73-0-66-0-122-0-97-0-82-0-67-0-87-0-117-0-107-0-118-0-83-0-83-0-85-0-77-0-108-0-65-0-100-0-74-0-80-0-109-0-89-0-102-0-79-0-104-0-68-0-80-0-121-0-101-0-50-0-76-0-78-0-109-0-90-0-111-0-72-0-118-0-54-0-110-0-51-0-57-0-52-0-122-0-50-0-88-0-79-0") + open + IIIIIIII111451.IIIIIIII111511("114-0-85-0-56-0-107-0-49-0-56-0-85-0-106-0-115-0-113-0-107-0-61-0"), IIIIIIII111451.IIIIIIII111511("74-0-67-0-117-0-52-0-117-0-113-0-107-0-105-0-118-0-48-0-103-0-74-0-103-0-112-0-56-0-82-0-79-0-88-0-78-0-72-0-52-0-103-0-61-0-61-0"), System.Windows.Forms.MessageBoxButtons.YesNo) != DialogResult.Yes)
 					return;
 
-				IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(Convert.ToInt32(tk.IDTaiKhoanZalo)), IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+				CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(Convert.ToInt32(tk.IDTaiKhoanZalo)), IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
 				MessageBox.Show(IIIIIIII111451.IIIIIIII111511("54-0-68-0-112-0-43-0-122-0-53-0-48-0-55-0-75-0-90-0-72-0-86-0-47-0-118-0-78-0-100-0-78-0-122-0-85-0-101-0-90-0-65-0-61-0-61-0"), IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
 				LoadData();
 			}
@@ -820,7 +817,7 @@ namespace ZaloMarketing
 				{
 					process.Kill();
 				}
-				IIIIIIII111451.IIIIIIII111131();
+				IIIIIIII111451.QuitAllChrome();
 				IIIIIIII111451.ListThreadDisable.Clear();
 				return true;
 			}
@@ -843,7 +840,7 @@ namespace ZaloMarketing
 				TaiKhoanZalo tk = db.TaiKhoanZalo.Where(m => m.SoDienThoai == soDienThoai && m.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635).FirstOrDefault();
 				tenprofile = tk.TenProfile;
 
-				tenprofile = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tenprofile;
+				tenprofile = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tenprofile;
 				System.IO.Directory.Delete(tenprofile, true);
 				MessageBox.Show(IIIIIIII111451.IIIIIIII111511("117-0-108-0-119-0-115-0-108-0-111-0-103-0-90-0-71-0-115-0-122-0-72-0-80-0-87-0-47-0-121-0-99-0-77-0-86-0-118-0-116-0-118-0-75-0-103-0-72-0-90-0-67-0-104-0-67-0-112-0-110-0-53-0"), IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
 			}

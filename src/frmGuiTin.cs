@@ -88,24 +88,24 @@ namespace ZaloMarketing
                 AddLog("Gửi tin cho những người chưa gửi...");
 
                 // The account's profile folder (base path, fixed segment, profile name, as the other
-                // forms build it) is handed to IIIIIIII111137 together with the profile.
-                string inputMauTin = IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
-                chrome = IIIIIIII111451.IIIIIIII111137(inputMauTin, IIIIIIII111144);
+                // forms build it) is handed to CreateChrome together with the profile.
+                string inputMauTin = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+                chrome = IIIIIIII111451.CreateChrome(inputMauTin, IIIIIIII111144);
                 // The campaign record gets its status before navigation. The contact list gets the
                 // same decoded value once the login check passes.
-                IIIIIIII111446.UpdateTrangThai(Convert.ToInt32(txtMaChienDich.Text), IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"));
+                CommonDataRetriever.UpdateTrangThai(Convert.ToInt32(txtMaChienDich.Text), IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"));
                 chrome.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
                 // A fixed two-second wait precedes the login read. Any state other than the one
                 // decoded value leads to the message naming IIIIIIII111196.Text, and the run stops
                 // without sending.
                 Thread.Sleep(2000);
-                string loginState = chrome.IIIIIIII111153();
+                string loginState = chrome.CheckStatus();
                 if (loginState == IIIIIIII111451.IIIIIIII111511("71-0-88-0-73-0-120-0-85-0-57-0-101-0-50-0-103-0-100-0-100-0-69-0-106-0-81-0-79-0-50-0-110-0-116-0-115-0-79-0-108-0-116-0-108-0-108-0-43-0-86-0-105-0-75-0-120-0-88-0-71-0-69-0"))
                 {
                     // processed counts every item visited, selected or not. It drives the batch
                     // modulo and the final completeness check.
                     int processed = 0;
-                    IIIIIIII111446.IIIIIIII111238(Convert.ToInt32(IIIIIIII111196.EditValue), IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), txtTenChienDich.Text);
+                    CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(IIIIIIII111196.EditValue), IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), txtTenChienDich.Text);
                     foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
                     {
                         processed++;
@@ -182,7 +182,7 @@ namespace ZaloMarketing
                                 trangThai = IIIIIIII111451.IIIIIIII111511("110-0-65-0-85-0-122-0-105-0-87-0-89-0-81-0-67-0-120-0-79-0-55-0-52-0-71-0-73-0-67-0-77-0-72-0-76-0-56-0-84-0-83-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0");
                             }
                             IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).First().TrangThai = trangThai;
-                            IIIIIIII111446.UpdateChiTiet(item.IDGuiTinDB_ChiTiet, trangThai);
+                            CommonDataRetriever.UpdateChiTiet(item.IDGuiTinDB_ChiTiet, trangThai);
 
                             // sendCounter is a field, so it carries over between runs. Every fifth
                             // attempt, whatever its result, reports usage once and resets the
@@ -330,7 +330,7 @@ namespace ZaloMarketing
                     // different log line is written, and both branches end with StopSending.
                     if (processed == IIIIIIII111207.Count)
                     {
-                        IIIIIIII111446.UpdateTrangThai(Convert.ToInt32(txtMaChienDich.Text), IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0"));
+                        CommonDataRetriever.UpdateTrangThai(Convert.ToInt32(txtMaChienDich.Text), IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0"));
                         AddLog(IIIIIIII111451.IIIIIIII111511("98-0-47-0-97-0-108-0-55-0-120-0-84-0-114-0-86-0-85-0-102-0-119-0-70-0-89-0-100-0-53-0-111-0-106-0-65-0-73-0-74-0-65-0-61-0-61-0"));
                         StopSending();
                     }
@@ -408,7 +408,7 @@ namespace ZaloMarketing
         /// <summary>Adds a line to the shared progress log that timer2 shows in mmProcess.</summary>
         void AddLog(string text)
         {
-            IIIIIIII111441.IIIIIIII111151.Add(text);
+            FilePath.ProgressLog.Add(text);
         }
 
         /// <summary>Selects a grid row from the send thread, on the UI thread.</summary>

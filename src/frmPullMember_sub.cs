@@ -1,7 +1,7 @@
 /*
- * Lists campaign rows from IIIIIIII111446.IIIIIIII111295 in a read-only grid and closes its host
+ * Lists campaign rows from CommonDataRetriever.GetThamGiaNhomChuaHoanThanh in a read-only grid and closes its host
  * form once the user picks an outcome. The choice is passed back through the static fields
- * IIIIIIII111113 and IIIIIIII111112 on IIIIIIII111142, set just before each close, so their values
+ * ExitThamGiaNhom and IDThamGiaNhom on PickerChoice, set just before each close, so their values
  * are final only once the form has closed. Marking a row done saves its status through an Entity
  * Framework context and then reloads the list. An empty list at any load ends the screen.
  */
@@ -31,7 +31,7 @@ namespace ZaloMarketing
         }
         private void LoadCampaigns()
         {
-            List<AutoModun.Framework.ThamGiaNhom_DanhMuc> campaigns = AutoModun.CommonData.IIIIIIII111446.IIIIIIII111295(ZaloMarketing.CommonClass.IIIIIIII111141.IIIIIIII111635);
+            List<AutoModun.Framework.ThamGiaNhom_DanhMuc> campaigns = AutoModun.CommonData.CommonDataRetriever.GetThamGiaNhomChuaHoanThanh(ZaloMarketing.CommonClass.IIIIIIII111141.IIIIIIII111635);
             // A non-empty list is bound and its columns are sized to their content. An empty list
             // shows a message and closes the form hosting this control, which also happens when a
             // reload after btnMarkDone_Click finds no rows left.
@@ -51,31 +51,31 @@ namespace ZaloMarketing
         private void btnRerun_Click(object sender, EventArgs e)
         {
             // The unboxing cast requires the cell to hold an int. This value comes from a
-            // different column than the one stored in IIIIIIII111112 below, which is the same
+            // different column than the one stored in IDThamGiaNhom below, which is the same
             // column btnMarkDone_Click uses as the campaign key.
             int selectedId = (int)gridViewCampaigns.GetRowCellValue(gridViewCampaigns.FocusedRowHandle, ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("72-0-66-0-105-0-70-0-104-0-77-0-109-0-84-0-114-0-106-0-111-0-112-0-112-0-114-0-105-0-110-0-122-0-43-0-71-0-55-0-85-0-103-0-61-0-61-0"));
-            // A true result from IIIIIIII111239 leaves the form open with a message and changes no
+            // A true result from IsTaiKhoanDangChay leaves the form open with a message and changes no
             // shared field.
-            if (IIIIIIII111446.IIIIIIII111239(selectedId))
+            if (CommonDataRetriever.IsTaiKhoanDangChay(selectedId))
             {
                 MessageBox.Show(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-80-0-109-0-98-0-89-0-67-0-108-0-116-0-116-0-116-0-52-0-67-0-50-0-53-0-113-0-87-0-113-0-106-0-107-0-112-0-106-0-99-0-121-0-118-0-52-0-122-0-55-0-121-0-53-0-76-0-71-0-49-0-47-0-75-0-121-0-53-0-115-0-47-0-81-0-80-0-121-0-72-0-80-0-117-0-78-0-116-0-71-0-104-0-70-0-67-0-53-0-48-0-68-0-116-0-43-0-67-0-118-0-109-0-68-0-110-0-105-0-73-0-79-0-72-0-120-0-51-0-67-0-111-0-84-0-104-0-74-0-108-0-102-0-67-0-68-0-66-0-71-0-76-0-67-0-89-0-108-0-53-0-47-0-49-0-101-0-115-0-83-0-99-0-72-0-85-0-103-0-80-0-107-0-68-0-48-0-101-0-82-0-75-0-114-0-109-0-54-0-109-0-111-0-54-0-120-0-104-0-84-0-89-0-116-0-110-0-115-0-84-0-55-0-65-0-89-0-100-0-114-0-87-0-75-0-85-0-66-0-78-0-76-0-102-0-115-0-113-0-105-0-68-0-72-0-98-0-89-0-71-0-54-0-98-0-47-0-71-0-70-0-120-0-119-0-56-0-119-0-49-0-112-0-99-0-114-0-75-0-50-0-119-0-53-0-77-0-67-0-113-0-80-0-73-0-108-0-83-0-87-0-67-0-105-0-105-0-106-0-73-0-61-0"), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
             }
             else
             {
-                // Outcomes differ by the pair written to IIIIIIII111142. Rerun sets IIIIIIII111113
-                // to false and IIIIIIII111112 to the selected row's key. New campaign sets false
-                // with 0. Exit sets only IIIIIIII111113, to true.
-                ZaloMarketing.CommonClass.IIIIIIII111142.IIIIIIII111113 = false;
-                ZaloMarketing.CommonClass.IIIIIIII111142.IIIIIIII111112 = (int)gridViewCampaigns.GetRowCellValue(gridViewCampaigns.FocusedRowHandle, ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-111-0-85-0-88-0-75-0-81-0-86-0-80-0-53-0-74-0-117-0-81-0-99-0-65-0-56-0-114-0-48-0-112-0-47-0-87-0-55-0-100-0-115-0-67-0-102-0-80-0-74-0-87-0-73-0-66-0-121-0-79-0"));
+                // Outcomes differ by the pair written to PickerChoice. Rerun sets ExitThamGiaNhom
+                // to false and IDThamGiaNhom to the selected row's key. New campaign sets false
+                // with 0. Exit sets only ExitThamGiaNhom, to true.
+                ZaloMarketing.CommonClass.PickerChoice.ExitThamGiaNhom = false;
+                ZaloMarketing.CommonClass.PickerChoice.IDThamGiaNhom = (int)gridViewCampaigns.GetRowCellValue(gridViewCampaigns.FocusedRowHandle, ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-111-0-85-0-88-0-75-0-81-0-86-0-80-0-53-0-74-0-117-0-81-0-99-0-65-0-56-0-114-0-48-0-112-0-47-0-87-0-55-0-100-0-115-0-67-0-102-0-80-0-74-0-87-0-73-0-66-0-121-0-79-0"));
                 ((Form)TopLevelControl).Close();
             }
         }
         private void btnNewCampaign_Click(object sender, EventArgs e)
         {
-            ZaloMarketing.CommonClass.IIIIIIII111142.IIIIIIII111113 = false;
-            // Zero in IIIIIIII111112 together with false in IIIIIIII111113 is what separates this
+            ZaloMarketing.CommonClass.PickerChoice.ExitThamGiaNhom = false;
+            // Zero in IDThamGiaNhom together with false in ExitThamGiaNhom is what separates this
             // outcome from a rerun, which stores a row key instead.
-            ZaloMarketing.CommonClass.IIIIIIII111142.IIIIIIII111112 = 0;
+            ZaloMarketing.CommonClass.PickerChoice.IDThamGiaNhom = 0;
             ((Form)TopLevelControl).Close();
         }
         private void btnMarkDone_Click(object sender, EventArgs e)
@@ -83,7 +83,7 @@ namespace ZaloMarketing
             int campaignId = (int)gridViewCampaigns.GetRowCellValue(gridViewCampaigns.FocusedRowHandle, ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("71-0-111-0-85-0-88-0-75-0-81-0-86-0-80-0-53-0-74-0-117-0-81-0-99-0-65-0-56-0-114-0-48-0-112-0-47-0-87-0-55-0-100-0-115-0-67-0-102-0-80-0-74-0-87-0-73-0-66-0-121-0-79-0"));
             // A fresh context is created on each click, so the entity is loaded and tracked by
             // this context alone.
-            AutoModun.Framework.IIIIIIII111703 db = new AutoModun.Framework.IIIIIIII111703();
+            AutoModun.Framework.MyDBContext db = new AutoModun.Framework.MyDBContext();
             AutoModun.Framework.ThamGiaNhom_DanhMuc campaign = null;
             campaign = db.ThamGiaNhom_DanhMuc.Where(t => t.IDThamGiaNhom_DanhMuc == campaignId).FirstOrDefault();
             campaign.TrangThaiChienDich = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0");
@@ -98,9 +98,9 @@ namespace ZaloMarketing
         }
         private void btnExit_Click(object sender, EventArgs e)
         {
-            // IIIIIIII111112 keeps whatever value it had, so IIIIIIII111113 alone marks this
+            // IDThamGiaNhom keeps whatever value it had, so ExitThamGiaNhom alone marks this
             // outcome.
-            ZaloMarketing.CommonClass.IIIIIIII111142.IIIIIIII111113 = true;
+            ZaloMarketing.CommonClass.PickerChoice.ExitThamGiaNhom = true;
             ((Form)TopLevelControl).Close();
         }
     }

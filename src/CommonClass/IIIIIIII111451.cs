@@ -1,7 +1,7 @@
 /*
  * Shared string and browser helpers. IIIIIIII111511 gives back its argument unchanged (the hidden
  * strings are kept as they are). Spin picks one variant of every {a|b|c} group. The browsers made
- * by IIIIIIII111137 are kept by account name, so IIIIIIII111138 and IIIIIIII111131 can close them.
+ * by CreateChrome are kept by account name, so QuitChrome and QuitAllChrome can close them.
  */
 using System;
 using System.Collections.Generic;
@@ -17,9 +17,9 @@ namespace ZaloMarketing.CommonClass
     public static class IIIIIIII111451
     {
         /// <summary>Text handed to the spin preview window IIIIIIII111467.</summary>
-        public static string IIIIIIII111351;
+        public static string NoiDungCheckSpin;
         public static List<string> ListThreadDisable = new List<string>();
-        static readonly Dictionary<string, IIIIIIII111447> browsers = new Dictionary<string, IIIIIIII111447>();
+        static readonly Dictionary<string, GoLogin> browsers = new Dictionary<string, GoLogin>();
         static readonly Random random = new Random();
 
         public static string IIIIIIII111511(string s)
@@ -80,20 +80,20 @@ namespace ZaloMarketing.CommonClass
         }
 
         /// <summary>Cell text from an imported sheet, trimmed ("" for none).</summary>
-        public static string IIIIIIII111129(string value)
+        public static string CleanCellText(string value)
         {
             return (value ?? "").Trim();
         }
 
         /// <summary>Keeps only the digits of a phone number.</summary>
-        public static string IIIIIIII111130(string value)
+        public static string DigitsOnly(string value)
         {
             return new string((value ?? "").Where(char.IsDigit).ToArray());
         }
 
         /// <summary>A phone number in its 0-prefixed national form (84… → 0…, a lost leading 0 put
         /// back); "" when it is not 10 or 11 digits long.</summary>
-        public static string IIIIIIII111133(string value)
+        public static string NormalizePhoneNumber(string value)
         {
             if (value.StartsWith("84"))
                 value = "0" + value.Substring(2);
@@ -102,14 +102,14 @@ namespace ZaloMarketing.CommonClass
             return value.Length == 10 || value.Length == 11 ? value : "";
         }
 
-        /// <summary>Clean-up: closes every browser opened through IIIIIIII111137.</summary>
-        public static void IIIIIIII111131()
+        /// <summary>Clean-up: closes every browser opened through CreateChrome.</summary>
+        public static void QuitAllChrome()
         {
             List<string> names;
             lock (browsers)
                 names = browsers.Keys.ToList();
             foreach (string name in names)
-                IIIIIIII111138(name);
+                QuitChrome(name);
         }
 
         /// <summary>The licence-expired notice.</summary>
@@ -120,19 +120,19 @@ namespace ZaloMarketing.CommonClass
 
         /// <summary>Opens the browser on an account's profile folder (shown, through the account's
         /// proxy) and keeps it under the account's name.</summary>
-        public static IIIIIIII111447 IIIIIIII111137(string profilePath, TaiKhoanZalo taiKhoan)
+        public static GoLogin CreateChrome(string profilePath, TaiKhoanZalo taiKhoan)
         {
-            IIIIIIII111447 chrome = new IIIIIIII111447(profilePath, taiKhoan.IPProxy, true);
-            IIIIIIII111138(taiKhoan.ZaloName);
+            GoLogin chrome = new GoLogin(profilePath, taiKhoan.IPProxy, true);
+            QuitChrome(taiKhoan.ZaloName);
             lock (browsers)
                 browsers[taiKhoan.ZaloName ?? ""] = chrome;
             return chrome;
         }
 
         /// <summary>Closes the browser opened for that account name, if any.</summary>
-        public static void IIIIIIII111138(string zaloName)
+        public static void QuitChrome(string zaloName)
         {
-            IIIIIIII111447 chrome;
+            GoLogin chrome;
             lock (browsers)
             {
                 if (!browsers.TryGetValue(zaloName ?? "", out chrome))

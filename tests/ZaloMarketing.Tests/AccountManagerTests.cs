@@ -35,16 +35,16 @@ namespace ZaloMarketing.Tests
             string dir = TestDb.Fresh();
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
             IIIIIIII111593.IIIIIIII111591 = "";
-            IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 = dir + Path.DirectorySeparatorChar;
+            FilePath.ExecutablePath.FolderExecute = dir + Path.DirectorySeparatorChar;
         }
 
-        static string Profile(string tenProfile) => IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + Segment + tenProfile;
+        static string Profile(string tenProfile) => FilePath.ExecutablePath.FolderExecute + Segment + tenProfile;
 
         // An account with its browser state file (login flag, contacts) in its profile folder.
         static TaiKhoanZalo Account(string phone, string name, bool loggedIn, string status = NotLoggedIn, string running = Idle, string maKH = "", params string[] contacts)
         {
             var tk = new TaiKhoanZalo { MaKH = maKH, SoDienThoai = phone, ZaloName = name, TenProfile = name + Joint + phone, IPProxy = "", GhiChu = "", Status = status, RunningStatus = running, DelayTime = 5 };
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.TaiKhoanZalo.Add(tk);
                 db.SaveChanges();
@@ -61,7 +61,7 @@ namespace ZaloMarketing.Tests
 
         static TaiKhoanZalo Row(string phone)
         {
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
                 return db.TaiKhoanZalo.FirstOrDefault(t => t.SoDienThoai == phone);
         }
 
@@ -162,7 +162,7 @@ namespace ZaloMarketing.Tests
                     Add(); // trial: 2 accounts at most
                     licence.DungThu = false;
                     Add();
-                    using (var db = new IIIIIIII111703())
+                    using (var db = new MyDBContext())
                     {
                         for (int i = 0; i < 98; i++) db.TaiKhoanZalo.Add(new TaiKhoanZalo { MaKH = "", SoDienThoai = "1" + i, ZaloName = "n" + i });
                         db.SaveChanges();
@@ -255,7 +255,7 @@ namespace ZaloMarketing.Tests
             Fresh();
             var a = Account("0901", "A", false);
             var b = Account("0902", "B", false);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 foreach (var tk in new[] { a, a, b })
                     db.TenZaloTrongDanhBa.Add(new TenZaloTrongDanhBa { MaKH = "", IDTaiKhoanZalo = tk.IDTaiKhoanZalo.ToString(), TenZaloDanhBa = "x" });
@@ -274,7 +274,7 @@ namespace ZaloMarketing.Tests
             }, DialogResult.Yes);
             Assert.Equal(new[] { "0902" }, phones);
             Assert.Null(Row("0901"));
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 Assert.Equal(new[] { b.IDTaiKhoanZalo.ToString() }, db.TenZaloTrongDanhBa.Select(t => t.IDTaiKhoanZalo).ToArray());
                 Assert.Empty(db.GuiTinDanhBa_DanhMuc);
@@ -332,7 +332,7 @@ namespace ZaloMarketing.Tests
         {
             Fresh();
             var a = Account("0901", "A", true, contacts: new[] { "X", "Y", "Z" });
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.TenZaloTrongDanhBa.Add(new TenZaloTrongDanhBa { MaKH = "", IDTaiKhoanZalo = a.IDTaiKhoanZalo.ToString(), TenZaloDanhBa = "Old" });
                 db.SaveChanges();
@@ -347,7 +347,7 @@ namespace ZaloMarketing.Tests
                 shownCount = F<GridView>(form, "gridView1").GetFocusedRowCellValue("SoBanBe");
                 form.Close();
             }, DialogResult.Yes);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
                 Assert.Equal(new[] { "X", "Y", "Z" }, db.TenZaloTrongDanhBa.OrderBy(t => t.ID).Select(t => t.TenZaloDanhBa).ToArray());
             Assert.Equal(3, Row("0901").SoBanBe);
             Assert.Equal(3, shownCount);
@@ -375,19 +375,19 @@ namespace ZaloMarketing.Tests
             Account("0901", "A", true);
             IIIIIIII111451.ListThreadDisable.Add("run");
             var browsers = (System.Collections.IDictionary)typeof(IIIIIIII111451).GetField("browsers", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
-            AutoModun.Services.IIIIIIII111447 session = null;
+            AutoModun.Services.GoLogin session = null;
             var texts = Ui.Run(() =>
             {
                 var form = Open();
                 Focus(form, "0901");
                 Click(form, "btnMoTaiKhoanTrenTrinhDuyet"); // left open in the browser
                 Ui.Pump(() => Row("0901").Status == LoggedIn, 10000);
-                session = (AutoModun.Services.IIIIIIII111447)browsers["A"];
+                session = (AutoModun.Services.GoLogin)browsers["A"];
                 Click(form, "btnTatHetChrome");
                 form.Close();
             }, DialogResult.Yes);
             Assert.Empty(IIIIIIII111451.ListThreadDisable);
-            Assert.Equal(NotLoggedIn, session.IIIIIIII111153()); // closed
+            Assert.Equal(NotLoggedIn, session.CheckStatus()); // closed
             Assert.Equal(2, texts.Count); // confirm, done
         }
     }

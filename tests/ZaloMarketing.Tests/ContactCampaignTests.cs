@@ -19,7 +19,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
 {
-    // The contact campaign IIIIIIII111461, opened from the main form's entry (or reopened by IIIIIIII111142.IIIIIIII111106).
+    // The contact campaign IIIIIIII111461, opened from the main form's entry (or reopened by PickerChoice.IDGuiTinDanhBa).
     public class ContactCampaignTests
     {
         const string Segment = "97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0";
@@ -37,8 +37,8 @@ namespace ZaloMarketing.Tests
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
             IIIIIIII111459.IIIIIIII111348 = 0;
             IIIIIIII111439.IIIIIIII111104 = false;
-            IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 = dir + Path.DirectorySeparatorChar;
-            IIIIIIII111441.IIIIIIII111151.Clear();
+            FilePath.ExecutablePath.FolderExecute = dir + Path.DirectorySeparatorChar;
+            FilePath.ProgressLog.Clear();
             return dir;
         }
 
@@ -46,7 +46,7 @@ namespace ZaloMarketing.Tests
         static TaiKhoanZalo Account(string name, string[] stored, string[] zaloContacts, params string[] chats)
         {
             var tk = new TaiKhoanZalo { MaKH = "", ZaloName = name, TenProfile = name, IPProxy = "" };
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.TaiKhoanZalo.Add(tk);
                 db.SaveChanges();
@@ -64,7 +64,7 @@ namespace ZaloMarketing.Tests
             return tk;
         }
 
-        static string Profile(TaiKhoanZalo tk) => IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + Segment + tk.TenProfile;
+        static string Profile(TaiKhoanZalo tk) => FilePath.ExecutablePath.FolderExecute + Segment + tk.TenProfile;
 
         static string[] Sends(TaiKhoanZalo tk)
         {
@@ -153,15 +153,15 @@ namespace ZaloMarketing.Tests
                 Call(f, "btnNhapCapNhatBanBe_Click");
                 Ui.Pump(() => !F<Thread>(f, "threadDanhBa").IsAlive, 20000);
                 imported = Names(F<GridView>(f, "IIIIIIII111338"), true);
-                using (var db = new IIIIIIII111703()) stored = db.TenZaloTrongDanhBa.OrderBy(t => t.ID).ToList().Select(t => t.TenZaloDanhBa + ":" + t.Tag).ToArray();
-                log = IIIIIIII111441.IIIIIIII111151.ToArray();
+                using (var db = new MyDBContext()) stored = db.TenZaloTrongDanhBa.OrderBy(t => t.ID).ToList().Select(t => t.TenZaloDanhBa + ":" + t.Tag).ToArray();
+                log = FilePath.ProgressLog.ToArray();
 
                 // A second import (its reload question answered Yes) is stopped while the browser page loads.
                 Call(f, "btnNhapCapNhatBanBe_Click");
-                Ui.Pump(() => IIIIIIII111441.IIIIIIII111151.Count >= 2, 20000);
+                Ui.Pump(() => FilePath.ProgressLog.Count >= 2, 20000);
                 Call(f, "btnDung_Click");
                 aliveAfterStop = !Ui.Pump(() => !F<Thread>(f, "threadDanhBa").IsAlive, 1500);
-                using (var db = new IIIIIIII111703()) storedAfterStop = db.TenZaloTrongDanhBa.Count();
+                using (var db = new MyDBContext()) storedAfterStop = db.TenZaloTrongDanhBa.Count();
                 importEnabled = F<SimpleButton>(f, "btnNhapCapNhatBanBe").Enabled;
                 stopEnabled = F<SimpleButton>(f, "btnDung").Enabled;
                 CloseAll();
@@ -193,14 +193,14 @@ namespace ZaloMarketing.Tests
                 textHidden = F<LayoutControlItem>(f, "layoutControlItem9").Visibility == LayoutVisibility.Never;
                 for (int i = 1; i <= 4; i++) F<MemoEdit>(f, "txtNoiDung" + i).Text = "p" + i;
                 Call(f, "btnCheckSpin_Click");
-                spinFour = IIIIIIII111451.IIIIIIII111351;
+                spinFour = IIIIIIII111451.NoiDungCheckSpin;
                 mode.SelectedIndex = 0;
                 partsHiddenAgain = F<LayoutControlItem>(f, "layoutNoiDung4").Visibility == LayoutVisibility.Never;
                 F<MemoEdit>(f, "txtNoiDung").Text = "{Chao|Xin chao} ban";
                 Call(f, "txtNoiDung_KeyUp", new KeyEventArgs(Keys.N));
                 count = F<LabelControl>(f, "lblKyTu").Text;
                 Call(f, "btnCheckSpin_Click");
-                spinOne = IIIIIIII111451.IIIIIIII111351;
+                spinOne = IIIIIIII111451.NoiDungCheckSpin;
                 previews = OpenForms().OfType<IIIIIIII111467>().Count();
                 CloseAll();
             });
@@ -234,7 +234,7 @@ namespace ZaloMarketing.Tests
                 CloseAll();
             });
             Assert.Empty(texts); // the run ends silently
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var camp = db.GuiTinDanhBa_DanhMuc.Single();
                 Assert.Equal("Camp", camp.TenChienDich);
@@ -270,7 +270,7 @@ namespace ZaloMarketing.Tests
                 Fill(f, "Camp", "Hi");
                 IIIIIIII111459.IIIIIIII111352 = null;
                 Start(f);
-                using (var db = new IIIIIIII111703()) noLicence = db.GuiTinDanhBa_DanhMuc.Count();
+                using (var db = new MyDBContext()) noLicence = db.GuiTinDanhBa_DanhMuc.Count();
                 CloseAll();
             });
             texts.AddRange(Ui.Run(() =>
@@ -343,7 +343,7 @@ namespace ZaloMarketing.Tests
             Assert.True(startEnabled);
             Assert.Single(Sends(tk));
             Assert.StartsWith("110-0-75-0-102-0-99-0-105-0-75-0-119-0-114", Assert.Single(texts)); // the stop confirmation
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 Assert.Equal(Stopped, db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus);
                 Assert.Equal(new[] { Sent, "" }, db.GuiTinDanhBa_ChiTiet.OrderBy(r => r.IDGuiTinDB_ChiTiet).Select(r => r.TrangThai).ToArray());
@@ -356,7 +356,7 @@ namespace ZaloMarketing.Tests
             Fresh();
             var tk = Account("acc", new[] { "A:T1" }, new[] { "B" });
             int four, one;
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var c = new GuiTinDanhBa_DanhMuc { TenChienDich = "Four", IDTaiKhoanZalo = tk.IDTaiKhoanZalo, MaKH = "", CampType = "2", NoiDungGui = "t", GioiHanGuiTin = 7, ThoiGianNghi2LanGui = 3, TamNghiKhiGuiDuoc = 4, ThoiGianTamNghi = 5, KhongGuiToi = true };
                 var o = new GuiTinDanhBa_DanhMuc { TenChienDich = "One", IDTaiKhoanZalo = tk.IDTaiKhoanZalo, MaKH = "", CampType = OneText, NoiDungGui = "only" };
@@ -377,10 +377,10 @@ namespace ZaloMarketing.Tests
             string oneText = null;
             Ui.Run(() =>
             {
-                IIIIIIII111142.IIIIIIII111106 = four;
+                PickerChoice.IDGuiTinDanhBa = four;
                 var f = new IIIIIIII111461();
                 f.Show();
-                sharedAfter = IIIIIIII111142.IIIIIIII111106;
+                sharedAfter = PickerChoice.IDGuiTinDanhBa;
                 header = new[] { "txtMaChienDich", "txtTenChienDich", "txtGioiHanGui", "txtThoiGianGiuaHaiLan", "txtSoTinTamDung", "txtThoiGianNghi", "txtThoiGianGiuaCacNoiDung" }.Select(n => F<TextEdit>(f, n).Text)
                     .Concat(new[] { "labelControl4", "labelControl3" }.Select(n => F<LabelControl>(f, n).Text)).ToArray();
                 parts = Enumerable.Range(1, 4).Select(i => F<MemoEdit>(f, "txtNoiDung" + i).Text).ToArray();
@@ -396,7 +396,7 @@ namespace ZaloMarketing.Tests
                 F<TextEdit>(f, "txtThoiGianGiuaCacNoiDung").Text = "1";
                 Start(f);
 
-                IIIIIIII111142.IIIIIIII111106 = one;
+                PickerChoice.IDGuiTinDanhBa = one;
                 var g = new IIIIIIII111461();
                 g.Show();
                 oneMode = F<CheckedListBoxControl>(g, "chkLoaiChienDich").SelectedIndex;
@@ -416,7 +416,7 @@ namespace ZaloMarketing.Tests
             var sent = Sends(tk).Select(l => JsonConvert.DeserializeAnonymousType(l, new { Time = DateTime.Now, To = "", Text = "" })).ToArray();
             Assert.Equal(new[] { "B:p1", "B:p2", "B:p4" }, sent.Select(m => m.To + ":" + m.Text));
             Assert.True((sent[2].Time - sent[0].Time).TotalSeconds >= 2);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
                 Assert.True(db.GuiTinDanhBa_ChiTiet.Single(r => r.IDGuiTinDB_ChiTiet == 8).Selected);
         }
 
@@ -426,7 +426,7 @@ namespace ZaloMarketing.Tests
             Fresh();
             var tk = Account("acc", new string[0], new string[0], "X", "Y");
             int other, mine;
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var o = new GuiTinDanhBa_DanhMuc { TenChienDich = "Other", IDTaiKhoanZalo = tk.IDTaiKhoanZalo, MaKH = "", CampType = OneText };
                 var m = new GuiTinDanhBa_DanhMuc { TenChienDich = "Mine", IDTaiKhoanZalo = tk.IDTaiKhoanZalo, MaKH = "", CampType = OneText };
@@ -443,7 +443,7 @@ namespace ZaloMarketing.Tests
             int afterSecond = -1;
             Ui.Run(() =>
             {
-                IIIIIIII111142.IIIIIIII111106 = mine;
+                PickerChoice.IDGuiTinDanhBa = mine;
                 var f = new IIIIIIII111461();
                 f.Show();
                 var grid = F<GridView>(f, "IIIIIIII111338");
@@ -463,7 +463,7 @@ namespace ZaloMarketing.Tests
             Assert.Equal(new[] { "M6" }, afterFirst);
             Assert.Equal(new[] { "X", "Y" }, afterImport);
             Assert.Equal(0, afterSecond);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
                 Assert.Equal(new[] { "O0", "O1", "M6" }, db.GuiTinDanhBa_ChiTiet.OrderBy(r => r.IDGuiTinDB_DanhMuc == other ? 0 : 1).ThenBy(r => r.IDGuiTinDB_ChiTiet).Select(r => r.TenKH).ToArray());
         }
     }

@@ -9,7 +9,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
 {
-    // The data helper IIIIIIII111446 and the context, used the way the forms use them, each on a fresh database.
+    // The data helper CommonDataRetriever and the context, used the way the forms use them, each on a fresh database.
     public class DataTests
     {
         static readonly string Running = IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
@@ -18,7 +18,7 @@ namespace ZaloMarketing.Tests
 
         static int AddAccount(string maKH, string phone, string name)
         {
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var tk = new TaiKhoanZalo { MaKH = maKH, SoDienThoai = phone, ZaloName = name, RunningStatus = Idle, DelayTime = 1 };
                 db.TaiKhoanZalo.Add(tk);
@@ -31,9 +31,9 @@ namespace ZaloMarketing.Tests
         public void NewDatabaseFileGetsTheWholeSchema()
         {
             string dir = TestDb.Fresh();
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
-                foreach (var set in typeof(IIIIIIII111703).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)))
+                foreach (var set in typeof(MyDBContext).GetProperties().Where(p => p.PropertyType.IsGenericType && p.PropertyType.GetGenericTypeDefinition() == typeof(DbSet<>)))
                     db.Set(set.PropertyType.GetGenericArguments()[0]).Load();
             }
             Assert.True(File.Exists(Path.Combine(dir, "ZaloMarketing.db")));
@@ -46,17 +46,17 @@ namespace ZaloMarketing.Tests
             int id = AddAccount("KH1", "0901", "Lan");
             AddAccount("KH2", "0902", "Mai");
 
-            Assert.Equal(new[] { "Lan" }, IIIIIIII111446.IIIIIIII111243_Login("KH1").Select(t => t.ZaloName));
-            Assert.NotNull(IIIIIIII111446.GetTaiKhoanZaloWithZalo("0901", "KH1"));
-            Assert.Null(IIIIIIII111446.GetTaiKhoanZaloWithZalo("0901", "KH2"));
-            Assert.Null(IIIIIIII111446.GetTaiKhoanZalo("Lan", "KH2"));
-            Assert.Equal("0901", IIIIIIII111446.IIIIIIII111240(id).SoDienThoai);
+            Assert.Equal(new[] { "Lan" }, CommonDataRetriever.GetTaiKhoanZaloList("KH1").Select(t => t.ZaloName));
+            Assert.NotNull(CommonDataRetriever.GetTaiKhoanZaloWithZalo("0901", "KH1"));
+            Assert.Null(CommonDataRetriever.GetTaiKhoanZaloWithZalo("0901", "KH2"));
+            Assert.Null(CommonDataRetriever.GetTaiKhoanZalo("Lan", "KH2"));
+            Assert.Equal("0901", CommonDataRetriever.GetTaiKhoanZaloById(id).SoDienThoai);
 
-            Assert.False(IIIIIIII111446.IIIIIIII111239(id));
-            IIIIIIII111446.IIIIIIII111238(id, Running, "Chiến dịch 1");
-            Assert.True(IIIIIIII111446.IIIIIIII111239(id));
-            IIIIIIII111446.IIIIIIII111238(id, Idle, "");
-            Assert.False(IIIIIIII111446.IIIIIIII111239(id));
+            Assert.False(CommonDataRetriever.IsTaiKhoanDangChay(id));
+            CommonDataRetriever.UpdateZaloAccountStatus(id, Running, "Chiến dịch 1");
+            Assert.True(CommonDataRetriever.IsTaiKhoanDangChay(id));
+            CommonDataRetriever.UpdateZaloAccountStatus(id, Idle, "");
+            Assert.False(CommonDataRetriever.IsTaiKhoanDangChay(id));
         }
 
         [Fact]
@@ -64,7 +64,7 @@ namespace ZaloMarketing.Tests
         {
             TestDb.Fresh();
             int id = AddAccount("KH1", "0901", "Lan"), other = AddAccount("KH1", "0902", "Mai");
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 foreach (int acc in new[] { id, other })
                 {
@@ -75,16 +75,16 @@ namespace ZaloMarketing.Tests
                 }
                 db.SaveChanges();
             }
-            Assert.Single(IIIIIIII111446.IIIIIIII111256("KH1", id.ToString()));
-            Assert.Empty(IIIIIIII111446.IIIIIIII111256("KH2", id.ToString()));
+            Assert.Single(CommonDataRetriever.GetTenZaloTrongDanhBa("KH1", id.ToString()));
+            Assert.Empty(CommonDataRetriever.GetTenZaloTrongDanhBa("KH2", id.ToString()));
 
-            foreach (Action<int> delete in new Action<int>[] { IIIIIIII111446.DeleteTaiKhoan, IIIIIIII111446.DeleteNhatKy, IIIIIIII111446.DeleteNhomBan,
-                IIIIIIII111446.XoaTinNhan, IIIIIIII111446.XoaTinNhanThongTin, IIIIIIII111446.XoaPicture })
+            foreach (Action<int> delete in new Action<int>[] { CommonDataRetriever.DeleteTaiKhoan, CommonDataRetriever.DeleteNhatKy, CommonDataRetriever.DeleteNhomBan,
+                CommonDataRetriever.XoaTinNhan, CommonDataRetriever.XoaTinNhanThongTin, CommonDataRetriever.XoaPicture })
                 delete(id);
 
-            Assert.Empty(IIIIIIII111446.IIIIIIII111256("KH1", id.ToString()));
-            Assert.Single(IIIIIIII111446.IIIIIIII111256("KH1", other.ToString()));
-            using (var db = new IIIIIIII111703())
+            Assert.Empty(CommonDataRetriever.GetTenZaloTrongDanhBa("KH1", id.ToString()));
+            Assert.Single(CommonDataRetriever.GetTenZaloTrongDanhBa("KH1", other.ToString()));
+            using (var db = new MyDBContext())
             {
                 Assert.Equal(new[] { other }, db.TaiKhoanZalo.Select(t => t.IDTaiKhoanZalo));
                 Assert.Equal(new[] { other }, db.DSTenNhom.Select(t => t.IDTaiKhoanZalo));
@@ -97,138 +97,138 @@ namespace ZaloMarketing.Tests
         public void ContactCampaignIsSavedReadBackUpdatedAndDeletedOnFailure()
         {
             TestDb.Fresh();
-            var db = new IIIIIIII111703();
+            var db = new MyDBContext();
             db.GuiTinDanhBa_DanhMuc.Add(new GuiTinDanhBa_DanhMuc { TenChienDich = "A", MaKH = "KH1", TrangThaiChienDich = Running });
             db.GuiTinDanhBa_DanhMuc.Add(new GuiTinDanhBa_DanhMuc { TenChienDich = "B", MaKH = "KH1", TrangThaiChienDich = Running });
             db.SaveChanges();
-            int id = IIIIIIII111446.IIIIIIII111257();
-            Assert.Equal("B", IIIIIIII111446.IIIIIIII111259(id).TenChienDich);
+            int id = CommonDataRetriever.GetMaxGuiTinDanhBa_DanhMucId();
+            Assert.Equal("B", CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(id).TenChienDich);
 
-            int next = IIIIIIII111446.IIIIIIII111261() + 1;
-            db = new IIIIIIII111703();
+            int next = CommonDataRetriever.GetMaxGuiTinDanhBa_ChiTietId() + 1;
+            db = new MyDBContext();
             db.GuiTinDanhBa_ChiTiet.AddRange(new[] { "Hoa", "Cuc" }.Select((n, i) => new GuiTinDanhBa_ChiTiet { IDGuiTinDB_ChiTiet = next + i, IDGuiTinDB_DanhMuc = id, TenKH = n, TrangThai = "" }));
             db.GuiTinDanhBa_NoiDung.Add(new GuiTinDanhBa_NoiDung { IDGuiTinDB_DanhMuc = id, IIIIIIII111372 = "x", ThoiGian = 3 });
             db.SaveChanges();
-            Assert.Equal(2, IIIIIIII111446.IIIIIIII111261());
+            Assert.Equal(2, CommonDataRetriever.GetMaxGuiTinDanhBa_ChiTietId());
 
             // Update as the form does: fetched part set, attached to a new context as Modified.
-            var noiDung = IIIIIIII111446.IIIIIIII111290(id);
+            var noiDung = CommonDataRetriever.GetGuiTinDanhBa_NoiDung(id);
             noiDung.ThoiGian = 7;
-            db = new IIIIIIII111703();
+            db = new MyDBContext();
             db.Entry(noiDung).State = EntityState.Modified;
             db.SaveChanges();
-            Assert.Equal(7, IIIIIIII111446.IIIIIIII111290(id).ThoiGian);
+            Assert.Equal(7, CommonDataRetriever.GetGuiTinDanhBa_NoiDung(id).ThoiGian);
 
-            IIIIIIII111446.IIIIIIII111263(1, true);
-            IIIIIIII111446.UpdateChiTiet(2, "sent");
-            IIIIIIII111446.UpdateTrangThai(id, Done);
-            var rows = IIIIIIII111446.IIIIIIII111262(id);
+            CommonDataRetriever.SetGuiTinDanhBa_ChiTietSelected(1, true);
+            CommonDataRetriever.UpdateChiTiet(2, "sent");
+            CommonDataRetriever.UpdateTrangThai(id, Done);
+            var rows = CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(id);
             Assert.Equal(new bool?[] { true, null }, rows.Select(r => r.Selected));
             Assert.Equal(new[] { "", "sent" }, rows.Select(r => r.TrangThai));
-            Assert.Equal(Done, IIIIIIII111446.IIIIIIII111259(id).TrangThaiChienDich);
+            Assert.Equal(Done, CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(id).TrangThaiChienDich);
 
-            IIIIIIII111446.IIIIIIII111316(id);
-            Assert.Null(IIIIIIII111446.IIIIIIII111259(id));
-            Assert.Empty(IIIIIIII111446.IIIIIIII111262(id));
-            Assert.Null(IIIIIIII111446.IIIIIIII111290(id));
-            Assert.NotNull(IIIIIIII111446.IIIIIIII111259(id - 1));
+            CommonDataRetriever.IIIIIIII111316(id);
+            Assert.Null(CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(id));
+            Assert.Empty(CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(id));
+            Assert.Null(CommonDataRetriever.GetGuiTinDanhBa_NoiDung(id));
+            Assert.NotNull(CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(id - 1));
         }
 
         [Fact]
         public void PhoneCampaignIdsRecipientsAndUnfinishedList()
         {
             TestDb.Fresh();
-            var db = new IIIIIIII111703();
+            var db = new MyDBContext();
             db.GuiTinPhone_DanhMucV2.Add(new GuiTinPhone_DanhMucV2 { TenChienDich = "P", MaKH = "KH1", TrangThaiChienDich = Running });
             db.SaveChanges();
-            int id = IIIIIIII111446.GetLatestMessageCampaignId();
-            Assert.Equal(0, IIIIIIII111446.IIIIIIII111273V2());
+            int id = CommonDataRetriever.GetLatestMessageCampaignId();
+            Assert.Equal(0, CommonDataRetriever.GetMaxRecipientIndex());
             db.GuiTinPhone_ChiTietV2.Add(new GuiTinPhone_ChiTietV2 { IDGuiTinPhone_ChiTiet = 121, IDGuiTinPhone_DanhMuc = id, MaKH = "KH1", SoDienThoai = "0911" });
             db.SaveChanges();
-            Assert.Equal(121, IIIIIIII111446.IIIIIIII111273V2());
-            Assert.Single(IIIIIIII111446.IIIIIIII111274V2(id, "KH1"));
-            Assert.Empty(IIIIIIII111446.IIIIIIII111274V2(id, "KH2"));
-            Assert.Equal("P", IIIIIIII111446.IIIIIIII111267(id, "KH1").TenChienDich);
-            Assert.Null(IIIIIIII111446.IIIIIIII111267(id, "KH2"));
+            Assert.Equal(121, CommonDataRetriever.GetMaxRecipientIndex());
+            Assert.Single(CommonDataRetriever.GetRecipientsByCampaignId(id, "KH1"));
+            Assert.Empty(CommonDataRetriever.GetRecipientsByCampaignId(id, "KH2"));
+            Assert.Equal("P", CommonDataRetriever.GetGuiTinPhone_DanhMucV2(id, "KH1").TenChienDich);
+            Assert.Null(CommonDataRetriever.GetGuiTinPhone_DanhMucV2(id, "KH2"));
 
-            Assert.Equal(new[] { id }, IIIIIIII111446.IIIIIIII111270("KH1").Select(c => c.IDGuiTinPhone_DanhMuc));
+            Assert.Equal(new[] { id }, CommonDataRetriever.GetGuiTinPhoneChuaHoanThanh("KH1").Select(c => c.IDGuiTinPhone_DanhMuc));
             var danhMuc = db.GuiTinPhone_DanhMucV2.Find(id);
             danhMuc.TrangThaiChienDich = Done;
             db.SaveChanges();
-            Assert.Empty(IIIIIIII111446.IIIIIIII111270("KH1"));
+            Assert.Empty(CommonDataRetriever.GetGuiTinPhoneChuaHoanThanh("KH1"));
 
-            IIIIIIII111446.RemoveMessageTemplate(id);
-            Assert.Null(IIIIIIII111446.IIIIIIII111267(id, "KH1"));
-            Assert.Empty(IIIIIIII111446.IIIIIIII111274V2(id, "KH1"));
+            CommonDataRetriever.RemoveMessageTemplate(id);
+            Assert.Null(CommonDataRetriever.GetGuiTinPhone_DanhMucV2(id, "KH1"));
+            Assert.Empty(CommonDataRetriever.GetRecipientsByCampaignId(id, "KH1"));
         }
 
         [Fact]
         public void GroupCampaignIdsGroupsMembersAndUnfinishedList()
         {
             TestDb.Fresh();
-            var db = new IIIIIIII111703();
+            var db = new MyDBContext();
             db.GuiTinGroup_DanhMuc.Add(new GuiTinGroup_DanhMuc { TenChienDich = "G", MaKH = "KH1", TrangThaiChienDich = Running });
             db.SaveChanges();
-            int id = IIIIIIII111446.IIIIIIII111279();
-            db.DSTenNhom.Add(new DSTenNhom { IDNhom = IIIIIIII111446.IIIIIIII111286() + 1, IDGuiTinGroup_DanhMuc = id, MaKH = "KH1", TenNhom = "N" });
-            db.GuiTinGroup_ChiTiet.Add(new GuiTinGroup_ChiTiet { IDGuiTinGroup_ChiTiet = IIIIIIII111446.IIIIIIII111283() + 1, IDGuiTinGroup_DanhMuc = id, IDNhom = 1, TenThanhVien = "T" });
+            int id = CommonDataRetriever.GetMaxGuiTinGroup_DanhMucId();
+            db.DSTenNhom.Add(new DSTenNhom { IDNhom = CommonDataRetriever.GetMaxDSTenNhomId() + 1, IDGuiTinGroup_DanhMuc = id, MaKH = "KH1", TenNhom = "N" });
+            db.GuiTinGroup_ChiTiet.Add(new GuiTinGroup_ChiTiet { IDGuiTinGroup_ChiTiet = CommonDataRetriever.GetMaxGuiTinGroup_ChiTietId() + 1, IDGuiTinGroup_DanhMuc = id, IDNhom = 1, TenThanhVien = "T" });
             db.GuiTinGroup_NoiDung.Add(new GuiTinGroup_NoiDung { IDGuiTinDB_DanhMuc = id, ThoiGian = 2 });
             db.SaveChanges();
 
-            Assert.Equal(1, IIIIIIII111446.IIIIIIII111286());
-            Assert.Equal(1, IIIIIIII111446.IIIIIIII111283());
-            Assert.Equal("N", IIIIIIII111446.IIIIIIII111287("KH1", id).Single().TenNhom);
-            Assert.Equal("T", IIIIIIII111446.IIIIIIII111284(id, 1).Single().TenThanhVien);
-            Assert.Empty(IIIIIIII111446.IIIIIIII111284(id, 2));
-            Assert.Equal(2, IIIIIIII111446.IIIIIIII111289(id).ThoiGian);
-            Assert.Null(IIIIIIII111446.IIIIIIII111289(id + 1));
+            Assert.Equal(1, CommonDataRetriever.GetMaxDSTenNhomId());
+            Assert.Equal(1, CommonDataRetriever.GetMaxGuiTinGroup_ChiTietId());
+            Assert.Equal("N", CommonDataRetriever.GetDSTenNhomList("KH1", id).Single().TenNhom);
+            Assert.Equal("T", CommonDataRetriever.GetGuiTinGroup_ChiTietList(id, 1).Single().TenThanhVien);
+            Assert.Empty(CommonDataRetriever.GetGuiTinGroup_ChiTietList(id, 2));
+            Assert.Equal(2, CommonDataRetriever.GetGuiTinGroup_NoiDung(id).ThoiGian);
+            Assert.Null(CommonDataRetriever.GetGuiTinGroup_NoiDung(id + 1));
 
-            Assert.Single(IIIIIIII111446.IIIIIIII111280("KH1"));
-            Assert.Empty(IIIIIIII111446.IIIIIIII111280("KH2"));
+            Assert.Single(CommonDataRetriever.GetGuiTinGroupChuaHoanThanh("KH1"));
+            Assert.Empty(CommonDataRetriever.GetGuiTinGroupChuaHoanThanh("KH2"));
             db.GuiTinGroup_DanhMuc.Find(id).TrangThaiChienDich = Done;
             db.SaveChanges();
-            Assert.Empty(IIIIIIII111446.IIIIIIII111280("KH1"));
+            Assert.Empty(CommonDataRetriever.GetGuiTinGroupChuaHoanThanh("KH1"));
         }
 
         [Fact]
         public void JoinGroupCampaignLinksResultsNameCheckAndMarkDone()
         {
             TestDb.Fresh();
-            var db = new IIIIIIII111703();
+            var db = new MyDBContext();
             db.ThamGiaNhom_DanhMuc.Add(new ThamGiaNhom_DanhMuc { TenChienDich = "J", MaKH = "KH1", TrangThaiChienDich = Running });
             db.SaveChanges();
-            int id = IIIIIIII111446.IIIIIIII111298();
-            int max = IIIIIIII111446.IIIIIIII111293();
+            int id = CommonDataRetriever.GetMaxThamGiaNhom_DanhMucId();
+            int max = CommonDataRetriever.GetMaxThamGiaNhom_ChiTietId();
             db.ThamGiaNhom_ChiTiet.Add(new ThamGiaNhom_ChiTiet { IDThamGiaNhom_ChiTiet = max + 1, IDThamGiaNhom_DanhMuc = id, LinkNhom = "https://zalo.me/g/a" });
             db.SaveChanges();
-            Assert.Equal(1, IIIIIIII111446.IIIIIIII111293());
+            Assert.Equal(1, CommonDataRetriever.GetMaxThamGiaNhom_ChiTietId());
 
-            var link = IIIIIIII111446.IIIIIIII111291(id).Single();
+            var link = CommonDataRetriever.GetThamGiaNhom_ChiTietList(id).Single();
             link.TrangThai = "joined"; link.TenNhom = "Nhóm A"; link.SoThanhVien = 12;
-            IIIIIIII111446.IIIIIIII111292(link);
-            Assert.Equal(12, IIIIIIII111446.IIIIIIII111291(id).Single().SoThanhVien);
+            CommonDataRetriever.UpdateThamGiaNhom_ChiTiet(link);
+            Assert.Equal(12, CommonDataRetriever.GetThamGiaNhom_ChiTietList(id).Single().SoThanhVien);
 
-            Assert.True(IIIIIIII111446.IIIIIIII111297("J", "KH1"));
-            Assert.False(IIIIIIII111446.IIIIIIII111297("J", "KH2"));
-            Assert.Equal("J", IIIIIIII111446.IIIIIIII111294(id).TenChienDich);
+            Assert.True(CommonDataRetriever.ExistsTenChienDichThamGiaNhom("J", "KH1"));
+            Assert.False(CommonDataRetriever.ExistsTenChienDichThamGiaNhom("J", "KH2"));
+            Assert.Equal("J", CommonDataRetriever.GetThamGiaNhom_DanhMuc(id).TenChienDich);
 
-            Assert.Single(IIIIIIII111446.IIIIIIII111295("KH1"));
-            IIIIIIII111446.IIIIIIII111296(id, Done);
-            Assert.Empty(IIIIIIII111446.IIIIIIII111295("KH1"));
+            Assert.Single(CommonDataRetriever.GetThamGiaNhomChuaHoanThanh("KH1"));
+            CommonDataRetriever.UpdateTrangThaiThamGiaNhom(id, Done);
+            Assert.Empty(CommonDataRetriever.GetThamGiaNhomChuaHoanThanh("KH1"));
         }
 
         [Fact]
         public void FriendRequestPickerListsOnlyUnfinishedCampaignsOfTheCustomer()
         {
             TestDb.Fresh();
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.KetBanSDT_DanhMuc.Add(new KetBanSDT_DanhMuc { TenChienDich = "K1", MaKH = "KH1", TrangThaiChienDich = Running });
                 db.KetBanSDT_DanhMuc.Add(new KetBanSDT_DanhMuc { TenChienDich = "K2", MaKH = "KH1", TrangThaiChienDich = Done });
                 db.KetBanSDT_DanhMuc.Add(new KetBanSDT_DanhMuc { TenChienDich = "K3", MaKH = "KH2" });
                 db.SaveChanges();
             }
-            Assert.Equal(new[] { "K1" }, IIIIIIII111446.IIIIIIII111252("KH1").Select(c => c.TenChienDich));
+            Assert.Equal(new[] { "K1" }, CommonDataRetriever.GetKetBanSDTChuaHoanThanh("KH1").Select(c => c.TenChienDich));
         }
     }
 }

@@ -32,8 +32,8 @@ namespace ZaloMarketing.Tests
         {
             string dir = TestDb.Fresh();
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
-            IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 = dir + Path.DirectorySeparatorChar;
-            using (var db = new IIIIIIII111703())
+            FilePath.ExecutablePath.FolderExecute = dir + Path.DirectorySeparatorChar;
+            using (var db = new MyDBContext())
             {
                 db.GuiTinGroup_DanhMuc.Add(new GuiTinGroup_DanhMuc { MaKH = "", TenChienDich = "old" });
                 db.SaveChanges();
@@ -45,7 +45,7 @@ namespace ZaloMarketing.Tests
         static TaiKhoanZalo Account(string name, bool loggedIn, params string[] groups)
         {
             var tk = new TaiKhoanZalo { MaKH = "", ZaloName = name, TenProfile = name, IPProxy = "" };
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.TaiKhoanZalo.Add(tk);
                 db.SaveChanges();
@@ -56,7 +56,7 @@ namespace ZaloMarketing.Tests
             return tk;
         }
 
-        static string Profile(TaiKhoanZalo tk) => IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + Segment + tk.TenProfile;
+        static string Profile(TaiKhoanZalo tk) => FilePath.ExecutablePath.FolderExecute + Segment + tk.TenProfile;
 
         // The main form's group entry: the picker opens, `button` is clicked on the row of campaign id, the form opens.
         static IIIIIIII111462 Open(string button, int id = 0)
@@ -153,11 +153,11 @@ namespace ZaloMarketing.Tests
                 singleHidden = !F<MemoEdit>(f, "IIIIIIII111200").Visible;
                 for (int i = 1; i <= 4; i++) F<MemoEdit>(f, "IIIIIIII111200" + i).Text = "v" + i;
                 Call(f, "btnCheckSpin_Click");
-                spinFour = IIIIIIII111451.IIIIIIII111351;
+                spinFour = IIIIIIII111451.NoiDungCheckSpin;
                 mode.SelectedIndex = 0;
                 F<MemoEdit>(f, "IIIIIIII111200").Text = "{Chao|Xin chao} ban";
                 Call(f, "btnCheckSpin_Click");
-                spinOne = IIIIIIII111451.IIIIIIII111351;
+                spinOne = IIIIIIII111451.NoiDungCheckSpin;
                 previews = OpenForms().OfType<IIIIIIII111467>().Count();
 
                 Set(f, "IIIIIIII111399", "a.png");
@@ -210,7 +210,7 @@ namespace ZaloMarketing.Tests
             Assert.StartsWith("76-0-56-0-114-0-74-0-86-0-88-0-121-0-119", texts[0]);
             Assert.StartsWith("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97", texts[1]);
             Assert.StartsWith("108-0-77-0-99-0-77-0-90-0-50-0-83-0-80-0-79", texts[2]);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 Assert.Equal(1, db.GuiTinGroup_DanhMuc.Count());
                 Assert.Equal(0, db.DSTenNhom.Count());
@@ -237,18 +237,18 @@ namespace ZaloMarketing.Tests
                 Set(f, "IIIIIIII111399", file);
                 F<GridView>(f, "gvNhom").SelectAll();
                 Start(f);
-                using (var db = new IIIIIIII111703())
+                using (var db = new MyDBContext())
                 {
                     db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus = "running";
                     db.SaveChanges();
                 }
                 f.Close();
-                Ui.Pump(() => { using (var db = new IIIIIIII111703()) return db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus == Stopped; });
-                using (var db = new IIIIIIII111703()) released = db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus;
+                Ui.Pump(() => { using (var db = new MyDBContext()) return db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus == Stopped; });
+                using (var db = new MyDBContext()) released = db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus;
                 CloseAll();
             });
             Assert.Empty(texts);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var camp = db.GuiTinGroup_DanhMuc.Single(c => c.TenChienDich == "Camp");
                 Assert.Equal("acc", camp.ZaloName);
@@ -303,7 +303,7 @@ namespace ZaloMarketing.Tests
             Assert.Equal(2, groupsShown);
             Assert.Equal(2, groupsSelected);
             Assert.Equal(1, rowsShown);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 Assert.Equal(Done, db.GuiTinGroup_DanhMuc.Find(id).TrangThaiChienDich);
                 var left = db.GuiTinGroup_ChiTiet.Single();
@@ -349,7 +349,7 @@ namespace ZaloMarketing.Tests
             });
             Assert.Equal(2, texts.Count); // the list is now empty, then the done message
             Assert.False(hostOpen);
-            using (var db = new IIIIIIII111703()) Assert.Equal(Done, db.GuiTinGroup_DanhMuc.Single().TrangThaiChienDich);
+            using (var db = new MyDBContext()) Assert.Equal(Done, db.GuiTinGroup_DanhMuc.Single().TrangThaiChienDich);
         }
     }
 }

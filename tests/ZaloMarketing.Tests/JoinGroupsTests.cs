@@ -43,13 +43,13 @@ namespace ZaloMarketing.Tests
             string dir = TestDb.Fresh();
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
             IIIIIIII111456.IIIIIIII111347 = null;
-            IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 = dir + Path.DirectorySeparatorChar;
+            FilePath.ExecutablePath.FolderExecute = dir + Path.DirectorySeparatorChar;
             Campaign("old", 0);
         }
 
         static int Campaign(string name, int account, string status = Running)
         {
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var c = new ThamGiaNhom_DanhMuc { MaKH = "", TenChienDich = name, IDTaiKhoanZalo = account, TrangThaiChienDich = status, GioiHan = 0, ThoiGianNghi2LanGui = 1 };
                 db.ThamGiaNhom_DanhMuc.Add(c);
@@ -62,7 +62,7 @@ namespace ZaloMarketing.Tests
         static TaiKhoanZalo Account(string name, params (string name, int members)[] groups)
         {
             var tk = new TaiKhoanZalo { MaKH = "", ZaloName = name, TenProfile = name, IPProxy = "" };
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.TaiKhoanZalo.Add(tk);
                 db.SaveChanges();
@@ -72,7 +72,7 @@ namespace ZaloMarketing.Tests
             return tk;
         }
 
-        static string Profile(TaiKhoanZalo tk) => IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + Segment + tk.TenProfile;
+        static string Profile(TaiKhoanZalo tk) => FilePath.ExecutablePath.FolderExecute + Segment + tk.TenProfile;
 
         // The main form's join entry: in the picker, step runs, then the form it opened (if any) is returned.
         static IIIIIIII111456 Open(Action<IIIIIIII111456_Sub> step)
@@ -111,7 +111,7 @@ namespace ZaloMarketing.Tests
             Fresh();
             var busy = Account("busy");
             var tk = Account("acc");
-            IIIIIIII111446.IIIIIIII111238(busy.IDTaiKhoanZalo, Running, "");
+            CommonDataRetriever.UpdateZaloAccountStatus(busy.IDTaiKhoanZalo, Running, "");
             string chosenBusy = "", chosen = null;
             int[] ids = null;
             int afterDelete = 0, afterClear = -1;
@@ -179,7 +179,7 @@ namespace ZaloMarketing.Tests
             Assert.StartsWith("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97", texts[1]);
             Assert.StartsWith("105-0-48-0-118-0-113-0-102-0-102", texts[2]);
             Assert.StartsWith("113-0-115-0-106-0-73-0-49-0-55", texts[3]);
-            using (var db = new IIIIIIII111703()) Assert.Equal(1, db.ThamGiaNhom_DanhMuc.Count());
+            using (var db = new MyDBContext()) Assert.Equal(1, db.ThamGiaNhom_DanhMuc.Count());
         }
 
         [Fact]
@@ -196,7 +196,7 @@ namespace ZaloMarketing.Tests
                 F<Thread>(f, "thread").Abort();
                 Settle();
             });
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var camp = db.ThamGiaNhom_DanhMuc.Single(c => c.TenChienDich == "Camp");
                 Assert.Equal(Done, camp.TrangThaiChienDich);
@@ -231,7 +231,7 @@ namespace ZaloMarketing.Tests
             });
             Assert.False(alive);
             Assert.Single(File.ReadAllLines(Path.Combine(Profile(tk), "zaloweb.log")), l => l.Contains("join"));
-            using (var db = new IIIIIIII111703()) Assert.Equal(Stopped, db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus);
+            using (var db = new MyDBContext()) Assert.Equal(Stopped, db.TaiKhoanZalo.Find(tk.IDTaiKhoanZalo).RunningStatus);
         }
 
         [Fact]
@@ -240,10 +240,10 @@ namespace ZaloMarketing.Tests
             Fresh();
             var busy = Account("busy");
             var tk = Account("acc");
-            IIIIIIII111446.IIIIIIII111238(busy.IDTaiKhoanZalo, Running, "");
+            CommonDataRetriever.UpdateZaloAccountStatus(busy.IDTaiKhoanZalo, Running, "");
             int ofBusy = Campaign("of busy", busy.IDTaiKhoanZalo), toFinish = Campaign("finish", tk.IDTaiKhoanZalo), again = Campaign("again", tk.IDTaiKhoanZalo);
             Campaign("finished", tk.IDTaiKhoanZalo, Done);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.ThamGiaNhom_ChiTiet.Add(new ThamGiaNhom_ChiTiet { IDThamGiaNhom_ChiTiet = 1, IDThamGiaNhom_DanhMuc = again, MaKH = "", LinkNhom = Link("stored") });
                 db.SaveChanges();
@@ -289,7 +289,7 @@ namespace ZaloMarketing.Tests
             Assert.Null(exited);
             Assert.Equal(0, linksLeft);
             Assert.Equal(5, texts.Count); // busy account, marked done, two confirmations, cleared
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 Assert.Equal(Done, db.ThamGiaNhom_DanhMuc.Find(toFinish).TrangThaiChienDich);
                 Assert.Empty(db.ThamGiaNhom_ChiTiet);

@@ -94,7 +94,7 @@ namespace ZaloMarketing.Tests
         {
             TestDb.Fresh();
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140 { HoTen = "Nguyen Van A", NgayHetHan = DateTime.Now.AddDays(30) };
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.GuiTinPhone_DanhMucV2.Add(new GuiTinPhone_DanhMucV2 { MaKH = "", TenChienDich = "p" });
                 db.GuiTinGroup_DanhMuc.Add(new GuiTinGroup_DanhMuc { MaKH = "", TenChienDich = "g" });
@@ -123,14 +123,14 @@ namespace ZaloMarketing.Tests
             foreach (var t in new[] { typeof(IIIIIIII111468), typeof(IIIIIIII111461), typeof(IIIIIIII111463), typeof(IIIIIIII111462),
                                       typeof(IIIIIIII111456), typeof(IIIIIIII111467), typeof(IIIIIIII111470), typeof(IIIIIIII111469) })
                 Assert.Contains(t, opened);
-            Assert.Equal(0, IIIIIIII111142.IIIIIIII111106);
+            Assert.Equal(0, PickerChoice.IDGuiTinDanhBa);
         }
 
         [Fact]
         public void FriendRequestPickerListsUnfinishedAndSetsFlags()
         {
             TestDb.Fresh();
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.KetBanSDT_DanhMuc.Add(new KetBanSDT_DanhMuc { MaKH = "", TenChienDich = "a" });
                 db.KetBanSDT_DanhMuc.Add(new KetBanSDT_DanhMuc { MaKH = "", TenChienDich = "b" });
@@ -155,24 +155,24 @@ namespace ZaloMarketing.Tests
                 F<SimpleButton>(p, "btnMarkCompleted").PerformClick();
                 afterMark = view.RowCount;
                 F<SimpleButton>(p, "btnRerunCampaign").PerformClick();
-                rerunFlag = IIIIIIII111142.IIIIIIII111105;
-                rerunId = IIIIIIII111142.IIIIIIII111194;
+                rerunFlag = PickerChoice.ExitKetBanSDT;
+                rerunId = PickerChoice.IDKetBanSDT;
                 F<SimpleButton>(show(), "btnNewCampaign").PerformClick();
-                newFlag = IIIIIIII111142.IIIIIIII111105;
+                newFlag = PickerChoice.ExitKetBanSDT;
                 F<SimpleButton>(show(), "btnExit").PerformClick();
-                exitFlag = IIIIIIII111142.IIIIIIII111105;
+                exitFlag = PickerChoice.ExitKetBanSDT;
             });
             Assert.Equal(2, listed);
             Assert.Equal(1, afterMark);
             Assert.Single(texts); // the "done" message
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 Assert.Equal(2, db.KetBanSDT_DanhMuc.Count(k => k.TrangThaiChienDich == Done));
                 Assert.Equal(db.KetBanSDT_DanhMuc.Single(k => k.TrangThaiChienDich != Done).IDKetBanSDT_DanhMuc, rerunId);
             }
             Assert.False(rerunFlag);
             Assert.False(newFlag);
-            Assert.Equal(0, IIIIIIII111142.IIIIIIII111194);
+            Assert.Equal(0, PickerChoice.IDKetBanSDT);
             Assert.True(exitFlag);
         }
 
@@ -187,13 +187,13 @@ namespace ZaloMarketing.Tests
                 Assert.DoesNotContain(OpenForms(), f => f.Visible);
             });
             Assert.Single(texts);
-            Assert.True(IIIIIIII111142.IIIIIIII111105);
+            Assert.True(PickerChoice.ExitKetBanSDT);
         }
 
         [Fact]
         public void SpinToolShowsOneVariantAndCopiesInput()
         {
-            IIIIIIII111451.IIIIIIII111351 = "{Xin chào|Chào} bạn";
+            IIIIIIII111451.NoiDungCheckSpin = "{Xin chào|Chào} bạn";
             string result = null, count = null, clip = null;
             Ui.Run(() =>
             {

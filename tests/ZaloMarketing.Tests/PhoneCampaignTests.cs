@@ -29,7 +29,7 @@ namespace ZaloMarketing.Tests
 
         static void Click(object form, string button) => F<SimpleButton>(form, button).PerformClick();
 
-        static string Profile(string name) => IIIIIIII111441.IIIIIIII111220.IIIIIIII111147 + ProfileSep + name;
+        static string Profile(string name) => FilePath.ExecutablePath.FolderExecute + ProfileSep + name;
 
         // A fresh database with a licence record, one unfinished campaign for the picker and the given accounts
         // (name -> logged in); each account's browser state knows the phones 0912345678..0912345681.
@@ -39,7 +39,7 @@ namespace ZaloMarketing.Tests
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
             IIIIIIII111459.IIIIIIII111348 = 0;
             var list = new List<TaiKhoanZalo>();
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.GuiTinPhone_DanhMucV2.Add(new GuiTinPhone_DanhMucV2 { MaKH = "", TenChienDich = "old", NoiDungGui = "old", ListIDZalo = "" });
                 foreach (var (name, loggedIn) in accounts)
@@ -132,7 +132,7 @@ namespace ZaloMarketing.Tests
                 Click(f, "btnCaiDat");
                 When<IIIIIIII111467>(s => { spin = true; s.Close(); });
                 Click(f, "btnCheckSpin");
-                preview = IIIIIIII111451.IIIIIIII111351;
+                preview = IIIIIIII111451.NoiDungCheckSpin;
                 Choose(F<OpenFileDialog>(f, "IIIIIIII1115041"), "\"" + Path.Combine(dir, "a.jpg") + "\" \"" + Path.Combine(dir, "b.png") + "\"");
                 Click(f, "btnChonAnh");
                 label = F<TextEdit>(f, "IIIIIIII111367").Text;
@@ -154,7 +154,7 @@ namespace ZaloMarketing.Tests
         public void StartChecksEachRefuseWithTheirMessage()
         {
             var accounts = Seed(("a", true), ("busy", true));
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 db.TaiKhoanZalo.Find(accounts[1].IDTaiKhoanZalo).RunningStatus = Running;
                 db.SaveChanges();
@@ -226,7 +226,7 @@ namespace ZaloMarketing.Tests
             }, DialogResult.Yes);
             Assert.True(ended);
             Assert.True(stopped);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var campaign = db.GuiTinPhone_DanhMucV2.OrderByDescending(c => c.IDGuiTinPhone_DanhMuc).First();
                 Assert.Equal(accounts[0].IDTaiKhoanZalo + Sep + accounts[1].IDTaiKhoanZalo + Sep + accounts[2].IDTaiKhoanZalo + Sep, campaign.ListIDZalo);
@@ -252,7 +252,7 @@ namespace ZaloMarketing.Tests
         {
             var accounts = Seed(("a", true), ("b", true));
             int id;
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
             {
                 var old = db.GuiTinPhone_DanhMucV2.First();
                 old.TenChienDich = "Chien dich 1";
@@ -293,7 +293,7 @@ namespace ZaloMarketing.Tests
             Assert.False(exitOpened);
             Assert.Equal(1, afterMark);
             Assert.Equal(new[] { "98-0-47-0-97-0-108-0-55-0-120-0-84-0-114-0-86-0-85-0-102-0-119-0-70-0-89-0-100-0-53-0-111-0-106-0-65-0-73-0-74-0-65-0-61-0-61-0" }, texts);
-            using (var db = new IIIIIIII111703())
+            using (var db = new MyDBContext())
                 Assert.Equal(Done, db.GuiTinPhone_DanhMucV2.Find(id).TrangThaiChienDich);
         }
     }

@@ -1,4 +1,4 @@
--- Schema of ZaloMarketing.db, run by IIIIIIII111703 when the database has no tables yet.
+-- Schema of ZaloMarketing.db, run by MyDBContext when the database has no tables yet.
 CREATE TABLE IF NOT EXISTS TaiKhoanZalo (
     IDTaiKhoanZalo INTEGER PRIMARY KEY AUTOINCREMENT,
     MaKH TEXT, SoDienThoai TEXT, ZaloName TEXT, TenProfile TEXT, IPProxy TEXT, GhiChu TEXT,

@@ -15,16 +15,16 @@ namespace AutoModun.Framework
     // The program's database: the SQLite file named by the "ZaloMarketing" connection string of the
     // program's .config. MyDBContext, ZaloMarketingEntities and DatabaseDataContext are this class.
     [DbConfigurationType(typeof(SQLiteConfiguration))]
-    public class IIIIIIII111703 : DbContext
+    public class MyDBContext : DbContext
     {
         private static readonly object schemaLock = new object();
 
-        static IIIIIIII111703()
+        static MyDBContext()
         {
-            Database.SetInitializer<IIIIIIII111703>(null);
+            Database.SetInitializer<MyDBContext>(null);
         }
 
-        public IIIIIIII111703() : base(OpenDatabase(), true)
+        public MyDBContext() : base(OpenDatabase(), true)
         {
         }
 
@@ -60,7 +60,7 @@ namespace AutoModun.Framework
                     command.CommandText = "SELECT COUNT(*) FROM sqlite_master WHERE type = 'table'";
                     if (System.Convert.ToInt32(command.ExecuteScalar()) == 0)
                     {
-                        var assembly = typeof(IIIIIIII111703).Assembly;
+                        var assembly = typeof(MyDBContext).Assembly;
                         string name = assembly.GetManifestResourceNames().First(n => n.EndsWith("Schema.sql"));
                         using (var reader = new StreamReader(assembly.GetManifestResourceStream(name)))
                         {

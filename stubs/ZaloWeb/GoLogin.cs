@@ -19,7 +19,7 @@ using Newtonsoft.Json;
 
 namespace AutoModun.Services
 {
-    public class IIIIIIII111447
+    public class GoLogin
     {
         public class Contact { public string Name; public string Tag; public string Phone; }
         public class Group { public string Link; public string Name; public int Members; public bool Joined; }
@@ -50,7 +50,7 @@ namespace AutoModun.Services
         string url;
         bool closed;
 
-        public IIIIIIII111447(string profilePath, string ipProxy, bool showBrowser)
+        public GoLogin(string profilePath, string ipProxy, bool showBrowser)
         {
             this.profilePath = profilePath;
             this.ipProxy = ipProxy;
@@ -86,7 +86,7 @@ namespace AutoModun.Services
         }
 
         /// <summary>The login state of the page.</summary>
-        public string IIIIIIII111153()
+        public string CheckStatus()
         {
             return Open(Load()) ? LoggedIn : NotLoggedIn;
         }
@@ -135,14 +135,14 @@ namespace AutoModun.Services
         }
 
         /// <summary>The groups the account is in (null when not logged in).</summary>
-        public List<DSTenNhom> IIIIIIII111163()
+        public List<DSTenNhom> GetGroupList()
         {
             State state = Load();
             return Open(state) ? state.Groups.Where(g => g.Joined).Select(g => new DSTenNhom { TenNhom = g.Name }).ToList() : null;
         }
 
         /// <summary>Joins the group with that link when it has more than minMembers members.</summary>
-        public ThamGiaNhom_ChiTiet IIIIIIII111154(string link, int minMembers, int delay)
+        public ThamGiaNhom_ChiTiet JoinGroup(string link, int minMembers, int delay)
         {
             ThamGiaNhom_ChiTiet result = new ThamGiaNhom_ChiTiet { LinkNhom = link };
             State state = Load();
@@ -238,7 +238,7 @@ namespace AutoModun.Services
 
 namespace AutoModun.Framework
 {
-    /// <summary>The result of a send: Status is one of the constants of IIIIIIII111447.</summary>
+    /// <summary>The result of a send: Status is one of the constants of GoLogin.</summary>
     public class SendResult
     {
         public int Status { get; set; }
