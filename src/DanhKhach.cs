@@ -2,9 +2,9 @@
  * Loads a chosen messenger account's browser profile on a background thread, reads the contact
  * names from its chats, replaces that account's stored names for the current customer, and shows
  * them as pre-selected grid rows. NhapCapNhatBanBe runs on the thread that the import button
- * starts and sends every control change back through Invoke. IIIIIIII111394 rebinds the grid to
- * the shared IIIIIIII111207 list after each import. The delete handler works on the same context
- * field IIIIIIII111695 and the same list, removing selected rows from the grid, from the list and,
+ * starts and sends every control change back through Invoke. RefreshGrid rebinds the grid to
+ * the shared listChiTiet list after each import. The delete handler works on the same context
+ * field dataService and the same list, removing selected rows from the grid, from the list and,
  * when txtMaChienDich has text, from the database.
  */
 using AutoModun;
@@ -32,10 +32,10 @@ namespace ZaloMarketing
     public partial class IIIIIIII111461 : Form
     {
         /// <summary>
-        /// Rebinds the grid to IIIIIIII111207 on the UI thread and focuses the row at visible index
+        /// Rebinds the grid to listChiTiet on the UI thread and focuses the row at visible index
         /// n. Any exception is swallowed, so a late call from the worker thread never propagates.
         /// </summary>
-        void IIIIIIII111394(int n)
+        void RefreshGrid(int n)
         {
             try
             {
@@ -43,10 +43,10 @@ namespace ZaloMarketing
                 {
                     // DataSource is reassigned, not just refreshed, because the list field can be
                     // replaced by a new list object that the old binding would not follow.
-                    gcDanhSach.DataSource = IIIIIIII111207;
+                    gcDanhSach.DataSource = listChiTiet;
                     gcDanhSach.Refresh();
-                    IIIIIIII111338.RefreshData();
-                    IIIIIIII111338.FocusedRowHandle = IIIIIIII111338.GetRowHandle(n);
+                    gvDanhSach.RefreshData();
+                    gvDanhSach.FocusedRowHandle = gvDanhSach.GetRowHandle(n);
                 }));
             }
             catch
@@ -59,7 +59,7 @@ namespace ZaloMarketing
         {
             // No EditValue means no account is picked, and the import needs the combo's
             // EditValue as the account ID.
-            if (IIIIIIII111196.EditValue == null)
+            if (luTaiKhoanZalo.EditValue == null)
             {
                 MessageBox.Show("Vui lòng chọn tài khoản!");
                 return;
@@ -93,15 +93,15 @@ namespace ZaloMarketing
                 FilePath.ProgressLog.Clear();
                 // Each run gets a new context and keeps it in the field, where the delete handler
                 // later uses it.
-                IIIIIIII111695 = new MyDBContext();
-                IIIIIIII111143 = new List<TenZaloTrongDanhBa>();
-                string idTaiKhoan = IIIIIIII111196.EditValue.ToString();
-                IIIIIIII111143 = IIIIIIII111695.TenZaloTrongDanhBa.Where(t => t.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635 && t.IDTaiKhoanZalo == idTaiKhoan).ToList();
-                if (IIIIIIII111143.Count > 0)
+                dataService = new MyDBContext();
+                listTenZaloTrongDanhBa = new List<TenZaloTrongDanhBa>();
+                string idTaiKhoan = luTaiKhoanZalo.EditValue.ToString();
+                listTenZaloTrongDanhBa = dataService.TenZaloTrongDanhBa.Where(t => t.MaKH == CommonClass.IIIIIIII111141.IIIIIIII111635 && t.IDTaiKhoanZalo == idTaiKhoan).ToList();
+                if (listTenZaloTrongDanhBa.Count > 0)
                 {
                     // Declining stops the timer and re-enables the import button, leaving the
                     // stored names untouched.
-                    if (MessageBox.Show("Danh sách tên trùng lập của tài khoản:" + IIIIIIII111196.Text + "\r\nBạn có muốn lấy lại?", "Thông báo", MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
+                    if (MessageBox.Show("Danh sách tên trùng lập của tài khoản:" + luTaiKhoanZalo.Text + "\r\nBạn có muốn lấy lại?", "Thông báo", MessageBoxButtons.YesNo) != System.Windows.Forms.DialogResult.Yes)
                     {
                         this.Invoke(new MethodInvoker(delegate ()
                         {
@@ -119,20 +119,20 @@ namespace ZaloMarketing
                 }));
                 // Old names are deleted and saved here, separately from the insert transaction
                 // below and before the browser is opened.
-                if (IIIIIIII111143.Count > 0)
+                if (listTenZaloTrongDanhBa.Count > 0)
                 {
                     FilePath.ProgressLog.Add("Xóa dữ liệu của tài khoản : ");
-                    IIIIIIII111695.TenZaloTrongDanhBa.RemoveRange(IIIIIIII111143);
-                    IIIIIIII111695.SaveChanges();
+                    dataService.TenZaloTrongDanhBa.RemoveRange(listTenZaloTrongDanhBa);
+                    dataService.SaveChanges();
                 }
                 // Both lists are emptied so the grid shows only this run's names.
-                IIIIIIII111143.Clear();
-                IIIIIIII111207.Clear();
+                listTenZaloTrongDanhBa.Clear();
+                listChiTiet.Clear();
                 // The profile folder is the configured root path, the fixed profile segment and the
                 // account's profile name, as the other forms build it.
-                string pathprofile = FilePath.ExecutablePath.FolderExecute + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
+                string pathprofile = FilePath.ExecutablePath.FolderExecute + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + taiKhoanHienTai.TenProfile;
                 FilePath.ProgressLog.Add("Danh sách tên trùng lập của tài khoản:" + Environment.NewLine + "" + Environment.NewLine + "");
-                chrome = CommonClass.IIIIIIII111451.CreateChrome(pathprofile, IIIIIIII111144);
+                chrome = CommonClass.IIIIIIII111451.CreateChrome(pathprofile, taiKhoanHienTai);
                 chrome.Navigate("https://chat.zalo.me/");
                 // The fixed wait gives the page time to load before its title is read. Any title
                 // other than "Zalo" takes the failed-login branch.
@@ -140,12 +140,12 @@ namespace ZaloMarketing
                 string title = chrome.GetTitle();
                 if (title == "Zalo")
                 {
-                    List<QuetTenzaloTinNhan> lsttn = chrome.GetTenTinNhanDaThucHien(IIIIIIII111144.DelayTime);
+                    List<QuetTenzaloTinNhan> lsttn = chrome.GetTenTinNhanDaThucHien(taiKhoanHienTai.DelayTime);
                     FilePath.ProgressLog.Add("Xử lý tênzalo nguồn tin nhắn danh bạ");
                     // All new names are inserted in one transaction. On failure it is rolled back,
                     // the error goes only to the console, and the method still goes on to fetch
                     // names and fill the grid.
-                    using (DbContextTransaction tran = IIIIIIII111695.Database.BeginTransaction())
+                    using (DbContextTransaction tran = dataService.Database.BeginTransaction())
                     {
                         try
                         {
@@ -153,12 +153,12 @@ namespace ZaloMarketing
                             {
                                 TenZaloTrongDanhBa tt = new TenZaloTrongDanhBa();
                                 tt.MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635;
-                                tt.IDTaiKhoanZalo = Convert.ToString(IIIIIIII111196.EditValue);
+                                tt.IDTaiKhoanZalo = Convert.ToString(luTaiKhoanZalo.EditValue);
                                 tt.TenZaloDanhBa = itemTenTam.Name;
                                 tt.Tag = itemTenTam.Tag;
-                                IIIIIIII111695.TenZaloTrongDanhBa.Add(tt);
+                                dataService.TenZaloTrongDanhBa.Add(tt);
                             }
-                            IIIIIIII111695.SaveChanges();
+                            dataService.SaveChanges();
                             tran.Commit();
                         }
                         catch (Exception ex)
@@ -172,18 +172,18 @@ namespace ZaloMarketing
                     this.Invoke(new MethodInvoker(delegate ()
                     {
                         if (chrome != null)
-                            CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+                            CommonClass.IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
                     }));
                     // Names are fetched again through CommonDataRetriever.GetTenZaloTrongDanhBa for this
                     // customer and account instead of being taken from lsttn.
-                    IIIIIIII111143 = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
+                    listTenZaloTrongDanhBa = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, luTaiKhoanZalo.EditValue.ToString());
                     FilePath.ProgressLog.Add("Lấy lại danh sách từ shop : ");
                     Thread.Sleep(300);
                     // Grid rows get IDs from a counter in fetch order, and the delete handler
                     // matches on these IDs. For example, three names get IDs 0, 1 and 2, each
                     // selected and with no status.
                     int i = 0;
-                    foreach (var item in IIIIIIII111143)
+                    foreach (var item in listTenZaloTrongDanhBa)
                     {
                         GuiTinDanhBa_ChiTiet ct = new GuiTinDanhBa_ChiTiet();
                         ct.IDGuiTinDB_ChiTiet = i;
@@ -192,22 +192,22 @@ namespace ZaloMarketing
                         ct.TrangThai = null;
                         ct.Selected = true;
                         ct.Tag = item.Tag;
-                        IIIIIIII111207.Add(ct);
+                        listChiTiet.Add(ct);
                         i++;
                     }
-                    IIIIIIII111665(IIIIIIII111143);
+                    LayTagZalo(listTenZaloTrongDanhBa);
                 }
                 else
                 {
-                    if (chrome != null) CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
-                    MessageBox.Show("Đăng nhập thất bại : " + IIIIIIII111144.ZaloName + "\r\nVui lòng kiểm tra lại.", "Cảnh báo");
+                    if (chrome != null) CommonClass.IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
+                    MessageBox.Show("Đăng nhập thất bại : " + taiKhoanHienTai.ZaloName + "\r\nVui lòng kiểm tra lại.", "Cảnh báo");
                 }
                 // Runs after both the success and the failed-login branch. It rebinds the grid and
                 // focuses the first row before the UI is reset and all rows are selected.
-                IIIIIIII111394(0);
+                RefreshGrid(0);
                 this.Invoke(new MethodInvoker(delegate ()
                 {
-                    IIIIIIII111338.SelectAll();
+                    gvDanhSach.SelectAll();
                     timer2.Stop();
                     splashScreenManager1.CloseWaitForm();
                     layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
@@ -224,7 +224,7 @@ namespace ZaloMarketing
                     layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     layoutLayDanhSach.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
                     if (chrome != null)
-                        CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+                        CommonClass.IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
                 }));
                 // An error is shown only when its message lacks the first marker text and contains
                 // the second. Every other error ends silently after the cleanup above.
@@ -239,7 +239,7 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Deletes the selected grid rows after a confirmation prompt. Each selected row's
-        /// IDGuiTinDB_ChiTiet is matched against IIIIIIII111207 to collect the items, then the rows
+        /// IDGuiTinDB_ChiTiet is matched against listChiTiet to collect the items, then the rows
         /// leave the view and the list is replaced without them.
         /// </summary>
         private void btnXoaChon_Click(object sender, EventArgs e)
@@ -247,7 +247,7 @@ namespace ZaloMarketing
             try
             {
                 List<GuiTinDanhBa_ChiTiet> tam = new List<GuiTinDanhBa_ChiTiet>();
-                int rowTam = IIIIIIII111338.SelectedRowsCount;
+                int rowTam = gvDanhSach.SelectedRowsCount;
                 if (rowTam == 0)
                 {
 
@@ -260,9 +260,9 @@ namespace ZaloMarketing
                 // collected.
                 for (int i = 0; i < rowTam; i++)
                 {
-                    int currentRowTam = IIIIIIII111338.GetSelectedRows()[i];
-                    int idtam = (int)IIIIIIII111338.GetRowCellValue(currentRowTam, "IDGuiTinDB_ChiTiet");
-                    foreach (var item in IIIIIIII111207)
+                    int currentRowTam = gvDanhSach.GetSelectedRows()[i];
+                    int idtam = (int)gvDanhSach.GetRowCellValue(currentRowTam, "IDGuiTinDB_ChiTiet");
+                    foreach (var item in listChiTiet)
                     {
                         if (item.IDGuiTinDB_ChiTiet == idtam)
                         {
@@ -270,11 +270,11 @@ namespace ZaloMarketing
                         }
                     }
                 }
-                IIIIIIII111338.DeleteSelectedRows();
-                IIIIIIII111338.ClearSelection();
-                // Except builds a new list object, which is why IIIIIIII111394 assigns DataSource
+                gvDanhSach.DeleteSelectedRows();
+                gvDanhSach.ClearSelection();
+                // Except builds a new list object, which is why RefreshGrid assigns DataSource
                 // again.
-                IIIIIIII111207 = (IIIIIIII111207.Except(tam)).ToList();
+                listChiTiet = (listChiTiet.Except(tam)).ToList();
                 if (!string.IsNullOrEmpty(txtMaChienDich.Text))
                 {
                     foreach (var item in tam)
@@ -282,10 +282,10 @@ namespace ZaloMarketing
                         // Each item is saved on its own, so an exception partway leaves the
                         // earlier removals saved and is reported by the catch below.
                         // A row not stored for this campaign (imported, not saved yet) is skipped.
-                        var itemXoa = IIIIIIII111695.GuiTinDanhBa_ChiTiet.Where(m => m.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet && m.IDGuiTinDB_DanhMuc == item.IDGuiTinDB_DanhMuc).FirstOrDefault();
+                        var itemXoa = dataService.GuiTinDanhBa_ChiTiet.Where(m => m.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet && m.IDGuiTinDB_DanhMuc == item.IDGuiTinDB_DanhMuc).FirstOrDefault();
                         if (itemXoa == null) continue;
-                        IIIIIIII111695.GuiTinDanhBa_ChiTiet.Remove(itemXoa);
-                        IIIIIIII111695.SaveChanges();
+                        dataService.GuiTinDanhBa_ChiTiet.Remove(itemXoa);
+                        dataService.SaveChanges();
                     }
                 }
             }

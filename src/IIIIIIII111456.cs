@@ -28,7 +28,7 @@ namespace ZaloMarketing
         private FileStream stream = null;
 
         private MyDBContext dbContext;
-        public static TaiKhoanZalo IIIIIIII111347 = null;
+        public static TaiKhoanZalo selectedAccount = null;
         private Thread thread;
         private int localIDCAM = 0;
         private string trangthai = null;
@@ -353,8 +353,8 @@ namespace ZaloMarketing
             SetControlsEnabled(false);
             bool bBreak = false;
             bool bSkip = false;
-            string tenprofile = CommonCode.FilePath.ExecutablePath.FolderExecute + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111347.TenProfile;
-            chrome = new GoLogin(tenprofile, IIIIIIII111347.IPProxy, chkOpenBrowser.Checked);
+            string tenprofile = CommonCode.FilePath.ExecutablePath.FolderExecute + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + selectedAccount.TenProfile;
+            chrome = new GoLogin(tenprofile, selectedAccount.IPProxy, chkOpenBrowser.Checked);
             chrome.Navigate(CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
             Thread.Sleep(3000);
             string loginzalo = chrome.CheckStatus();
@@ -379,7 +379,7 @@ namespace ZaloMarketing
                         BindGrid(rowHandle);
                         pauseEvent.WaitOne();
                         ThamGiaNhom_ChiTiet ketQua = new ThamGiaNhom_ChiTiet();
-                        ketQua = chrome.JoinGroup(item.LinkNhom, Convert.ToInt32(txtGioiHanThanhVien.Text), IIIIIIII111347.DelayTime);
+                        ketQua = chrome.JoinGroup(item.LinkNhom, Convert.ToInt32(txtGioiHanThanhVien.Text), selectedAccount.DelayTime);
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().TrangThai = ketQua.TrangThai;
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().TenNhom = ketQua.TenNhom;
                         groupLinks.Where(t => t.IDThamGiaNhom_ChiTiet == item.IDThamGiaNhom_ChiTiet).First().SoThanhVien = ketQua.SoThanhVien;
@@ -440,7 +440,7 @@ namespace ZaloMarketing
             else
             {
                 this.Text = lkeAccount.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-121-0-90-0-48-0-90-0-112-0-87-0-102-0-74-0-53-0-80-0-80-0-110-0-106-0-101-0-53-0-113-0-100-0-99-0-67-0-70-0-103-0-61-0-61-0");
-                IIIIIIII111347 = CommonData.CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(lkeAccount.EditValue));
+                selectedAccount = CommonData.CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(lkeAccount.EditValue));
             }
         }
 
@@ -837,7 +837,7 @@ namespace ZaloMarketing
             // 
             // btnThemLink
             // 
-            this.btnThemLink.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111198.ImageOptions.Image")));
+            this.btnThemLink.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnThem.ImageOptions.Image")));
             this.btnThemLink.Location = new System.Drawing.Point(468, 157);
             this.btnThemLink.Name = "btnThemLink";
             this.btnThemLink.Size = new System.Drawing.Size(84, 22);
@@ -906,7 +906,7 @@ namespace ZaloMarketing
             // 
             // btnXoaHet
             // 
-            this.btnXoaHet.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111350.ImageOptions.Image")));
+            this.btnXoaHet.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoaHet.ImageOptions.Image")));
             this.btnXoaHet.Location = new System.Drawing.Point(218, 99);
             this.btnXoaHet.Name = "btnXoaHet";
             this.btnXoaHet.Size = new System.Drawing.Size(97, 22);
@@ -927,7 +927,7 @@ namespace ZaloMarketing
             // 
             // btnXoaChon
             // 
-            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111411Chon.ImageOptions.Image")));
+            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoaChon.ImageOptions.Image")));
             this.btnXoaChon.Location = new System.Drawing.Point(117, 99);
             this.btnXoaChon.Name = "btnXoaChon";
             this.btnXoaChon.Size = new System.Drawing.Size(97, 22);

@@ -1,10 +1,10 @@
 /*
  * Saves a messaging campaign, its recipient rows and, for the second campaign type, an alternate
  * message set through the MyDBContext context, then reloads the recipients and reselects them
- * in the grid. OnAdd creates all of these records from the form fields. IIIIIIII111341 writes the
- * edited fields back to the record whose id is in txtMaChienDich. The fields IIIIIIII111207 (every
- * recipient row) and IIIIIIII111388 (the selected subset) are shared, and IIIIIIII111378 rebuilds
- * the selected subset from the grid, so it must run before anything reads it. IIIIIIII111389
+ * in the grid. OnAdd creates all of these records from the form fields. UpdateData writes the
+ * edited fields back to the record whose id is in txtMaChienDich. The fields listChiTiet (every
+ * recipient row) and listChiTietSelected (the selected subset) are shared, and LayDanhSachDuocChon rebuilds
+ * the selected subset from the grid, so it must run before anything reads it. ValidateBeforeSending
  * checks the daily limit before a resend, and UI updates go through Invoke so these methods can
  * run off the UI thread.
  */
@@ -33,36 +33,36 @@ namespace ZaloMarketing
         /// Context instance; each save step creates a fresh one, so entities from an earlier step
         /// are not tracked by the next.
         /// </summary>
-        private MyDBContext IIIIIIII111695;
+        private MyDBContext dataService;
         /// <summary>
         /// Id of the campaign just saved; it stays 0 if saving fails before the id is read, and the
-        /// error path passes it to CommonDataRetriever.IIIIIIII111316.
+        /// error path passes it to CommonDataRetriever.DeleteGuiTinDanhBa.
         /// </summary>
-        int IIIIIIII111379;
+        int idChienDich;
         /// <summary>
-        /// Rows of IIIIIIII111207 that are selected in the grid, rebuilt by IIIIIIII111378.
+        /// Rows of listChiTiet that are selected in the grid, rebuilt by LayDanhSachDuocChon.
         /// </summary>
-        List<GuiTinDanhBa_ChiTiet> IIIIIIII111388;
+        List<GuiTinDanhBa_ChiTiet> listChiTietSelected;
 
         /// <summary>
         /// Creates the campaign from the form, then its recipient rows, then for combo index 1 its
         /// message set, and finally reloads the rows and restores the grid selection. A failure
         /// outside the inner recipient block shows a message, passes the current campaign id to
-        /// CommonDataRetriever.IIIIIIII111316, clears the id box and calls IIIIIIII111397.
+        /// CommonDataRetriever.DeleteGuiTinDanhBa, clears the id box and calls StopSending.
         /// </summary>
         void OnAdd()
         {
             try
             {
-                IIIIIIII111379 = 0;
-                IIIIIIII111695 = new MyDBContext();
+                idChienDich = 0;
+                dataService = new MyDBContext();
                 // The Convert.ToInt32 calls throw FormatException on empty or non-numeric text,
                 // which reaches the outer catch before anything is saved, with the id still 0.
                 GuiTinDanhBa_DanhMuc danhMuc = new GuiTinDanhBa_DanhMuc()
                 {
                     TenChienDich = txtTenChienDich.Text,
-                    IDTaiKhoanZalo = Convert.ToInt32(IIIIIIII111196.EditValue),
-                    ZaloName = IIIIIIII111196.Text,
+                    IDTaiKhoanZalo = Convert.ToInt32(luTaiKhoanZalo.EditValue),
+                    ZaloName = luTaiKhoanZalo.Text,
                     MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
                     NoiDungGui = txtNoiDung.Text,
                     TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"),
@@ -70,7 +70,7 @@ namespace ZaloMarketing
                     TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text),
                     ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text),
                     GioiHanGuiTin = Convert.ToInt32(txtGioiHanGui.Text),
-                    LinkMediaFileV2 = IIIIIIII111399,
+                    LinkMediaFileV2 = linkMediaFile,
                     isOpenBrowser = chkHienThiWebGuiTin.Checked,
                     NgayTao = DateTime.Now,
                     KhongGuiToi = chkKhongGuiBuoiToi.Checked
@@ -85,25 +85,25 @@ namespace ZaloMarketing
                 {
                     danhMuc.CampType = "2";
                 }
-                IIIIIIII111695.GuiTinDanhBa_DanhMuc.Add(danhMuc);
-                IIIIIIII111695.SaveChanges();
+                dataService.GuiTinDanhBa_DanhMuc.Add(danhMuc);
+                dataService.SaveChanges();
                 // The campaign id is read back through CommonDataRetriever.GetMaxGuiTinDanhBa_DanhMucId after the
                 // save, not taken from danhMuc, and is shown in txtMaChienDich, which
-                // IIIIIIII111341 later parses.
-                IIIIIIII111379 = CommonDataRetriever.GetMaxGuiTinDanhBa_DanhMucId();
+                // UpdateData later parses.
+                idChienDich = CommonDataRetriever.GetMaxGuiTinDanhBa_DanhMucId();
                 Invoke(new MethodInvoker(() =>
                 {
-                    txtMaChienDich.Text = IIIIIIII111379.ToString();
+                    txtMaChienDich.Text = idChienDich.ToString();
                 }));
                 List<GuiTinDanhBa_ChiTiet> savedItems;
                 try
                 {
-                    IIIIIIII111695 = new MyDBContext();
+                    dataService = new MyDBContext();
                     // Recipient ids are assigned here in sequence, starting one past the value
                     // from GetMaxGuiTinDanhBa_ChiTietId; for example, 40 gives 41, 42 and 43 for three rows.
                     int nextId = CommonDataRetriever.GetMaxGuiTinDanhBa_ChiTietId() + 1;
                     List<GuiTinDanhBa_ChiTiet> newItems = new List<GuiTinDanhBa_ChiTiet>();
-                    foreach (GuiTinDanhBa_ChiTiet t in IIIIIIII111207)
+                    foreach (GuiTinDanhBa_ChiTiet t in listChiTiet)
                     {
                         // A row that throws, for example one whose TenKH is null so that Count
                         // throws, is skipped without incrementing nextId, so the added rows keep
@@ -118,7 +118,7 @@ namespace ZaloMarketing
                             GuiTinDanhBa_ChiTiet s = new GuiTinDanhBa_ChiTiet()
                             {
                                 IDGuiTinDB_ChiTiet = nextId,
-                                IDGuiTinDB_DanhMuc = IIIIIIII111379,
+                                IDGuiTinDB_DanhMuc = idChienDich,
                                 MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
                                 TenKH = t.TenKH,
                                 TrangThai = "",
@@ -132,8 +132,8 @@ namespace ZaloMarketing
                     }
                     // All rows are inserted with one SaveChanges; a failure here only shows the
                     // message, and the method goes on to the message set and the reload.
-                    IIIIIIII111695.GuiTinDanhBa_ChiTiet.AddRange(newItems);
-                    IIIIIIII111695.SaveChanges();
+                    dataService.GuiTinDanhBa_ChiTiet.AddRange(newItems);
+                    dataService.SaveChanges();
                 }
                 catch (Exception ex)
                 {
@@ -142,10 +142,10 @@ namespace ZaloMarketing
                 // Only combo index 1 stores a message set: four texts plus the ThoiGian number.
                 if (chkLoaiChienDich.SelectedIndex == 1)
                 {
-                    IIIIIIII111695 = new MyDBContext();
+                    dataService = new MyDBContext();
                     GuiTinDanhBa_NoiDung noiDung = new GuiTinDanhBa_NoiDung()
                     {
-                        IDGuiTinDB_DanhMuc = IIIIIIII111379,
+                        IDGuiTinDB_DanhMuc = idChienDich,
                         MaKH = CommonClass.IIIIIIII111141.IIIIIIII111635,
                         IIIIIIII111372 = txtNoiDung1.Text,
                         IIIIIIII111373 = txtNoiDung2.Text,
@@ -153,27 +153,27 @@ namespace ZaloMarketing
                         IIIIIIII111375 = txtNoiDung4.Text,
                         ThoiGian = Convert.ToInt32(txtThoiGianGiuaCacNoiDung.Text)
                     };
-                    IIIIIIII111695.GuiTinDanhBa_NoiDung.Add(noiDung);
-                    IIIIIIII111695.SaveChanges();
+                    dataService.GuiTinDanhBa_NoiDung.Add(noiDung);
+                    dataService.SaveChanges();
                 }
                 // The list is cleared and then replaced with the rows read back for the new
                 // campaign id.
-                IIIIIIII111207.Clear();
+                listChiTiet.Clear();
                 savedItems = new List<GuiTinDanhBa_ChiTiet>();
-                savedItems = CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(IIIIIIII111379);
-                IIIIIIII111207 = savedItems;
-                IIIIIIII111394(0);
+                savedItems = CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(idChienDich);
+                listChiTiet = savedItems;
+                RefreshGrid(0);
                 int i = 0;
-                // Each reloaded row is matched by TenKH against IIIIIIII111388, and the grid row
+                // Each reloaded row is matched by TenKH against listChiTietSelected, and the grid row
                 // that shows it is selected.
-                foreach (GuiTinDanhBa_ChiTiet iten in IIIIIIII111207)
+                foreach (GuiTinDanhBa_ChiTiet iten in listChiTiet)
                 {
-                    var checkTonTai = IIIIIIII111388.Where(t => t.TenKH == iten.TenKH).FirstOrDefault();
+                    var checkTonTai = listChiTietSelected.Where(t => t.TenKH == iten.TenKH).FirstOrDefault();
                     if (checkTonTai != null)
                     {
                         Invoke(new MethodInvoker(() =>
                         {
-                            IIIIIIII111338.SelectRow(IIIIIIII111338.GetRowHandle(i));
+                            gvDanhSach.SelectRow(gvDanhSach.GetRowHandle(i));
                         }));
                     }
                     i++;
@@ -185,7 +185,7 @@ namespace ZaloMarketing
                 try
                 {
                     // Cleanup is best effort; any exception it throws is swallowed.
-                    CommonDataRetriever.IIIIIIII111316(IIIIIIII111379);
+                    CommonDataRetriever.DeleteGuiTinDanhBa(idChienDich);
                     Invoke(new MethodInvoker(() =>
                     {
                         txtMaChienDich.Text = "";
@@ -202,19 +202,19 @@ namespace ZaloMarketing
         /// non-numeric id box throws, and the only result is the message shown. If no campaign has
         /// that id, the field update is skipped but the remaining steps still run.
         /// </summary>
-        private void IIIIIIII111341()
+        private void UpdateData()
         {
             try
             {
-                IIIIIIII111695 = new MyDBContext();
+                dataService = new MyDBContext();
 
                 int id = Convert.ToInt32(txtMaChienDich.Text);
-                var checkExist = IIIIIIII111695.GuiTinDanhBa_DanhMuc.Where(t => t.IDGuiTinDB_DanhMuc == id).FirstOrDefault();
+                var checkExist = dataService.GuiTinDanhBa_DanhMuc.Where(t => t.IDGuiTinDB_DanhMuc == id).FirstOrDefault();
                 if (checkExist != null)
                 {
                     checkExist.TenChienDich = txtTenChienDich.Text;
                     checkExist.NoiDungGui = txtNoiDung.Text;
-                    checkExist.LinkMediaFileV2 = IIIIIIII111399;
+                    checkExist.LinkMediaFileV2 = linkMediaFile;
                     checkExist.ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianGiuaHaiLan.Text);
                     checkExist.TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text);
                     checkExist.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text);
@@ -231,22 +231,22 @@ namespace ZaloMarketing
                     }
                     // The entity was loaded by this same context, so setting it to Modified marks
                     // every property for update, not just the changed ones.
-                    IIIIIIII111695.Entry(checkExist).State = System.Data.Entity.EntityState.Modified;
-                    IIIIIIII111695.SaveChanges();
+                    dataService.Entry(checkExist).State = System.Data.Entity.EntityState.Modified;
+                    dataService.SaveChanges();
                 }
 
                 // This must run before the thread starts, because the thread iterates
-                // IIIIIIII111388.
-                IIIIIIII111378();
+                // listChiTietSelected.
+                LayDanhSachDuocChon();
                 // The thread is a background thread, so it does not keep the process alive on
                 // exit, and this method does not wait for it.
-                Thread thread = new Thread(IIIIIIII111382);
+                Thread thread = new Thread(LuuDanhSachDuocChon);
                 thread.IsBackground = true;
                 thread.Start();
 
                 if (chkLoaiChienDich.SelectedIndex == 1)
                 {
-                    IIIIIIII111695 = new MyDBContext();
+                    dataService = new MyDBContext();
                     // The message set is fetched through CommonDataRetriever.GetGuiTinDanhBa_NoiDung and
                     // attached to the fresh context as Modified.
                     var noiDung = CommonDataRetriever.GetGuiTinDanhBa_NoiDung(Convert.ToInt32(txtMaChienDich.Text));
@@ -255,8 +255,8 @@ namespace ZaloMarketing
                     noiDung.IIIIIIII111374 = txtNoiDung3.Text;
                     noiDung.IIIIIIII111375 = txtNoiDung4.Text;
                     noiDung.ThoiGian = Convert.ToInt32(txtThoiGianGiuaCacNoiDung.Text);
-                    IIIIIIII111695.Entry(noiDung).State = System.Data.Entity.EntityState.Modified;
-                    IIIIIIII111695.SaveChanges();
+                    dataService.Entry(noiDung).State = System.Data.Entity.EntityState.Modified;
+                    dataService.SaveChanges();
                 }
             }
             catch (Exception ex)
@@ -269,9 +269,9 @@ namespace ZaloMarketing
         /// Passes each selected row's id, together with true, to CommonDataRetriever.SetGuiTinDanhBa_ChiTietSelected, one
         /// call per row.
         /// </summary>
-        private void IIIIIIII111382()
+        private void LuuDanhSachDuocChon()
         {
-            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111388)
+            foreach (GuiTinDanhBa_ChiTiet item in listChiTietSelected)
             {
                 CommonDataRetriever.SetGuiTinDanhBa_ChiTietSelected(item.IDGuiTinDB_ChiTiet, true);
             }
@@ -279,11 +279,11 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Enables or disables the editing controls together, and btnKetThuc takes the opposite
-        /// state. The account picker IIIIIIII111196 is disabled whenever a campaign id is shown and
+        /// state. The account picker luTaiKhoanZalo is disabled whenever a campaign id is shown and
         /// is never re-enabled here. With b false, layout item layoutLuuYChrome is shown with the
         /// registration notice; otherwise it is hidden.
         /// </summary>
-        private void IIIIIIII111344(bool b)
+        private void LockFormControls(bool b)
         {
             Invoke(new MethodInvoker(() =>
             {
@@ -302,7 +302,7 @@ namespace ZaloMarketing
                 chkKhongGuiBuoiToi.Enabled = b;
                 if (!string.IsNullOrEmpty(txtMaChienDich.Text))
                 {
-                    IIIIIIII111196.Enabled = false;
+                    luTaiKhoanZalo.Enabled = false;
                 }
                 if (!b)
                 {
@@ -320,9 +320,9 @@ namespace ZaloMarketing
         {
             try
             {
-                IIIIIIII111513 = new Thread(LoadDataTemp);
-                IIIIIIII111513.IsBackground = true;
-                IIIIIIII111513.Start();
+                threadGuiTin = new Thread(LoadDataTemp);
+                threadGuiTin.IsBackground = true;
+                threadGuiTin.Start();
                 layoutProcess.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
                 timer2.Start();
             }
@@ -335,7 +335,7 @@ namespace ZaloMarketing
         /// <summary>
         /// Writes the status text to txt_TrangThai on the UI thread.
         /// </summary>
-        private void IIIIIIII111212(string status)
+        private void UpdateStatusLabel(string status)
         {
             Invoke(new MethodInvoker(() =>
             {
@@ -344,26 +344,26 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// For each selected row handle, reads the IDGuiTinDB_ChiTiet cell from IIIIIIII111338 and
-        /// sets Selected on every matching row of IIIIIIII111207, adding each to IIIIIIII111388. It
+        /// For each selected row handle, reads the IDGuiTinDB_ChiTiet cell from gvDanhSach and
+        /// sets Selected on every matching row of listChiTiet, adding each to listChiTietSelected. It
         /// never sets Selected to false, so clearing is left to UpdateStatustSelect.
         /// </summary>
-        private void IIIIIIII111378()
+        private void LayDanhSachDuocChon()
         {
-            IIIIIIII111388 = new List<GuiTinDanhBa_ChiTiet>();
-            int selectedrow = IIIIIIII111338.SelectedRowsCount;
+            listChiTietSelected = new List<GuiTinDanhBa_ChiTiet>();
+            int selectedrow = gvDanhSach.SelectedRowsCount;
             for (int i = 0; i < selectedrow; i++)
             {
-                int[] rowHandle = IIIIIIII111338.GetSelectedRows();
+                int[] rowHandle = gvDanhSach.GetSelectedRows();
                 // The cast assumes the cell holds a boxed int; a null cell throws
                 // NullReferenceException, and another type throws InvalidCastException.
-                int id = (int)IIIIIIII111338.GetRowCellValue(rowHandle[i], "IDGuiTinDB_ChiTiet");
-                foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+                int id = (int)gvDanhSach.GetRowCellValue(rowHandle[i], "IDGuiTinDB_ChiTiet");
+                foreach (GuiTinDanhBa_ChiTiet item in listChiTiet)
                 {
                     if (item.IDGuiTinDB_ChiTiet == id)
                     {
                         item.Selected = true;
-                        IIIIIIII111388.Add(item);
+                        listChiTietSelected.Add(item);
                     }
                 }
             }
@@ -371,24 +371,24 @@ namespace ZaloMarketing
 
         /// <summary>
         /// Makes Selected on every row match the current grid selection, true for rows in
-        /// IIIIIIII111388 and false otherwise, then calls IIIIIIII111394(0).
+        /// listChiTietSelected and false otherwise, then calls RefreshGrid(0).
         /// </summary>
         private void UpdateStatustSelect()
         {
-            IIIIIIII111378();
-            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+            LayDanhSachDuocChon();
+            foreach (GuiTinDanhBa_ChiTiet item in listChiTiet)
             {
-                var checkSelect = IIIIIIII111388.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault();
+                var checkSelect = listChiTietSelected.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault();
                 if (checkSelect != null)
                 {
-                    IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().Selected = true;
+                    listChiTiet.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().Selected = true;
                 }
                 else
                 {
-                    IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().Selected = false;
+                    listChiTiet.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().Selected = false;
                 }
             }
-            IIIIIIII111394(0);
+            RefreshGrid(0);
         }
 
         /// <summary>
@@ -398,12 +398,12 @@ namespace ZaloMarketing
         /// clears the status on rows marked "Thành công" or "Failed" and refreshes the grid, and
         /// the method returns true in every other case, including when the user answers No.
         /// </summary>
-        private bool IIIIIIII111389()
+        private bool ValidateBeforeSending()
         {
             bool daGuiThanhCong = false;
 
             int count = 0;
-            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+            foreach (GuiTinDanhBa_ChiTiet item in listChiTiet)
             {
                 if (item.TrangThai == "Thành công")
                 {
@@ -427,19 +427,19 @@ namespace ZaloMarketing
                     $"Bạn Có Muốn Chuyển Trạng Thái Của Họ Về Chưa Gửi Không" + Environment.NewLine +
                     $"(Chọn Yes Để Chuyển Whatsapp, No Để Bỏ Qua)", "Thông Báo", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+                    foreach (GuiTinDanhBa_ChiTiet item in listChiTiet)
                     {
                         if (item.TrangThai == "Thành công" || item.TrangThai == "Failed")
                         {
                             // Only the in-memory rows change here; nothing is saved to the
                             // database.
-                            IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().TrangThai = null;
+                            listChiTiet.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).FirstOrDefault().TrangThai = null;
                         }
                     }
                     Invoke(new MethodInvoker(() =>
                     {
                         gcDanhSach.Refresh();
-                        IIIIIIII111338.RefreshData();
+                        gvDanhSach.RefreshData();
                     }));
                 }
             }

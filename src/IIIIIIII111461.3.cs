@@ -1,10 +1,10 @@
 /*
- * Drives a screen that sends messages from a chosen account: the lookup IIIIIIII111196 picks the
- * account, and IIIIIIII111207 is rebuilt from CommonDataRetriever with one selected row per contact.
+ * Drives a screen that sends messages from a chosen account: the lookup luTaiKhoanZalo picks the
+ * account, and listChiTiet is rebuilt from CommonDataRetriever with one selected row per contact.
  * The grid selection can then be narrowed to one tag through luChonTag. Attachments are kept in
- * three matching forms: the path list IIIIIIII111674, the joined string IIIIIIII111399 and the
+ * three matching forms: the path list listFile, the joined string linkMediaFile and the
  * file names shown in txtFileDinhKem. The radio group chkLoaiChienDich switches between one content
- * editor and four part editors. The stop, refresh and close handlers share chrome, IIIIIIII111144,
+ * editor and four part editors. The stop, refresh and close handlers share chrome, taiKhoanHienTai,
  * the worker threads and the timers, while timer2 copies a shared log list into mmProcess.
  */
 using AutoModun.CommonData;
@@ -44,7 +44,7 @@ namespace ZaloMarketing
         }
         /// <summary>
         /// Stops a running send in this order: it passes the account id and a fixed text to
-        /// CommonDataRetriever.UpdateZaloAccountStatus, calls IIIIIIII111344(true), updates the title and label,
+        /// CommonDataRetriever.UpdateZaloAccountStatus, calls LockFormControls(true), updates the title and label,
         /// and hands the account's ZaloName to QuitChrome. Only after that are the timer
         /// stopped and the worker thread aborted.
         /// </summary>
@@ -54,21 +54,21 @@ namespace ZaloMarketing
             {
                 // A non-numeric EditValue throws here and jumps straight to the catch, so none of
                 // the later steps run.
-                CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(Convert.ToInt32(IIIIIIII111196.EditValue)), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
-                IIIIIIII111344(true);
+                CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(Convert.ToInt32(luTaiKhoanZalo.EditValue)), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                LockFormControls(true);
                 // Invoke moves the title and label update onto the UI thread, so this method can
                 // also be called from a worker thread; on the UI thread it simply runs in place.
                 Invoke((MethodInvoker)delegate
                 {
-                    Text = IIIIIIII111196.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-121-0-111-0-79-0-57-0-43-0-85-0-110-0-56-0-98-0-98-0-116-0-71-0-102-0-71-0-108-0-79-0-47-0-66-0-82-0-101-0-113-0-102-0-52-0-90-0-83-0-82-0-105-0-72-0-48-0-90-0-51-0-99-0-61-0");
+                    Text = luTaiKhoanZalo.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-54-0-66-0-87-0-110-0-43-0-71-0-119-0-83-0-105-0-79-0-121-0-111-0-79-0-57-0-43-0-85-0-110-0-56-0-98-0-98-0-116-0-71-0-102-0-71-0-108-0-79-0-47-0-66-0-82-0-101-0-113-0-102-0-52-0-90-0-83-0-82-0-105-0-72-0-48-0-90-0-51-0-99-0-61-0");
                     txt_TrangThai.Text = CommonClass.IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0");
                 });
                 // QuitChrome is called only when a browser object exists, so stopping before
                 // any browser was opened skips this step.
                 if (chrome != null)
-                    CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName); 
+                    CommonClass.IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName); 
                 timer.Stop();
-                IIIIIIII111513.Abort();
+                threadGuiTin.Abort();
             }
             catch (Exception ex)
             {
@@ -82,10 +82,10 @@ namespace ZaloMarketing
         /// Turns on multi-select for the shared dialog and sets its title; btnTaiFile sets
         /// Multiselect again before every use.
         /// </summary>
-        private void IIIIIIII111400()
+        private void InitOpenFileDialog()
         {
-            IIIIIIII111504.Multiselect = true; 
-            IIIIIIII111504.Title = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-86-0-84-0-83-0-90-0-47-0-113-0-84-0-55-0-81-0-116-0-57-0-112-0-116-0-54-0-71-0-73-0-102-0-56-0-53-0-65-0-57-0-89-0-112-0-88-0-103-0-77-0-47-0-74-0-84-0-119-0-101-0-101-0-119-0-110-0-97-0-57-0-67-0-82-0-68-0-100-0-116-0-83-0-52-0-87-0-110-0-104-0-104-0-51-0-100-0-101-0-52-0-99-0-119-0-61-0-61-0");
+            openFileDialog.Multiselect = true; 
+            openFileDialog.Title = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-86-0-84-0-83-0-90-0-47-0-113-0-84-0-55-0-81-0-116-0-57-0-112-0-116-0-54-0-71-0-73-0-102-0-56-0-53-0-65-0-57-0-89-0-112-0-88-0-103-0-77-0-47-0-74-0-84-0-119-0-101-0-101-0-119-0-110-0-97-0-57-0-67-0-82-0-68-0-100-0-116-0-83-0-52-0-87-0-110-0-104-0-104-0-51-0-100-0-101-0-52-0-99-0-119-0-61-0-61-0");
         }
         /// <summary>
         /// Clearing FileName stops the previous choice from being offered again, and
@@ -93,34 +93,34 @@ namespace ZaloMarketing
         /// </summary>
         private void btnTaiFile_Click(object sender, EventArgs e)
         {
-            IIIIIIII111504.FileName = null;
-            IIIIIIII111504.RestoreDirectory = true;
-            IIIIIIII111504.Multiselect = true;
+            openFileDialog.FileName = null;
+            openFileDialog.RestoreDirectory = true;
+            openFileDialog.Multiselect = true;
             // Only OK replaces the attachments; cancelling keeps the earlier ones. A new choice
             // replaces the old list rather than adding to it.
-            if (IIIIIIII111504.ShowDialog() == DialogResult.OK)
+            if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 txtFileDinhKem.Text = null;
-                IIIIIIII111399 = null;
-                IIIIIIII111674.Clear();
-                IIIIIIII111674.AddRange(IIIIIIII111504.FileNames);
-                // Builds IIIIIIII111399 by placing the fixed separator between the paths. For two
+                linkMediaFile = null;
+                listFile.Clear();
+                listFile.AddRange(openFileDialog.FileNames);
+                // Builds linkMediaFile by placing the fixed separator between the paths. For two
                 // picked files a and b the result is a's full path, then the separator, then b's
                 // full path.
-                foreach (string item in IIIIIIII111674)
+                foreach (string item in listFile)
                 {
-                    if (string.IsNullOrEmpty(IIIIIIII111399))
+                    if (string.IsNullOrEmpty(linkMediaFile))
                     {
-                        IIIIIIII111399 = item;
+                        linkMediaFile = item;
                     }
                     else
                     {
-                        IIIIIIII111399 += CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") + item ;
+                        linkMediaFile += CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") + item ;
                     }
                 }
-                // Only file names are shown, while IIIIIIII111399 and IIIIIIII111674 keep the full
+                // Only file names are shown, while linkMediaFile and listFile keep the full
                 // paths.
-                txtFileDinhKem.Text = ConvertListPath2String(IIIIIIII111399);
+                txtFileDinhKem.Text = ConvertListPath2String(linkMediaFile);
             }
         }
 
@@ -162,35 +162,35 @@ namespace ZaloMarketing
         {
             try
             {
-                IIIIIIII111144 = new TaiKhoanZalo();
-                IIIIIIII111144 = CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(IIIIIIII111196.EditValue));
-                IIIIIIII111207.Clear();
-                IIIIIIII111143 = new List<TenZaloTrongDanhBa>();
+                taiKhoanHienTai = new TaiKhoanZalo();
+                taiKhoanHienTai = CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(luTaiKhoanZalo.EditValue));
+                listChiTiet.Clear();
+                listTenZaloTrongDanhBa = new List<TenZaloTrongDanhBa>();
                 // The contact query takes the shared value IIIIIIII111141.IIIIIIII111635 together
                 // with the account id as a string.
-                IIIIIIII111143 = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, IIIIIIII111196.EditValue.ToString());
-                IIIIIIII111665(IIIIIIII111143);
+                listTenZaloTrongDanhBa = CommonDataRetriever.GetTenZaloTrongDanhBa(CommonClass.IIIIIIII111141.IIIIIIII111635, luTaiKhoanZalo.EditValue.ToString());
+                LayTagZalo(listTenZaloTrongDanhBa);
 
-                // Each row's IDGuiTinDB_ChiTiet equals its position in IIIIIIII111207, starting at
+                // Each row's IDGuiTinDB_ChiTiet equals its position in listChiTiet, starting at
                 // 0. luChonTag maps the same positions to grid row handles.
                 int autoIncrement = 0;
-                if (IIIIIIII111143.Count > 0)
+                if (listTenZaloTrongDanhBa.Count > 0)
                 {
-                    foreach (var item in IIIIIIII111143)
+                    foreach (var item in listTenZaloTrongDanhBa)
                     {
                         GuiTinDanhBa_ChiTiet tenkh = new GuiTinDanhBa_ChiTiet();
                         tenkh.IDGuiTinDB_ChiTiet = autoIncrement;
                         tenkh.TenKH = item.TenZaloDanhBa;
                         tenkh.Selected = true;
                         tenkh.Tag = item.Tag;
-                        IIIIIIII111207.Add(tenkh);
+                        listChiTiet.Add(tenkh);
                         autoIncrement++;
                     }
                 }
-                IIIIIIII111394(0);
+                RefreshGrid(0);
                 // Every contact starts out selected in both places: Selected is set to true on
                 // each row, and the whole grid is selected.
-                IIIIIIII111338.SelectAll();
+                gvDanhSach.SelectAll();
             }
             catch
             {
@@ -265,10 +265,10 @@ namespace ZaloMarketing
                         // foreground thread ends.
                         Thread.CurrentThread.IsBackground = true;
                         if (chrome != null)
-                            CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+                            CommonClass.IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
                         // The browser is handled before the UpdateZaloAccountStatus call here, which is the
                         // reverse of the order used in StopSending.
-                        CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(IIIIIIII111196.EditValue), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+                        CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(luTaiKhoanZalo.EditValue), CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
                     }
                     catch { }
                 }).Start();
@@ -349,15 +349,15 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Counts IIIIIIII111393 down by one per tick and shows it. Once the value is zero or
+        /// Counts countdownSeconds down by one per tick and shows it. Once the value is zero or
         /// below, timer is stopped.
         /// </summary>
         private void timer_Tick(object sender, EventArgs e)
         {
-            IIIIIIII111393--;
+            countdownSeconds--;
             this.Invoke((Action)(() => 
-            lblDemNguoc.Text = IIIIIIII111393.ToString() + CommonClass.IIIIIIII111451.IIIIIIII111511("57-0-53-0-120-0-122-0-114-0-110-0-77-0-55-0-105-0-68-0-111-0-61-0")));
-            if (IIIIIIII111393 <= 0)
+            lblDemNguoc.Text = countdownSeconds.ToString() + CommonClass.IIIIIIII111451.IIIIIIII111511("57-0-53-0-120-0-122-0-114-0-110-0-77-0-55-0-105-0-68-0-111-0-61-0")));
+            if (countdownSeconds <= 0)
             {
                 timer.Stop();
             }
@@ -383,7 +383,7 @@ namespace ZaloMarketing
 
             }
             if (chrome != null)
-                CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+                CommonClass.IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
             timer2.Stop();
             buttonCapNhatBanBe(false);
         }
@@ -439,12 +439,12 @@ namespace ZaloMarketing
         }
 
         /// <summary>
-        /// Calls IIIIIIII111376 first, repeats the stop steps of btnDung_Click, then clears the
-        /// account, the contact list and IIIIIIII111394.
+        /// Calls LoadTaiKhoanZalo first, repeats the stop steps of btnDung_Click, then clears the
+        /// account, the contact list and RefreshGrid.
         /// </summary>
         private void btnRefesh_Click(object sender, EventArgs e)
         {
-            IIIIIIII111376();
+            LoadTaiKhoanZalo();
             try
             {
                 if (threadDanhBa.IsAlive)
@@ -457,21 +457,21 @@ namespace ZaloMarketing
 
             }
             if (chrome != null)
-                CommonClass.IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+                CommonClass.IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
             timer2.Stop();
             buttonCapNhatBanBe(false);
             try
             {
                 // Setting EditValue to null raises luTaiKhoanZalo_EditValueChanged again, and any
                 // exception from that is caught here.
-                this.IIIIIIII111196.EditValue = null;
+                this.luTaiKhoanZalo.EditValue = null;
             }
             catch
             {
 
             }
-            IIIIIIII111207.Clear();
-            IIIIIIII111394(0);
+            listChiTiet.Clear();
+            RefreshGrid(0);
         }
 
         /// <summary>
@@ -480,8 +480,8 @@ namespace ZaloMarketing
         private void btnXoaFile_Click(object sender, EventArgs e)
         {
             txtFileDinhKem.Text = null;
-            IIIIIIII111399 = null;
-            IIIIIIII111674.Clear();
+            linkMediaFile = null;
+            listFile.Clear();
         }
 
         /// <summary>
@@ -496,14 +496,14 @@ namespace ZaloMarketing
             if (!luChonTag.Text.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("119-0-66-0-103-0-102-0-110-0-119-0-105-0-47-0-116-0-109-0-65-0-43-0-120-0-50-0-76-0-106-0-110-0-50-0-83-0-110-0-53-0-65-0-61-0-61-0")))
             {
                 layoutLayDanhSach.Visibility = LayoutVisibility.Always;
-                IIIIIIII111338.ClearSelection();
+                gvDanhSach.ClearSelection();
                 string tagSelect = luChonTag.Text;
-                foreach (var item in IIIIIIII111207)
+                foreach (var item in listChiTiet)
                 {
                     if (item.Tag == tagSelect)
                     {
-                        // The item's position in IIIIIIII111207 is mapped to its current row handle.
-                        IIIIIIII111338.SelectRow(IIIIIIII111338.GetRowHandle(autoIncrement));
+                        // The item's position in listChiTiet is mapped to its current row handle.
+                        gvDanhSach.SelectRow(gvDanhSach.GetRowHandle(autoIncrement));
                         tongSoTag++;
                     }
                     autoIncrement++;
@@ -520,9 +520,9 @@ namespace ZaloMarketing
             }
             else
             {
-                foreach (var item in IIIIIIII111207)
+                foreach (var item in listChiTiet)
                 {
-                    IIIIIIII111338.SelectRow(autoIncrement);
+                    gvDanhSach.SelectRow(autoIncrement);
                     autoIncrement++;
                 }
             }

@@ -49,7 +49,7 @@ namespace ZaloMarketing
             this.txtTenChienDich = new DevExpress.XtraEditors.TextEdit();
             this.btnXoaChon = new DevExpress.XtraEditors.SimpleButton();
             this.btnNhapCapNhatBanBe = new DevExpress.XtraEditors.SimpleButton();
-            this.IIIIIIII111196 = new DevExpress.XtraEditors.LookUpEdit();
+            this.luTaiKhoanZalo = new DevExpress.XtraEditors.LookUpEdit();
             this.layoutControlGroup2 = new DevExpress.XtraLayout.LayoutControlGroup();
             this.layoutChonTaiKhoan = new DevExpress.XtraLayout.LayoutControlItem();
             this.emptySpaceItem2 = new DevExpress.XtraLayout.EmptySpaceItem();
@@ -64,7 +64,7 @@ namespace ZaloMarketing
             this.layoutRefesh = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutChonTag = new DevExpress.XtraLayout.LayoutControlItem();
             this.gcDanhSach = new DevExpress.XtraGrid.GridControl();
-            this.IIIIIIII111338 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gvDanhSach = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.IDGuiTinDB_ChiTiet = new DevExpress.XtraGrid.Columns.GridColumn();
             this.TenKH = new DevExpress.XtraGrid.Columns.GridColumn();
             this.TrangThai = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -149,7 +149,7 @@ namespace ZaloMarketing
             this.layoutXoaFile = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutLuuYChrome = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutKhongGuiBuoiToi = new DevExpress.XtraLayout.LayoutControlItem();
-            this.IIIIIIII111504 = new System.Windows.Forms.OpenFileDialog();
+            this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.dxValidationProviderTag = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.dxValidationProviderLoaiChienDich = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(IIIIIIII111472), true, true);
@@ -172,7 +172,7 @@ namespace ZaloMarketing
             ((System.ComponentModel.ISupportInitialize)(this.chkLoaiChienDich)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaChienDich.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTenChienDich.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.IIIIIIII111196.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.luTaiKhoanZalo.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutChonTaiKhoan)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).BeginInit();
@@ -187,7 +187,7 @@ namespace ZaloMarketing
             ((System.ComponentModel.ISupportInitialize)(this.layoutRefesh)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutChonTag)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcDanhSach)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.IIIIIIII111338)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDanhSach)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutDanhSach)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutGroupTaiKhoan)).BeginInit();
@@ -325,7 +325,7 @@ namespace ZaloMarketing
             this.layoutControl3.Controls.Add(this.txtTenChienDich);
             this.layoutControl3.Controls.Add(this.btnXoaChon);
             this.layoutControl3.Controls.Add(this.btnNhapCapNhatBanBe);
-            this.layoutControl3.Controls.Add(this.IIIIIIII111196);
+            this.layoutControl3.Controls.Add(this.luTaiKhoanZalo);
             this.layoutControl3.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl3.Location = new System.Drawing.Point(2, 23);
             this.layoutControl3.Name = "layoutControl3";
@@ -436,7 +436,7 @@ namespace ZaloMarketing
             // 
             // btnXoaChon
             // 
-            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111411.ImageOptions.Image")));
+            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoa.ImageOptions.Image")));
             this.btnXoaChon.Location = new System.Drawing.Point(175, 213);
             this.btnXoaChon.Name = "btnXoaChon";
             this.btnXoaChon.Size = new System.Drawing.Size(70, 22);
@@ -456,25 +456,25 @@ namespace ZaloMarketing
             this.btnNhapCapNhatBanBe.Text = "Cập nhật bạn bè";
             this.btnNhapCapNhatBanBe.Click += new System.EventHandler(this.btnNhapCapNhatBanBe_Click);
             // 
-            // IIIIIIII111196
+            // luTaiKhoanZalo
             // 
-            this.IIIIIIII111196.Location = new System.Drawing.Point(89, 29);
-            this.IIIIIIII111196.Name = "luTaiKhoanZalo";
-            this.IIIIIIII111196.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.IIIIIIII111196.Properties.Appearance.Options.UseFont = true;
-            this.IIIIIIII111196.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            this.luTaiKhoanZalo.Location = new System.Drawing.Point(89, 29);
+            this.luTaiKhoanZalo.Name = "luTaiKhoanZalo";
+            this.luTaiKhoanZalo.Properties.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
+            this.luTaiKhoanZalo.Properties.Appearance.Options.UseFont = true;
+            this.luTaiKhoanZalo.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
             new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
-            this.IIIIIIII111196.Properties.NullText = "<Chưa chọn>";
-            this.IIIIIIII111196.Size = new System.Drawing.Size(244, 20);
-            this.IIIIIIII111196.StyleController = this.layoutControl3;
-            this.IIIIIIII111196.TabIndex = 4;
+            this.luTaiKhoanZalo.Properties.NullText = "<Chưa chọn>";
+            this.luTaiKhoanZalo.Size = new System.Drawing.Size(244, 20);
+            this.luTaiKhoanZalo.StyleController = this.layoutControl3;
+            this.luTaiKhoanZalo.TabIndex = 4;
             conditionValidationRule3.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             conditionValidationRule3.ErrorText = "This value is not valid";
-            this.dxValidationProviderLoaiChienDich.SetValidationRule(this.IIIIIIII111196, conditionValidationRule3);
+            this.dxValidationProviderLoaiChienDich.SetValidationRule(this.luTaiKhoanZalo, conditionValidationRule3);
             conditionValidationRule4.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             conditionValidationRule4.ErrorText = "This value is not valid";
-            this.dxValidationProviderTag.SetValidationRule(this.IIIIIIII111196, conditionValidationRule4);
-            this.IIIIIIII111196.EditValueChanged += new System.EventHandler(this.luTaiKhoanZalo_EditValueChanged);
+            this.dxValidationProviderTag.SetValidationRule(this.luTaiKhoanZalo, conditionValidationRule4);
+            this.luTaiKhoanZalo.EditValueChanged += new System.EventHandler(this.luTaiKhoanZalo_EditValueChanged);
             // 
             // layoutControlGroup2
             // 
@@ -500,7 +500,7 @@ namespace ZaloMarketing
             // 
             // layoutChonTaiKhoan
             // 
-            this.layoutChonTaiKhoan.Control = this.IIIIIIII111196;
+            this.layoutChonTaiKhoan.Control = this.luTaiKhoanZalo;
             this.layoutChonTaiKhoan.Location = new System.Drawing.Point(0, 24);
             this.layoutChonTaiKhoan.Name = "layoutChonTaiKhoan";
             this.layoutChonTaiKhoan.Size = new System.Drawing.Size(332, 26);
@@ -615,30 +615,30 @@ namespace ZaloMarketing
             // gcDanhSach
             // 
             this.gcDanhSach.Location = new System.Drawing.Point(5, 291);
-            this.gcDanhSach.MainView = this.IIIIIIII111338;
+            this.gcDanhSach.MainView = this.gvDanhSach;
             this.gcDanhSach.Name = "gcDanhSach";
             this.gcDanhSach.Size = new System.Drawing.Size(429, 343);
             this.gcDanhSach.TabIndex = 6;
             this.gcDanhSach.UseEmbeddedNavigator = true;
             this.gcDanhSach.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.IIIIIIII111338});
+            this.gvDanhSach});
             // 
-            // IIIIIIII111338
+            // gvDanhSach
             // 
-            this.IIIIIIII111338.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.gvDanhSach.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.IDGuiTinDB_ChiTiet,
             this.TenKH,
             this.TrangThai,
             this.Tag});
-            this.IIIIIIII111338.GridControl = this.gcDanhSach;
-            this.IIIIIIII111338.Name = "gvDanhSach";
-            this.IIIIIIII111338.OptionsBehavior.ReadOnly = true;
-            this.IIIIIIII111338.OptionsCustomization.AllowSort = false;
-            this.IIIIIIII111338.OptionsMenu.ShowGroupSortSummaryItems = false;
-            this.IIIIIIII111338.OptionsSelection.CheckBoxSelectorColumnWidth = 30;
-            this.IIIIIIII111338.OptionsSelection.MultiSelect = true;
-            this.IIIIIIII111338.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
-            this.IIIIIIII111338.OptionsView.ShowGroupPanel = false;
+            this.gvDanhSach.GridControl = this.gcDanhSach;
+            this.gvDanhSach.Name = "gvDanhSach";
+            this.gvDanhSach.OptionsBehavior.ReadOnly = true;
+            this.gvDanhSach.OptionsCustomization.AllowSort = false;
+            this.gvDanhSach.OptionsMenu.ShowGroupSortSummaryItems = false;
+            this.gvDanhSach.OptionsSelection.CheckBoxSelectorColumnWidth = 30;
+            this.gvDanhSach.OptionsSelection.MultiSelect = true;
+            this.gvDanhSach.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+            this.gvDanhSach.OptionsView.ShowGroupPanel = false;
             // 
             // IDGuiTinDB_ChiTiet
             // 
@@ -791,7 +791,7 @@ namespace ZaloMarketing
             // 
             // btnXoaFile
             // 
-            this.btnXoaFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111411File.ImageOptions.Image")));
+            this.btnXoaFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoaFile.ImageOptions.Image")));
             this.btnXoaFile.Location = new System.Drawing.Point(536, 492);
             this.btnXoaFile.Name = "btnXoaFile";
             this.btnXoaFile.Size = new System.Drawing.Size(62, 22);
@@ -1055,7 +1055,7 @@ namespace ZaloMarketing
             // 
             // btnTaiFile
             // 
-            this.btnTaiFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111383.ImageOptions.Image")));
+            this.btnTaiFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnTaiFile.ImageOptions.Image")));
             this.btnTaiFile.Location = new System.Drawing.Point(473, 492);
             this.btnTaiFile.Name = "btnTaiFile";
             this.btnTaiFile.Size = new System.Drawing.Size(59, 22);
@@ -1588,9 +1588,9 @@ namespace ZaloMarketing
             this.layoutKhongGuiBuoiToi.TextSize = new System.Drawing.Size(0, 0);
             this.layoutKhongGuiBuoiToi.TextVisible = false;
             // 
-            // IIIIIIII111504
+            // openFileDialog
             // 
-            this.IIIIIIII111504.FileName = "IIIIIIII1115041";
+            this.openFileDialog.FileName = "IIIIIIII1115041";
             // 
             // splashScreenManager1
             // 
@@ -1633,7 +1633,7 @@ namespace ZaloMarketing
             ((System.ComponentModel.ISupportInitialize)(this.chkLoaiChienDich)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtMaChienDich.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtTenChienDich.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.IIIIIIII111196.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.luTaiKhoanZalo.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutControlGroup2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutChonTaiKhoan)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.emptySpaceItem2)).EndInit();
@@ -1648,7 +1648,7 @@ namespace ZaloMarketing
             ((System.ComponentModel.ISupportInitialize)(this.layoutRefesh)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutChonTag)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gcDanhSach)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.IIIIIIII111338)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.gvDanhSach)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutDanhSach)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.layoutGroupTaiKhoan)).EndInit();

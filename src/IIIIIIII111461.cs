@@ -2,7 +2,7 @@
  * Sets up the campaign form and fills it either for a new campaign or from a saved one. The Load
  * handler sets up the account lookup and binds its accounts first. It then reads the shared
  * campaign id in CommonClass.PickerChoice.IDGuiTinDanhBa. A nonzero id sends control to
- * IIIIIIII111195, which loads the saved header, content parts and recipient rows into the controls
+ * LoadChienDich, which loads the saved header, content parts and recipient rows into the controls
  * and grid. A zero id fills default name and message text instead. The shared id is always cleared
  * at the end of Load, so each id passed in is used by one form only.
  */
@@ -35,80 +35,80 @@ namespace ZaloMarketing
 {
     public partial class IIIIIIII111461 : Form
     {
-        private List<TenZaloTrongDanhBa> IIIIIIII111143;
+        private List<TenZaloTrongDanhBa> listTenZaloTrongDanhBa;
 
         /// <summary>
         /// Recipient detail rows of the open campaign. Load sets this to an empty list, so it is
-        /// never null for a new campaign. IIIIIIII111195 replaces it with the saved rows. Its order
+        /// never null for a new campaign. LoadChienDich replaces it with the saved rows. Its order
         /// must match the grid's row order, because rows are selected by list position.
         /// </summary>
-        private List<GuiTinDanhBa_ChiTiet> IIIIIIII111207;
+        private List<GuiTinDanhBa_ChiTiet> listChiTiet;
 
-        private TaiKhoanZalo IIIIIIII111144;
+        private TaiKhoanZalo taiKhoanHienTai;
         private GoLogin chrome;
         /// <summary>
         /// Id of the campaign this form was opened for. It stays 0 for a new campaign and is copied
         /// from the shared id in Load.
         /// </summary>
         private int localIDCAM = 0;
-        Thread IIIIIIII111513;
+        Thread threadGuiTin;
 
         int sendCounter = 0;
 
-        List<string> IIIIIIII111674 = new List<string>();
+        List<string> listFile = new List<string>();
 
 
         private int SelectedCount;
         Thread threadDanhBa;
-        private int IIIIIIII111393;
+        private int countdownSeconds;
         /// <summary>
         /// Media path string exactly as stored on the campaign (LinkMediaFileV2). txtFileDinhKem
         /// shows it converted by ConvertListPath2String. It is null when the campaign has no media.
         /// </summary>
-        private string IIIIIIII111399 = null;
+        private string linkMediaFile = null;
         int logCount = 0;
 
-        private LookUpEdit IIIIIIII111196;
-        private GridView IIIIIIII111338;
-        private OpenFileDialog IIIIIIII111504;
+        private LookUpEdit luTaiKhoanZalo;
+        private GridView gvDanhSach;
+        private OpenFileDialog openFileDialog;
 
         /// <summary>
-        /// InitializeComponent runs first, so every designer control exists before IIIIIIII111400
+        /// InitializeComponent runs first, so every designer control exists before InitOpenFileDialog
         /// is called.
         /// </summary>
         public IIIIIIII111461()
         {
             InitializeComponent();
-            IIIIIIII111400();
+            InitOpenFileDialog();
         }
 
         /// <summary>
         /// The order of steps matters here. The lookup columns and account data source are set
-        /// before IIIIIIII111195 assigns an account to the lookup. The shared id is read before it
+        /// before LoadChienDich assigns an account to the lookup. The shared id is read before it
         /// is reset to 0.
         /// </summary>
         private void GuiTinNhan_Load(object sender, EventArgs e)
         {
             // Adds two columns to the account lookup. Each column takes its field name and its
             // caption from IIIIIIII111511 applied to a fixed literal.
-            IIIIIIII111196.Properties.Columns.Add(new LookUpColumnInfo(CommonClass.IIIIIIII111451.IIIIIIII111511(
+            luTaiKhoanZalo.Properties.Columns.Add(new LookUpColumnInfo(CommonClass.IIIIIIII111451.IIIIIIII111511(
                     "75-0-119-0-99-0-49-0-114-0-75-0-47-0-107-0-65-0-53-0-81-0-86-0-119-0-120-0-43-0-57-0-76-0-75-0-106-0-75-0-120-0-81-0-61-0-61-0"),
                 CommonClass.IIIIIIII111451.IIIIIIII111511(
                     "90-0-114-0-81-0-49-0-86-0-98-0-99-0-82-0-78-0-99-0-70-0-118-0-80-0-53-0-105-0-81-0-97-0-116-0-78-0-117-0-72-0-84-0-116-0-106-0-69-0-77-0-89-0-85-0-120-0-56-0-71-0-51-0"
                 )));
 
-            // The field-name literal here is the same one that IIIIIIII111376 uses as
+            // The field-name literal here is the same one that LoadTaiKhoanZalo uses as
             // DisplayMember. So this column shows the same field as the lookup's display text.
-            IIIIIIII111196.Properties.Columns.Add(new LookUpColumnInfo(CommonClass.IIIIIIII111451.IIIIIIII111511(
+            luTaiKhoanZalo.Properties.Columns.Add(new LookUpColumnInfo(CommonClass.IIIIIIII111451.IIIIIIII111511(
                     "104-0-121-0-104-0-104-0-70-0-121-0-118-0-47-0-112-0-54-0-68-0-121-0-111-0-66-0-50-0-81-0-111-0-81-0-113-0-90-0-43-0-81-0-61-0-61-0"),
                 CommonClass.IIIIIIII111451.IIIIIIII111511(
                     "51-0-98-0-50-0-112-0-99-0-71-0-78-0-83-0-112-0-76-0-107-0-61-0")));
 
-            // Binds the account list now, so a saved account id assigned in IIIIIIII111195 has a
+            // Binds the account list now, so a saved account id assigned in LoadChienDich has a
             // matching row to select.
-            IIIIIIII111376();
+            LoadTaiKhoanZalo();
 
-            // Defaults the campaign type to the first entry. IIIIIIII111195 may change it to index
+            // Defaults the campaign type to the first entry. LoadChienDich may change it to index
             // 1 for a saved multi-part campaign.
             chkLoaiChienDich.SelectedIndex = 0;
 
@@ -116,20 +116,20 @@ namespace ZaloMarketing
 
             // Starts a new campaign with no detail rows and a fresh MyDBContext. The reopen
             // branch below replaces both as needed.
-            IIIIIIII111207 = new List<GuiTinDanhBa_ChiTiet>();
-            IIIIIIII111695 = new MyDBContext();
+            listChiTiet = new List<GuiTinDanhBa_ChiTiet>();
+            dataService = new MyDBContext();
 
             // A nonzero shared id means an existing campaign is being reopened. The account lookup
             // is then disabled, so the campaign stays tied to its saved account.
             if (CommonClass.PickerChoice.IDGuiTinDanhBa != 0)
             {
                 localIDCAM = CommonClass.PickerChoice.IDGuiTinDanhBa;
-                IIIIIIII111195(localIDCAM);
-                IIIIIIII111196.Enabled = false;
+                LoadChienDich(localIDCAM);
+                luTaiKhoanZalo.Enabled = false;
             }
             else
             {
-                IIIIIIII111196.Enabled = true;
+                luTaiKhoanZalo.Enabled = true;
                 // Default campaign name: a fixed text, then the day, a second fixed text, then the
                 // month, with no zero padding. On 7 March the numbers appear as 7 and 3.
                 txtTenChienDich.Text = CommonClass.IIIIIIII111451.IIIIIIII111511(
@@ -177,9 +177,9 @@ namespace ZaloMarketing
         /// for campaign types other than the fixed one, the content parts with GetGuiTinDanhBa_NoiDung. It
         /// then reads the detail rows with GetGuiTinDanhBa_ChiTietList. Finally it selects the rows saved as
         /// selected and shows the sent and selected counts. It needs the account lookup already
-        /// bound by IIIIIIII111376.
+        /// bound by LoadTaiKhoanZalo.
         /// </summary>
-        private void IIIIIIII111195(int idDanhMuc)
+        private void LoadChienDich(int idDanhMuc)
         {
             GuiTinDanhBa_DanhMuc danhMuc = AutoModun.CommonData.CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(idDanhMuc);
             // Shows the campaign id in txtMaChienDich.
@@ -189,7 +189,7 @@ namespace ZaloMarketing
             // goes on with the remaining fields. In that case chkLoaiChienDich stays enabled,
             // because the disable step is skipped.
             try {
-                IIIIIIII111196.EditValue = danhMuc.IDTaiKhoanZalo;
+                luTaiKhoanZalo.EditValue = danhMuc.IDTaiKhoanZalo;
                 chkLoaiChienDich.Enabled = false;
             }
             catch {
@@ -213,12 +213,12 @@ namespace ZaloMarketing
             if (danhMuc.LinkMediaFileV2 != CommonClass.IIIIIIII111451.IIIIIIII111511(
                     "101-0-68-0-65-0-82-0-121-0-74-0-99-0-112-0-48-0-100-0-56-0-61-0") && danhMuc.LinkMediaFileV2 != null)
             {
-                IIIIIIII111399 = danhMuc.LinkMediaFileV2;
+                linkMediaFile = danhMuc.LinkMediaFileV2;
                 txtFileDinhKem.Text = ConvertListPath2String(danhMuc.LinkMediaFileV2);
             }
             else
             {
-                IIIIIIII111399 = null;
+                linkMediaFile = null;
                 txtFileDinhKem.Text = null;
             }
 
@@ -234,7 +234,7 @@ namespace ZaloMarketing
                 chkLoaiChienDich.SelectedIndex = 1;
                 // Replaces MyDBContext with a fresh instance when a multi-part campaign is
                 // loaded.
-                IIIIIIII111695 = new MyDBContext();
+                dataService = new MyDBContext();
                 // The content record is looked up by the header's own id, not by the idDanhMuc
                 // argument.
                 GuiTinDanhBa_NoiDung noiDung = AutoModun.CommonData.CommonDataRetriever.GetGuiTinDanhBa_NoiDung(danhMuc.IDGuiTinDB_DanhMuc);
@@ -262,25 +262,25 @@ namespace ZaloMarketing
                 }
 
             }
-            // Loads the recipient rows and calls IIIIIIII111394(0) before the selection loop. The
+            // Loads the recipient rows and calls RefreshGrid(0) before the selection loop. The
             // loop maps each list position to its current grid row handle.
-            IIIIIIII111207 = AutoModun.CommonData.CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(idDanhMuc);
-            IIIIIIII111394(0);
+            listChiTiet = AutoModun.CommonData.CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(idDanhMuc);
+            RefreshGrid(0);
             int rowIndex = 0;
             // Selected is nullable, and GetValueOrDefault treats null as not selected. For
             // example, values true, null, true select rows 0 and 2.
-            foreach (GuiTinDanhBa_ChiTiet chiTiet in IIIIIIII111207)
+            foreach (GuiTinDanhBa_ChiTiet chiTiet in listChiTiet)
             {
                 if (chiTiet.Selected.GetValueOrDefault())
                 {
-                    IIIIIIII111338.SelectRow(IIIIIIII111338.GetRowHandle(rowIndex));
+                    gvDanhSach.SelectRow(gvDanhSach.GetRowHandle(rowIndex));
                 }
                 rowIndex++;
             }
             // Any non-empty TrangThai counts as sent, whatever its value. For example, statuses
             // "", null and "x" give a count of 1.
             int soDaGui = 0;
-            foreach (GuiTinDanhBa_ChiTiet chiTiet in IIIIIIII111207)
+            foreach (GuiTinDanhBa_ChiTiet chiTiet in listChiTiet)
             {
                 if (!string.IsNullOrEmpty(chiTiet.TrangThai))
                 {
@@ -290,21 +290,21 @@ namespace ZaloMarketing
             labelControl4.Text = soDaGui.ToString();
             // The selected count is read back from the grid, not the list, so it shows what
             // SelectRow actually applied.
-            int soDaChon = IIIIIIII111338.SelectedRowsCount;
+            int soDaChon = gvDanhSach.SelectedRowsCount;
             labelControl3.Text = soDaChon.ToString();
         }
 
         /// <summary>
         /// Fills the account lookup with the accounts GetTaiKhoanZaloList returns for
         /// IIIIIIII111141.IIIIIIII111635. The value member is the account id and the display member its Zalo name.
-        /// EditValue in IIIIIIII111195 is matched against the value member.
+        /// EditValue in LoadChienDich is matched against the value member.
         /// </summary>
-        private void IIIIIIII111376()
+        private void LoadTaiKhoanZalo()
         {
             IList<TaiKhoanZalo> taiKhoans = AutoModun.CommonData.CommonDataRetriever.GetTaiKhoanZaloList(IIIIIIII111141.IIIIIIII111635);
-            IIIIIIII111196.Properties.DataSource = taiKhoans;
-            IIIIIIII111196.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
-            IIIIIIII111196.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);
+            luTaiKhoanZalo.Properties.DataSource = taiKhoans;
+            luTaiKhoanZalo.Properties.ValueMember = nameof(TaiKhoanZalo.IDTaiKhoanZalo);
+            luTaiKhoanZalo.Properties.DisplayMember = nameof(TaiKhoanZalo.ZaloName);
         }
     }
 }

@@ -22,7 +22,7 @@ namespace ZaloMarketing
 		/// Setting Handled drops the typed character. Control keys pass, so Backspace and Ctrl
 		/// shortcuts keep working; typing "12.5" lets every key through.
 		/// </summary>
-		private void IIIIIIII111371_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtThoiGianGiuaCacNoiDung_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{
@@ -33,7 +33,7 @@ namespace ZaloMarketing
 		/// <summary>
 		/// Same key filter as above, for another box.
 		/// </summary>
-		private void IIIIIIII111368_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtGioiHanGuiTin_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{
@@ -44,7 +44,7 @@ namespace ZaloMarketing
 		/// <summary>
 		/// Same key filter as above, for another box.
 		/// </summary>
-		private void IIIIIIII111369_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtThoiGianGiuaHaiLan_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{
@@ -55,7 +55,7 @@ namespace ZaloMarketing
 		/// <summary>
 		/// Same key filter as above, for another box.
 		/// </summary>
-		private void IIIIIIII111203_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtTamNghiKhiGuiDuoc_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{
@@ -66,7 +66,7 @@ namespace ZaloMarketing
 		/// <summary>
 		/// Same key filter as above, for another box.
 		/// </summary>
-		private void IIIIIIII111204_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtThoiGianTamNghi_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{
@@ -87,17 +87,17 @@ namespace ZaloMarketing
 						// A background thread does not keep the process alive, so an unfinished
 						// call is cut off when the application exits.
 						Thread.CurrentThread.IsBackground = true;
-						IIIIIIII111513?.Abort();
-						// If chrome is set while IIIIIIII111144 is null, for example after
+						threadGuiTin?.Abort();
+						// If chrome is set while taiKhoanHienTai is null, for example after
 						// btnRefesh_Click, reading ZaloName throws; the catch then also skips the
 						// call below.
 						if (chrome != null)
 						{
-							IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+							IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
 						}
 						// EditValue is converted to an int, and a null value, as left by refresh,
 						// becomes 0.
-						CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(IIIIIIII111196.EditValue), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
+						CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(luTaiKhoanZalo.EditValue), ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
 					}
 					catch
 					{
@@ -109,13 +109,13 @@ namespace ZaloMarketing
 			}
 		}
 
-		private void IIIIIIII111200_KeyUp(object sender, KeyEventArgs e)
+		private void txtNoiDung_KeyUp(object sender, KeyEventArgs e)
 		{
 			try
 			{
 				// Length counts UTF-16 characters including line breaks, so "Hi" followed by Enter
 				// gives 4; running on KeyUp updates the label after every key.
-				int length = IIIIIIII111200.Text.Length;
+				int length = txtNoiDung.Text.Length;
 				lblKyTu.Text = length.ToString() + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-50-0-99-0-115-0-90-0-72-0-53-0-43-0-98-0-100-0-65-0-61-0");
 			}
 			catch
@@ -130,24 +130,24 @@ namespace ZaloMarketing
 			IIIIIIII111467 spinFormAll;
 			// Index 0 previews the single message. Any other index joins the four variant boxes
 			// one per line, so an empty box becomes a blank line.
-			if (IIIIIIII111370.SelectedIndex == 0)
+			if (chkLoaiChienDich.SelectedIndex == 0)
 			{
 				// The preview window gets its text from this shared static field, so the field
 				// must be set before Show.
-				IIIIIIII111451.NoiDungCheckSpin = IIIIIIII111200.Text;
+				IIIIIIII111451.NoiDungCheckSpin = txtNoiDung.Text;
 				spinForm = new IIIIIIII111467();
 				spinForm.Show();
 			}
 			else
 			{
-				text = IIIIIIII1112001.Text + Environment.NewLine + IIIIIIII1112002.Text + Environment.NewLine + IIIIIIII1112003.Text + Environment.NewLine + IIIIIIII1112004.Text;
+				text = txtNoiDung1.Text + Environment.NewLine + txtNoiDung2.Text + Environment.NewLine + txtNoiDung3.Text + Environment.NewLine + txtNoiDung4.Text;
 				IIIIIIII111451.NoiDungCheckSpin = text;
 				spinFormAll = new IIIIIIII111467();
 				spinFormAll.Show();
 			}
 		}
 
-		private void IIIIIIII111198_Click(object sender, EventArgs e)
+		private void btnThem_Click(object sender, EventArgs e)
 		{
 			if (!string.IsNullOrEmpty(txtTenNhom.Text))
 			{
@@ -155,9 +155,9 @@ namespace ZaloMarketing
 				dSTenNhom.TenNhom = txtTenNhom.Text;
 				// A new list replaces the earlier one each time, so the grid only ever holds the
 				// latest single name, which SelectRow(0) then selects.
-				IIIIIIII111401 = new List<DSTenNhom>();
-				IIIIIIII111401.Add(dSTenNhom);
-				IIIIIIII111661.DataSource = IIIIIIII111401;
+				listNhom = new List<DSTenNhom>();
+				listNhom.Add(dSTenNhom);
+				gcNhom.DataSource = listNhom;
 				gvNhom.SelectRow(0);
 			}
 			else
@@ -167,29 +167,29 @@ namespace ZaloMarketing
 			}
 		}
 
-		private void IIIIIIII111659_CheckedChanged(object sender, EventArgs e)
+		private void chkThemHauTo_CheckedChanged(object sender, EventArgs e)
 		{
-			if (IIIIIIII111659.Checked)
+			if (chkThemHauTo.Checked)
 			{
 				// Every existing occurrence is removed first, so a repeated check does not append
 				// the suffix twice.
-				IIIIIIII111199.Text = IIIIIIII111199.Text.Replace(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("78-0-81-0-51-0-55-0-102-0-86-0-56-0-74-0-87-0-77-0-84-0-82-0-117-0-73-0-112-0-114-0-99-0-43-0-107-0-98-0-100-0-112-0-118-0-113-0-103-0-115-0-104-0-114-0-56-0-65-0-53-0-100-0-88-0-97-0-83-0-119-0-73-0-113-0-104-0-68-0-108-0-53-0-52-0-61-0"), "");
-				IIIIIIII111199.Text = IIIIIIII111199.Text + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("78-0-81-0-51-0-55-0-102-0-86-0-56-0-74-0-87-0-77-0-84-0-82-0-117-0-73-0-112-0-114-0-99-0-43-0-107-0-98-0-100-0-112-0-118-0-113-0-103-0-115-0-104-0-114-0-56-0-65-0-53-0-100-0-88-0-97-0-83-0-119-0-73-0-113-0-104-0-68-0-108-0-53-0-52-0-61-0");
+				txtTenChienDich.Text = txtTenChienDich.Text.Replace(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("78-0-81-0-51-0-55-0-102-0-86-0-56-0-74-0-87-0-77-0-84-0-82-0-117-0-73-0-112-0-114-0-99-0-43-0-107-0-98-0-100-0-112-0-118-0-113-0-103-0-115-0-104-0-114-0-56-0-65-0-53-0-100-0-88-0-97-0-83-0-119-0-73-0-113-0-104-0-68-0-108-0-53-0-52-0-61-0"), "");
+				txtTenChienDich.Text = txtTenChienDich.Text + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("78-0-81-0-51-0-55-0-102-0-86-0-56-0-74-0-87-0-77-0-84-0-82-0-117-0-73-0-112-0-114-0-99-0-43-0-107-0-98-0-100-0-112-0-118-0-113-0-103-0-115-0-104-0-114-0-56-0-65-0-53-0-100-0-88-0-97-0-83-0-119-0-73-0-113-0-104-0-68-0-108-0-53-0-52-0-61-0");
 			}
 			else
 			{
-				IIIIIIII111199.Text = IIIIIIII111199.Text.Replace(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("78-0-81-0-51-0-55-0-102-0-86-0-56-0-74-0-87-0-77-0-84-0-82-0-117-0-73-0-112-0-114-0-99-0-43-0-107-0-98-0-100-0-112-0-118-0-113-0-103-0-115-0-104-0-114-0-56-0-65-0-53-0-100-0-88-0-97-0-83-0-119-0-73-0-113-0-104-0-68-0-108-0-53-0-52-0-61-0"), "");
+				txtTenChienDich.Text = txtTenChienDich.Text.Replace(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("78-0-81-0-51-0-55-0-102-0-86-0-56-0-74-0-87-0-77-0-84-0-82-0-117-0-73-0-112-0-114-0-99-0-43-0-107-0-98-0-100-0-112-0-118-0-113-0-103-0-115-0-104-0-114-0-56-0-65-0-53-0-100-0-88-0-97-0-83-0-119-0-73-0-113-0-104-0-68-0-108-0-53-0-52-0-61-0"), "");
 			}
 		}
 
-		private void IIIIIIII111411File_Click(object sender, EventArgs e)
+		private void btnXoaFile_Click(object sender, EventArgs e)
 		{
-			IIIIIIII111674.Clear();
-			IIIIIIII111399 = null;
-			IIIIIIII111367.Text = null;
+			listFile.Clear();
+			linkMediaFile = null;
+			txtFileDinhKem.Text = null;
 		}
 
-		private void IIIIIIII111420_Click_1(object sender, EventArgs e)
+		private void btnXoaTaiKhoan_Click_1(object sender, EventArgs e)
 		{
 		}
 
@@ -212,20 +212,20 @@ namespace ZaloMarketing
 		{
 			try
 			{
-				IIIIIIII111376();
-				IIIIIIII111196.EditValue = null;
-				IIIIIIII111144 = null;
+				LoadTaiKhoanZalo();
+				luTaiKhoanZalo.EditValue = null;
+				taiKhoanHienTai = null;
 				// The list stays null until the group button has run once, hence the check.
-				if (IIIIIIII111401 != null)
+				if (listNhom != null)
 				{
-					IIIIIIII111401.Clear();
+					listNhom.Clear();
 				}
-				IIIIIIII111394Nhom(0);
+				RefreshGridNhom(0);
 				// Invoke runs the delegate on the UI thread that owns the control.
 				Invoke((MethodInvoker)delegate
 				{
-					IIIIIIII1115280.Enabled = false;
-					IIIIIIII1115280.Enabled = false;
+					layoutTenNhom.Enabled = false;
+					layoutTenNhom.Enabled = false;
 				});
 			}
 			catch

@@ -9,6 +9,6 @@ namespace ZaloMarketing
 {
     public partial class IIIIIIII111462 : Form
     {
-        private static EventWaitHandle IIIIIIII111193 = new ManualResetEvent(true);
+        private static EventWaitHandle pauseEvent = new ManualResetEvent(true);
     }
 }

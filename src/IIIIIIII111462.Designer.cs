@@ -14,68 +14,68 @@ namespace ZaloMarketing
 {
     public partial class IIIIIIII111462 : Form
     {
-        private int IIIIIIII111379;
-        private MyDBContext IIIIIIII111695;
-        private List<DSTenNhom> IIIIIIII111401;
-        private List<DSTenNhom> IIIIIIII111401Selected;
-        private List<GuiTinGroup_ChiTiet> IIIIIIII1112071 = new List<GuiTinGroup_ChiTiet>();
-        private Thread IIIIIIII111513;
+        private int idChienDich;
+        private MyDBContext dataService;
+        private List<DSTenNhom> listNhom;
+        private List<DSTenNhom> listNhomSelected;
+        private List<GuiTinGroup_ChiTiet> listChiTiet1 = new List<GuiTinGroup_ChiTiet>();
+        private Thread threadGuiTin;
         private Thread loadNhom;
         private GoLogin chrome;
-        private TaiKhoanZalo IIIIIIII111144;
+        private TaiKhoanZalo taiKhoanHienTai;
         private int countStop = 0;
         private int localIDCAM = 0;
-        private int IIIIIIII111393;
-        private string IIIIIIII111399 = null;
-        private List<string> IIIIIIII111674 = new List<string>();
+        private int countdownSeconds;
+        private string linkMediaFile = null;
+        private List<string> listFile = new List<string>();
 
         private LayoutControl layoutControl1;
         private LayoutControlGroup Root;
-        private LookUpEdit IIIIIIII111196;
+        private LookUpEdit luTaiKhoanZalo;
         private SimpleButton btnRefesh;
         private CheckEdit cbAutoLoadMem;
         private LabelControl lblThongBao;
-        private GridControl IIIIIIII111661;
+        private GridControl gcNhom;
         private GridView gvNhom;
         private TextEdit txtTenNhom;
-        private SimpleButton IIIIIIII111198;
+        private SimpleButton btnThem;
         private CheckEdit cbLeader;
         private CheckEdit cbViceTeam;
-        private TextEdit IIIIIIII111385;
-        private TextEdit IIIIIIII111199;
-        private CheckEdit IIIIIIII111659;
-        private CheckedListBoxControl IIIIIIII111370;
-        private MemoEdit IIIIIIII111200;
-        private MemoEdit IIIIIIII1112001;
-        private MemoEdit IIIIIIII1112002;
-        private MemoEdit IIIIIIII1112003;
-        private MemoEdit IIIIIIII1112004;
-        private TextEdit IIIIIIII111371;
-        private LabelControl IIIIIIII111529;
+        private TextEdit txtMaChienDich;
+        private TextEdit txtTenChienDich;
+        private CheckEdit chkThemHauTo;
+        private CheckedListBoxControl chkLoaiChienDich;
+        private MemoEdit txtNoiDung;
+        private MemoEdit txtNoiDung1;
+        private MemoEdit txtNoiDung2;
+        private MemoEdit txtNoiDung3;
+        private MemoEdit txtNoiDung4;
+        private TextEdit txtThoiGianGiuaCacNoiDung;
+        private LabelControl lb_SoKyTu;
         private LabelControl lblKyTu;
         private SimpleButton btnCheckSpin;
-        private TextEdit IIIIIIII111367;
-        private SimpleButton IIIIIIII111383;
-        private SimpleButton IIIIIIII111411File;
-        private TextEdit IIIIIIII111369;
-        private TextEdit IIIIIIII111203;
-        private TextEdit IIIIIIII111204;
-        private TextEdit IIIIIIII111368;
-        private CheckEdit IIIIIIII111206;
-        private CheckEdit IIIIIIII111660;
-        private SimpleButton IIIIIIII111345;
-        private SimpleButton IIIIIIII111384;
+        private TextEdit txtFileDinhKem;
+        private SimpleButton btnTaiFile;
+        private SimpleButton btnXoaFile;
+        private TextEdit txtThoiGianGiuaHaiLan;
+        private TextEdit txtTamNghiKhiGuiDuoc;
+        private TextEdit txtThoiGianTamNghi;
+        private TextEdit txtGioiHanGuiTin;
+        private CheckEdit chkHienThiWebGuiTin;
+        private CheckEdit cbKhongGuiToi;
+        private SimpleButton btnBatDau;
+        private SimpleButton btnKetThuc;
         private LabelControl lblDemNguoc;
-        private LabelControl IIIIIIII111349;
-        private Label IIIIIIII111386;
-        private GridControl IIIIIIII111337;
-        private GridView IIIIIIII111338;
+        private LabelControl lblTrangThai;
+        private Label lb_XungHo;
+        private GridControl gcDanhSach;
+        private GridView gvDanhSach;
         private DevExpress.XtraGrid.Columns.GridColumn IDGuiTinGroup_ChiTiet;
         private DevExpress.XtraGrid.Columns.GridColumn colTenNhom;
         private DevExpress.XtraGrid.Columns.GridColumn colTenThanhVien;
         private DevExpress.XtraGrid.Columns.GridColumn colTrangThai;
-        private SimpleButton IIIIIIII111411ThanhVien2;
-        private LayoutControlItem IIIIIIII1115280;
+        private SimpleButton btnXoaThanhVien2;
+        private LayoutControlItem layoutTenNhom;
         private LayoutControlItem layoutControlItem1;
         private LayoutControlItem layoutControlItem2;
         private LayoutControlItem layoutControlItem3;
@@ -85,23 +85,23 @@ namespace ZaloMarketing
         private LayoutControlItem layoutControlItem7;
         private LayoutControlItem layoutControlItem8;
         private LayoutControlItem layoutControlItem9;
-        private LayoutControlItem layoutIIIIIIII111372;
-        private LayoutControlItem layoutIIIIIIII111373;
-        private LayoutControlItem layoutIIIIIIII111374;
-        private LayoutControlItem layoutIIIIIIII111375;
+        private LayoutControlItem layoutNoiDung1;
+        private LayoutControlItem layoutNoiDung2;
+        private LayoutControlItem layoutNoiDung3;
+        private LayoutControlItem layoutNoiDung4;
         private LayoutControlItem layoutThoiGianGiuaCacNoiDung;
-        private LayoutControlItem IIIIIIII1115252;
-        private LayoutControlItem IIIIIIII1115253;
-        private LayoutControlItem IIIIIIII1115284;
-        private OpenFileDialog IIIIIIII111504;
-        private SplashScreenManager IIIIIIII111421;
-        private System.Windows.Forms.Timer IIIIIIII111358;
+        private LayoutControlItem layoutKyTu;
+        private LayoutControlItem layoutSoKyTu;
+        private LayoutControlItem layoutLuuYChrome;
+        private OpenFileDialog openFileDialog;
+        private SplashScreenManager splashScreenManager1;
+        private System.Windows.Forms.Timer timerCountdown;
         private IContainer components = null;
 
         public IIIIIIII111462()
         {
             InitializeComponent();
-            IIIIIIII111400();
+            InitOpenFileDialog();
         }
 
         /// <summary>
@@ -113,51 +113,51 @@ namespace ZaloMarketing
             this.components = new Container();
             this.layoutControl1 = new LayoutControl();
             this.Root = new LayoutControlGroup();
-            this.IIIIIIII111196 = new LookUpEdit();
+            this.luTaiKhoanZalo = new LookUpEdit();
             this.btnRefesh = new SimpleButton();
             this.cbAutoLoadMem = new CheckEdit();
             this.lblThongBao = new LabelControl();
-            this.IIIIIIII111661 = new GridControl();
+            this.gcNhom = new GridControl();
             this.gvNhom = new GridView();
             this.colTenNhom = new DevExpress.XtraGrid.Columns.GridColumn();
             this.txtTenNhom = new TextEdit();
-            this.IIIIIIII111198 = new SimpleButton();
+            this.btnThem = new SimpleButton();
             this.cbLeader = new CheckEdit();
             this.cbViceTeam = new CheckEdit();
-            this.IIIIIIII111385 = new TextEdit();
-            this.IIIIIIII111199 = new TextEdit();
-            this.IIIIIIII111659 = new CheckEdit();
-            this.IIIIIIII111370 = new CheckedListBoxControl();
-            this.IIIIIIII111200 = new MemoEdit();
-            this.IIIIIIII1112001 = new MemoEdit();
-            this.IIIIIIII1112002 = new MemoEdit();
-            this.IIIIIIII1112003 = new MemoEdit();
-            this.IIIIIIII1112004 = new MemoEdit();
-            this.IIIIIIII111371 = new TextEdit();
-            this.IIIIIIII111529 = new LabelControl();
+            this.txtMaChienDich = new TextEdit();
+            this.txtTenChienDich = new TextEdit();
+            this.chkThemHauTo = new CheckEdit();
+            this.chkLoaiChienDich = new CheckedListBoxControl();
+            this.txtNoiDung = new MemoEdit();
+            this.txtNoiDung1 = new MemoEdit();
+            this.txtNoiDung2 = new MemoEdit();
+            this.txtNoiDung3 = new MemoEdit();
+            this.txtNoiDung4 = new MemoEdit();
+            this.txtThoiGianGiuaCacNoiDung = new TextEdit();
+            this.lb_SoKyTu = new LabelControl();
             this.lblKyTu = new LabelControl();
             this.btnCheckSpin = new SimpleButton();
-            this.IIIIIIII111367 = new TextEdit();
-            this.IIIIIIII111383 = new SimpleButton();
-            this.IIIIIIII111411File = new SimpleButton();
-            this.IIIIIIII111369 = new TextEdit();
-            this.IIIIIIII111203 = new TextEdit();
-            this.IIIIIIII111204 = new TextEdit();
-            this.IIIIIIII111368 = new TextEdit();
-            this.IIIIIIII111206 = new CheckEdit();
-            this.IIIIIIII111660 = new CheckEdit();
-            this.IIIIIIII111345 = new SimpleButton();
-            this.IIIIIIII111384 = new SimpleButton();
+            this.txtFileDinhKem = new TextEdit();
+            this.btnTaiFile = new SimpleButton();
+            this.btnXoaFile = new SimpleButton();
+            this.txtThoiGianGiuaHaiLan = new TextEdit();
+            this.txtTamNghiKhiGuiDuoc = new TextEdit();
+            this.txtThoiGianTamNghi = new TextEdit();
+            this.txtGioiHanGuiTin = new TextEdit();
+            this.chkHienThiWebGuiTin = new CheckEdit();
+            this.cbKhongGuiToi = new CheckEdit();
+            this.btnBatDau = new SimpleButton();
+            this.btnKetThuc = new SimpleButton();
             this.lblDemNguoc = new LabelControl();
-            this.IIIIIIII111349 = new LabelControl();
-            this.IIIIIIII111386 = new Label();
-            this.IIIIIIII111337 = new GridControl();
-            this.IIIIIIII111338 = new GridView();
+            this.lblTrangThai = new LabelControl();
+            this.lb_XungHo = new Label();
+            this.gcDanhSach = new GridControl();
+            this.gvDanhSach = new GridView();
             this.IDGuiTinGroup_ChiTiet = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTenThanhVien = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colTrangThai = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.IIIIIIII111411ThanhVien2 = new SimpleButton();
-            this.IIIIIIII1115280 = new LayoutControlItem();
+            this.btnXoaThanhVien2 = new SimpleButton();
+            this.layoutTenNhom = new LayoutControlItem();
             this.layoutControlItem1 = new LayoutControlItem();
             this.layoutControlItem2 = new LayoutControlItem();
             this.layoutControlItem3 = new LayoutControlItem();
@@ -167,26 +167,26 @@ namespace ZaloMarketing
             this.layoutControlItem7 = new LayoutControlItem();
             this.layoutControlItem8 = new LayoutControlItem();
             this.layoutControlItem9 = new LayoutControlItem();
-            this.layoutIIIIIIII111372 = new LayoutControlItem();
-            this.layoutIIIIIIII111373 = new LayoutControlItem();
-            this.layoutIIIIIIII111374 = new LayoutControlItem();
-            this.layoutIIIIIIII111375 = new LayoutControlItem();
+            this.layoutNoiDung1 = new LayoutControlItem();
+            this.layoutNoiDung2 = new LayoutControlItem();
+            this.layoutNoiDung3 = new LayoutControlItem();
+            this.layoutNoiDung4 = new LayoutControlItem();
             this.layoutThoiGianGiuaCacNoiDung = new LayoutControlItem();
-            this.IIIIIIII1115252 = new LayoutControlItem();
-            this.IIIIIIII1115253 = new LayoutControlItem();
-            this.IIIIIIII1115284 = new LayoutControlItem();
-            this.IIIIIIII111504 = new OpenFileDialog();
-            this.IIIIIIII111421 = new SplashScreenManager(this, typeof(IIIIIIII111472), true, true);
-            this.IIIIIIII111358 = new System.Windows.Forms.Timer(this.components);
+            this.layoutKyTu = new LayoutControlItem();
+            this.layoutSoKyTu = new LayoutControlItem();
+            this.layoutLuuYChrome = new LayoutControlItem();
+            this.openFileDialog = new OpenFileDialog();
+            this.splashScreenManager1 = new SplashScreenManager(this, typeof(IIIIIIII111472), true, true);
+            this.timerCountdown = new System.Windows.Forms.Timer(this.components);
             this.layoutControl1.SuspendLayout();
             this.SuspendLayout();
             // 
             // left: account and its groups
             // 
-            this.IIIIIIII111196.Location = new System.Drawing.Point(110, 12);
-            this.IIIIIIII111196.Properties.NullText = CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-108-0-88-0-72-0-119-0-84-0-102-0-108-0-70-0-83-0-69-0-98-0-76-0-71-0-54-0-97-0-57-0-82-0-103-0-75-0-52-0-81-0-61-0-61-0");
-            this.IIIIIIII111196.Size = new System.Drawing.Size(200, 20);
-            this.IIIIIIII111196.EditValueChanged += new System.EventHandler(this.IIIIIIII111196_EditValueChanged);
+            this.luTaiKhoanZalo.Location = new System.Drawing.Point(110, 12);
+            this.luTaiKhoanZalo.Properties.NullText = CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-108-0-88-0-72-0-119-0-84-0-102-0-108-0-70-0-83-0-69-0-98-0-76-0-71-0-54-0-97-0-57-0-82-0-103-0-75-0-52-0-81-0-61-0-61-0");
+            this.luTaiKhoanZalo.Size = new System.Drawing.Size(200, 20);
+            this.luTaiKhoanZalo.EditValueChanged += new System.EventHandler(this.luTaiKhoanZalo_EditValueChanged);
             this.btnRefesh.Location = new System.Drawing.Point(318, 10);
             this.btnRefesh.Size = new System.Drawing.Size(80, 24);
             this.btnRefesh.Text = "Làm mới";
@@ -198,10 +198,10 @@ namespace ZaloMarketing
             this.cbAutoLoadMem.CheckedChanged += new System.EventHandler(this.cbAutoLoadMem_CheckedChanged);
             this.lblThongBao.Location = new System.Drawing.Point(10, 66);
             this.lblThongBao.Size = new System.Drawing.Size(388, 18);
-            this.IIIIIIII111661.Location = new System.Drawing.Point(10, 88);
-            this.IIIIIIII111661.MainView = this.gvNhom;
-            this.IIIIIIII111661.Size = new System.Drawing.Size(388, 420);
-            this.IIIIIIII111661.ViewCollection.Add(this.gvNhom);
+            this.gcNhom.Location = new System.Drawing.Point(10, 88);
+            this.gcNhom.MainView = this.gvNhom;
+            this.gcNhom.Size = new System.Drawing.Size(388, 420);
+            this.gcNhom.ViewCollection.Add(this.gvNhom);
             this.gvNhom.Columns.Add(this.colTenNhom);
             this.gvNhom.OptionsBehavior.Editable = false;
             this.gvNhom.OptionsSelection.MultiSelect = true;
@@ -213,11 +213,11 @@ namespace ZaloMarketing
             this.colTenNhom.Width = 300;
             this.txtTenNhom.Location = new System.Drawing.Point(110, 516);
             this.txtTenNhom.Size = new System.Drawing.Size(200, 20);
-            this.IIIIIIII111198.Enabled = false;
-            this.IIIIIIII111198.Location = new System.Drawing.Point(318, 514);
-            this.IIIIIIII111198.Size = new System.Drawing.Size(80, 24);
-            this.IIIIIIII111198.Text = "Thêm nhóm";
-            this.IIIIIIII111198.Click += new System.EventHandler(this.IIIIIIII111198_Click);
+            this.btnThem.Enabled = false;
+            this.btnThem.Location = new System.Drawing.Point(318, 514);
+            this.btnThem.Size = new System.Drawing.Size(80, 24);
+            this.btnThem.Text = "Thêm nhóm";
+            this.btnThem.Click += new System.EventHandler(this.btnThem_Click);
             this.cbLeader.Location = new System.Drawing.Point(10, 546);
             this.cbLeader.Size = new System.Drawing.Size(190, 20);
             this.cbLeader.Text = "Không gửi trưởng nhóm";
@@ -227,111 +227,111 @@ namespace ZaloMarketing
             // 
             // right: the campaign
             // 
-            this.IIIIIIII111385.Enabled = false;
-            this.IIIIIIII111385.Location = new System.Drawing.Point(450, 12);
-            this.IIIIIIII111385.Size = new System.Drawing.Size(60, 20);
-            this.IIIIIIII111199.Location = new System.Drawing.Point(600, 12);
-            this.IIIIIIII111199.Size = new System.Drawing.Size(230, 20);
-            this.IIIIIIII111659.Location = new System.Drawing.Point(840, 12);
-            this.IIIIIIII111659.Size = new System.Drawing.Size(150, 20);
-            this.IIIIIIII111659.Text = "Thêm hậu tố";
-            this.IIIIIIII111659.CheckedChanged += new System.EventHandler(this.IIIIIIII111659_CheckedChanged);
-            this.IIIIIIII111370.CheckMode = CheckMode.Single;
-            this.IIIIIIII111370.CheckOnClick = true;
-            this.IIIIIIII111370.Items.AddRange(new DevExpress.XtraEditors.Controls.CheckedListBoxItem[] {
+            this.txtMaChienDich.Enabled = false;
+            this.txtMaChienDich.Location = new System.Drawing.Point(450, 12);
+            this.txtMaChienDich.Size = new System.Drawing.Size(60, 20);
+            this.txtTenChienDich.Location = new System.Drawing.Point(600, 12);
+            this.txtTenChienDich.Size = new System.Drawing.Size(230, 20);
+            this.chkThemHauTo.Location = new System.Drawing.Point(840, 12);
+            this.chkThemHauTo.Size = new System.Drawing.Size(150, 20);
+            this.chkThemHauTo.Text = "Thêm hậu tố";
+            this.chkThemHauTo.CheckedChanged += new System.EventHandler(this.chkThemHauTo_CheckedChanged);
+            this.chkLoaiChienDich.CheckMode = CheckMode.Single;
+            this.chkLoaiChienDich.CheckOnClick = true;
+            this.chkLoaiChienDich.Items.AddRange(new DevExpress.XtraEditors.Controls.CheckedListBoxItem[] {
             new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "Gửi thường", System.Windows.Forms.CheckState.Checked),
             new DevExpress.XtraEditors.Controls.CheckedListBoxItem(null, "Gửi theo kịch bản")});
-            this.IIIIIIII111370.Location = new System.Drawing.Point(420, 40);
-            this.IIIIIIII111370.MultiColumn = true;
-            this.IIIIIIII111370.ColumnWidth = 180;
-            this.IIIIIIII111370.Size = new System.Drawing.Size(570, 22);
-            this.IIIIIIII111370.SelectedIndexChanged += new System.EventHandler(this.IIIIIIII111370_SelectedIndexChanged);
-            this.IIIIIIII111200.Location = new System.Drawing.Point(420, 70);
-            this.IIIIIIII111200.Size = new System.Drawing.Size(570, 120);
-            this.IIIIIIII111200.KeyUp += new System.Windows.Forms.KeyEventHandler(this.IIIIIIII111200_KeyUp);
-            this.IIIIIIII1112001.Location = new System.Drawing.Point(480, 70);
-            this.IIIIIIII1112001.Size = new System.Drawing.Size(510, 26);
-            this.IIIIIIII1112002.Location = new System.Drawing.Point(480, 100);
-            this.IIIIIIII1112002.Size = new System.Drawing.Size(510, 26);
-            this.IIIIIIII1112003.Location = new System.Drawing.Point(480, 130);
-            this.IIIIIIII1112003.Size = new System.Drawing.Size(510, 26);
-            this.IIIIIIII1112004.Location = new System.Drawing.Point(480, 160);
-            this.IIIIIIII1112004.Size = new System.Drawing.Size(510, 26);
-            this.IIIIIIII111371.EditValue = "1";
-            this.IIIIIIII111371.Location = new System.Drawing.Point(600, 196);
-            this.IIIIIIII111371.Size = new System.Drawing.Size(60, 20);
-            this.IIIIIIII111371.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IIIIIIII111371_KeyPress);
-            this.IIIIIIII111529.Location = new System.Drawing.Point(420, 198);
-            this.IIIIIIII111529.Size = new System.Drawing.Size(60, 16);
-            this.IIIIIIII111529.Text = "Số ký tự :";
+            this.chkLoaiChienDich.Location = new System.Drawing.Point(420, 40);
+            this.chkLoaiChienDich.MultiColumn = true;
+            this.chkLoaiChienDich.ColumnWidth = 180;
+            this.chkLoaiChienDich.Size = new System.Drawing.Size(570, 22);
+            this.chkLoaiChienDich.SelectedIndexChanged += new System.EventHandler(this.chkLoaiChienDich_SelectedIndexChanged);
+            this.txtNoiDung.Location = new System.Drawing.Point(420, 70);
+            this.txtNoiDung.Size = new System.Drawing.Size(570, 120);
+            this.txtNoiDung.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txtNoiDung_KeyUp);
+            this.txtNoiDung1.Location = new System.Drawing.Point(480, 70);
+            this.txtNoiDung1.Size = new System.Drawing.Size(510, 26);
+            this.txtNoiDung2.Location = new System.Drawing.Point(480, 100);
+            this.txtNoiDung2.Size = new System.Drawing.Size(510, 26);
+            this.txtNoiDung3.Location = new System.Drawing.Point(480, 130);
+            this.txtNoiDung3.Size = new System.Drawing.Size(510, 26);
+            this.txtNoiDung4.Location = new System.Drawing.Point(480, 160);
+            this.txtNoiDung4.Size = new System.Drawing.Size(510, 26);
+            this.txtThoiGianGiuaCacNoiDung.EditValue = "1";
+            this.txtThoiGianGiuaCacNoiDung.Location = new System.Drawing.Point(600, 196);
+            this.txtThoiGianGiuaCacNoiDung.Size = new System.Drawing.Size(60, 20);
+            this.txtThoiGianGiuaCacNoiDung.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtThoiGianGiuaCacNoiDung_KeyPress);
+            this.lb_SoKyTu.Location = new System.Drawing.Point(420, 198);
+            this.lb_SoKyTu.Size = new System.Drawing.Size(60, 16);
+            this.lb_SoKyTu.Text = "Số ký tự :";
             this.lblKyTu.Location = new System.Drawing.Point(485, 198);
             this.lblKyTu.Size = new System.Drawing.Size(100, 16);
             this.btnCheckSpin.Location = new System.Drawing.Point(890, 194);
             this.btnCheckSpin.Size = new System.Drawing.Size(100, 24);
             this.btnCheckSpin.Text = "Kiểm tra Spin";
             this.btnCheckSpin.Click += new System.EventHandler(this.btnCheckSpin_Click);
-            this.IIIIIIII111367.Enabled = false;
-            this.IIIIIIII111367.Location = new System.Drawing.Point(520, 228);
-            this.IIIIIIII111367.Size = new System.Drawing.Size(300, 20);
-            this.IIIIIIII111383.Location = new System.Drawing.Point(828, 226);
-            this.IIIIIIII111383.Size = new System.Drawing.Size(78, 24);
-            this.IIIIIIII111383.Text = "Chọn file";
-            this.IIIIIIII111383.Click += new System.EventHandler(this.IIIIIIII111383_Click);
-            this.IIIIIIII111411File.Location = new System.Drawing.Point(912, 226);
-            this.IIIIIIII111411File.Size = new System.Drawing.Size(78, 24);
-            this.IIIIIIII111411File.Text = "Xóa file";
-            this.IIIIIIII111411File.Click += new System.EventHandler(this.IIIIIIII111411File_Click);
-            this.IIIIIIII111369.EditValue = "100";
-            this.IIIIIIII111369.Location = new System.Drawing.Point(600, 258);
-            this.IIIIIIII111369.Size = new System.Drawing.Size(80, 20);
-            this.IIIIIIII111369.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IIIIIIII111369_KeyPress);
-            this.IIIIIIII111368.EditValue = "500";
-            this.IIIIIIII111368.Location = new System.Drawing.Point(910, 258);
-            this.IIIIIIII111368.Size = new System.Drawing.Size(80, 20);
-            this.IIIIIIII111368.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IIIIIIII111368_KeyPress);
-            this.IIIIIIII111203.EditValue = "50";
-            this.IIIIIIII111203.Location = new System.Drawing.Point(600, 284);
-            this.IIIIIIII111203.Size = new System.Drawing.Size(80, 20);
-            this.IIIIIIII111203.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IIIIIIII111203_KeyPress);
-            this.IIIIIIII111204.EditValue = "200";
-            this.IIIIIIII111204.Location = new System.Drawing.Point(910, 284);
-            this.IIIIIIII111204.Size = new System.Drawing.Size(80, 20);
-            this.IIIIIIII111204.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.IIIIIIII111204_KeyPress);
-            this.IIIIIIII111206.Location = new System.Drawing.Point(420, 312);
-            this.IIIIIIII111206.Size = new System.Drawing.Size(200, 20);
-            this.IIIIIIII111206.Text = "Hiển thị trình duyệt";
-            this.IIIIIIII111660.Location = new System.Drawing.Point(630, 312);
-            this.IIIIIIII111660.Size = new System.Drawing.Size(300, 20);
-            this.IIIIIIII111660.Text = "Không gửi buổi tối (từ 19h đến 7h sáng)";
-            this.IIIIIIII111345.Location = new System.Drawing.Point(420, 340);
-            this.IIIIIIII111345.Size = new System.Drawing.Size(100, 28);
-            this.IIIIIIII111345.Text = "Bắt đầu";
-            this.IIIIIIII111345.Click += new System.EventHandler(this.IIIIIIII111345_Click);
-            this.IIIIIIII111384.Enabled = false;
-            this.IIIIIIII111384.Location = new System.Drawing.Point(530, 340);
-            this.IIIIIIII111384.Size = new System.Drawing.Size(100, 28);
-            this.IIIIIIII111384.Text = "Dừng";
-            this.IIIIIIII111384.Click += new System.EventHandler(this.IIIIIIII111384_Click);
+            this.txtFileDinhKem.Enabled = false;
+            this.txtFileDinhKem.Location = new System.Drawing.Point(520, 228);
+            this.txtFileDinhKem.Size = new System.Drawing.Size(300, 20);
+            this.btnTaiFile.Location = new System.Drawing.Point(828, 226);
+            this.btnTaiFile.Size = new System.Drawing.Size(78, 24);
+            this.btnTaiFile.Text = "Chọn file";
+            this.btnTaiFile.Click += new System.EventHandler(this.btnTaiFile_Click);
+            this.btnXoaFile.Location = new System.Drawing.Point(912, 226);
+            this.btnXoaFile.Size = new System.Drawing.Size(78, 24);
+            this.btnXoaFile.Text = "Xóa file";
+            this.btnXoaFile.Click += new System.EventHandler(this.btnXoaFile_Click);
+            this.txtThoiGianGiuaHaiLan.EditValue = "100";
+            this.txtThoiGianGiuaHaiLan.Location = new System.Drawing.Point(600, 258);
+            this.txtThoiGianGiuaHaiLan.Size = new System.Drawing.Size(80, 20);
+            this.txtThoiGianGiuaHaiLan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtThoiGianGiuaHaiLan_KeyPress);
+            this.txtGioiHanGuiTin.EditValue = "500";
+            this.txtGioiHanGuiTin.Location = new System.Drawing.Point(910, 258);
+            this.txtGioiHanGuiTin.Size = new System.Drawing.Size(80, 20);
+            this.txtGioiHanGuiTin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtGioiHanGuiTin_KeyPress);
+            this.txtTamNghiKhiGuiDuoc.EditValue = "50";
+            this.txtTamNghiKhiGuiDuoc.Location = new System.Drawing.Point(600, 284);
+            this.txtTamNghiKhiGuiDuoc.Size = new System.Drawing.Size(80, 20);
+            this.txtTamNghiKhiGuiDuoc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTamNghiKhiGuiDuoc_KeyPress);
+            this.txtThoiGianTamNghi.EditValue = "200";
+            this.txtThoiGianTamNghi.Location = new System.Drawing.Point(910, 284);
+            this.txtThoiGianTamNghi.Size = new System.Drawing.Size(80, 20);
+            this.txtThoiGianTamNghi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtThoiGianTamNghi_KeyPress);
+            this.chkHienThiWebGuiTin.Location = new System.Drawing.Point(420, 312);
+            this.chkHienThiWebGuiTin.Size = new System.Drawing.Size(200, 20);
+            this.chkHienThiWebGuiTin.Text = "Hiển thị trình duyệt";
+            this.cbKhongGuiToi.Location = new System.Drawing.Point(630, 312);
+            this.cbKhongGuiToi.Size = new System.Drawing.Size(300, 20);
+            this.cbKhongGuiToi.Text = "Không gửi buổi tối (từ 19h đến 7h sáng)";
+            this.btnBatDau.Location = new System.Drawing.Point(420, 340);
+            this.btnBatDau.Size = new System.Drawing.Size(100, 28);
+            this.btnBatDau.Text = "Bắt đầu";
+            this.btnBatDau.Click += new System.EventHandler(this.btnBatDau_Click);
+            this.btnKetThuc.Enabled = false;
+            this.btnKetThuc.Location = new System.Drawing.Point(530, 340);
+            this.btnKetThuc.Size = new System.Drawing.Size(100, 28);
+            this.btnKetThuc.Text = "Dừng";
+            this.btnKetThuc.Click += new System.EventHandler(this.btnKetThuc_Click);
             this.lblDemNguoc.Location = new System.Drawing.Point(720, 346);
             this.lblDemNguoc.Size = new System.Drawing.Size(100, 16);
-            this.IIIIIIII111349.Location = new System.Drawing.Point(420, 376);
-            this.IIIIIIII111349.Size = new System.Drawing.Size(570, 16);
-            this.IIIIIIII111349.TextChanged += new System.EventHandler(this.IIIIIIII111349_TextChanged);
-            this.IIIIIIII111386.ForeColor = System.Drawing.Color.Red;
-            this.IIIIIIII111386.Location = new System.Drawing.Point(420, 396);
-            this.IIIIIIII111386.Size = new System.Drawing.Size(570, 16);
-            this.IIIIIIII111337.Location = new System.Drawing.Point(420, 418);
-            this.IIIIIIII111337.MainView = this.IIIIIIII111338;
-            this.IIIIIIII111337.Size = new System.Drawing.Size(570, 120);
-            this.IIIIIIII111337.ViewCollection.Add(this.IIIIIIII111338);
-            this.IIIIIIII111338.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+            this.lblTrangThai.Location = new System.Drawing.Point(420, 376);
+            this.lblTrangThai.Size = new System.Drawing.Size(570, 16);
+            this.lblTrangThai.TextChanged += new System.EventHandler(this.lblTrangThai_TextChanged);
+            this.lb_XungHo.ForeColor = System.Drawing.Color.Red;
+            this.lb_XungHo.Location = new System.Drawing.Point(420, 396);
+            this.lb_XungHo.Size = new System.Drawing.Size(570, 16);
+            this.gcDanhSach.Location = new System.Drawing.Point(420, 418);
+            this.gcDanhSach.MainView = this.gvDanhSach;
+            this.gcDanhSach.Size = new System.Drawing.Size(570, 120);
+            this.gcDanhSach.ViewCollection.Add(this.gvDanhSach);
+            this.gvDanhSach.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
             this.IDGuiTinGroup_ChiTiet,
             this.colTenThanhVien,
             this.colTrangThai});
-            this.IIIIIIII111338.OptionsBehavior.Editable = false;
-            this.IIIIIIII111338.OptionsSelection.MultiSelect = true;
-            this.IIIIIIII111338.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CheckBoxRowSelect;
-            this.IIIIIIII111338.OptionsView.ShowGroupPanel = false;
+            this.gvDanhSach.OptionsBehavior.Editable = false;
+            this.gvDanhSach.OptionsSelection.MultiSelect = true;
+            this.gvDanhSach.OptionsSelection.MultiSelectMode = GridMultiSelectMode.CheckBoxRowSelect;
+            this.gvDanhSach.OptionsView.ShowGroupPanel = false;
             this.IDGuiTinGroup_ChiTiet.Caption = "ID";
             this.IDGuiTinGroup_ChiTiet.FieldName = "IDGuiTinGroup_ChiTiet";
             this.IDGuiTinGroup_ChiTiet.Visible = true;
@@ -344,68 +344,68 @@ namespace ZaloMarketing
             this.colTrangThai.FieldName = "TrangThai";
             this.colTrangThai.Visible = true;
             this.colTrangThai.Width = 200;
-            this.IIIIIIII111411ThanhVien2.Location = new System.Drawing.Point(890, 544);
-            this.IIIIIIII111411ThanhVien2.Size = new System.Drawing.Size(100, 24);
-            this.IIIIIIII111411ThanhVien2.Text = "Xóa dòng chọn";
-            this.IIIIIIII111411ThanhVien2.Click += new System.EventHandler(this.IIIIIIII111411_Click);
+            this.btnXoaThanhVien2.Location = new System.Drawing.Point(890, 544);
+            this.btnXoaThanhVien2.Size = new System.Drawing.Size(100, 24);
+            this.btnXoaThanhVien2.Text = "Xóa dòng chọn";
+            this.btnXoaThanhVien2.Click += new System.EventHandler(this.btnXoa_Click);
             // 
             // layoutControl1: the controls keep the bounds above
             // 
             this.layoutControl1.Controls.AddRange(new Control[] {
-            this.IIIIIIII111196, this.btnRefesh, this.cbAutoLoadMem, this.lblThongBao, this.IIIIIIII111661, this.txtTenNhom,
-            this.IIIIIIII111198, this.cbLeader, this.cbViceTeam, this.IIIIIIII111385, this.IIIIIIII111199, this.IIIIIIII111659,
-            this.IIIIIIII111370, this.IIIIIIII111200, this.IIIIIIII1112001, this.IIIIIIII1112002, this.IIIIIIII1112003,
-            this.IIIIIIII1112004, this.IIIIIIII111371, this.IIIIIIII111529, this.lblKyTu, this.btnCheckSpin, this.IIIIIIII111367,
-            this.IIIIIIII111383, this.IIIIIIII111411File, this.IIIIIIII111369, this.IIIIIIII111203, this.IIIIIIII111204,
-            this.IIIIIIII111368, this.IIIIIIII111206, this.IIIIIIII111660, this.IIIIIIII111345, this.IIIIIIII111384,
-            this.lblDemNguoc, this.IIIIIIII111349, this.IIIIIIII111386, this.IIIIIIII111337, this.IIIIIIII111411ThanhVien2});
+            this.luTaiKhoanZalo, this.btnRefesh, this.cbAutoLoadMem, this.lblThongBao, this.gcNhom, this.txtTenNhom,
+            this.btnThem, this.cbLeader, this.cbViceTeam, this.txtMaChienDich, this.txtTenChienDich, this.chkThemHauTo,
+            this.chkLoaiChienDich, this.txtNoiDung, this.txtNoiDung1, this.txtNoiDung2, this.txtNoiDung3,
+            this.txtNoiDung4, this.txtThoiGianGiuaCacNoiDung, this.lb_SoKyTu, this.lblKyTu, this.btnCheckSpin, this.txtFileDinhKem,
+            this.btnTaiFile, this.btnXoaFile, this.txtThoiGianGiuaHaiLan, this.txtTamNghiKhiGuiDuoc, this.txtThoiGianTamNghi,
+            this.txtGioiHanGuiTin, this.chkHienThiWebGuiTin, this.cbKhongGuiToi, this.btnBatDau, this.btnKetThuc,
+            this.lblDemNguoc, this.lblTrangThai, this.lb_XungHo, this.gcDanhSach, this.btnXoaThanhVien2});
             this.layoutControl1.Dock = DockStyle.Fill;
             this.layoutControl1.Root = this.Root;
-            this.IIIIIIII1115280.Control = this.txtTenNhom;
-            this.IIIIIIII1115280.Enabled = false;
-            this.IIIIIIII1115280.Text = "Tên nhóm";
-            this.layoutControlItem9.Control = this.IIIIIIII111200;
-            this.layoutIIIIIIII111372.Control = this.IIIIIIII1112001;
-            this.layoutIIIIIIII111372.Text = "Nội dung 1";
-            this.layoutIIIIIIII111373.Control = this.IIIIIIII1112002;
-            this.layoutIIIIIIII111373.Text = "Nội dung 2";
-            this.layoutIIIIIIII111374.Control = this.IIIIIIII1112003;
-            this.layoutIIIIIIII111374.Text = "Nội dung 3";
-            this.layoutIIIIIIII111375.Control = this.IIIIIIII1112004;
-            this.layoutIIIIIIII111375.Text = "Nội dung 4";
-            this.layoutThoiGianGiuaCacNoiDung.Control = this.IIIIIIII111371;
+            this.layoutTenNhom.Control = this.txtTenNhom;
+            this.layoutTenNhom.Enabled = false;
+            this.layoutTenNhom.Text = "Tên nhóm";
+            this.layoutControlItem9.Control = this.txtNoiDung;
+            this.layoutNoiDung1.Control = this.txtNoiDung1;
+            this.layoutNoiDung1.Text = "Nội dung 1";
+            this.layoutNoiDung2.Control = this.txtNoiDung2;
+            this.layoutNoiDung2.Text = "Nội dung 2";
+            this.layoutNoiDung3.Control = this.txtNoiDung3;
+            this.layoutNoiDung3.Text = "Nội dung 3";
+            this.layoutNoiDung4.Control = this.txtNoiDung4;
+            this.layoutNoiDung4.Text = "Nội dung 4";
+            this.layoutThoiGianGiuaCacNoiDung.Control = this.txtThoiGianGiuaCacNoiDung;
             this.layoutThoiGianGiuaCacNoiDung.Text = "Giữa các nội dung (giây)";
-            this.IIIIIIII1115252.Control = this.lblKyTu;
-            this.IIIIIIII1115253.Control = this.IIIIIIII111529;
-            this.IIIIIIII1115284.Control = this.IIIIIIII111386;
-            this.IIIIIIII1115284.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-            this.layoutControlItem1.Control = this.IIIIIIII111196;
+            this.layoutKyTu.Control = this.lblKyTu;
+            this.layoutSoKyTu.Control = this.lb_SoKyTu;
+            this.layoutLuuYChrome.Control = this.lb_XungHo;
+            this.layoutLuuYChrome.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            this.layoutControlItem1.Control = this.luTaiKhoanZalo;
             this.layoutControlItem1.Text = "Tài khoản Zalo";
-            this.layoutControlItem2.Control = this.IIIIIIII111385;
+            this.layoutControlItem2.Control = this.txtMaChienDich;
             this.layoutControlItem2.Text = "ID";
-            this.layoutControlItem3.Control = this.IIIIIIII111199;
+            this.layoutControlItem3.Control = this.txtTenChienDich;
             this.layoutControlItem3.Text = "Tên chiến dịch";
-            this.layoutControlItem4.Control = this.IIIIIIII111367;
+            this.layoutControlItem4.Control = this.txtFileDinhKem;
             this.layoutControlItem4.Text = "File đính kèm";
-            this.layoutControlItem5.Control = this.IIIIIIII111369;
+            this.layoutControlItem5.Control = this.txtThoiGianGiuaHaiLan;
             this.layoutControlItem5.Text = "Nghỉ giữa 2 lần gửi (giây)";
-            this.layoutControlItem6.Control = this.IIIIIIII111368;
+            this.layoutControlItem6.Control = this.txtGioiHanGuiTin;
             this.layoutControlItem6.Text = "Giới hạn gửi";
-            this.layoutControlItem7.Control = this.IIIIIIII111203;
+            this.layoutControlItem7.Control = this.txtTamNghiKhiGuiDuoc;
             this.layoutControlItem7.Text = "Tạm nghỉ khi gửi được (tin)";
-            this.layoutControlItem8.Control = this.IIIIIIII111204;
+            this.layoutControlItem8.Control = this.txtThoiGianTamNghi;
             this.layoutControlItem8.Text = "Thời gian tạm nghỉ (giây)";
             this.Root.Items.AddRange(new BaseLayoutItem[] {
             this.layoutControlItem1,
-            this.IIIIIIII1115280, this.layoutControlItem9, this.layoutIIIIIIII111372, this.layoutIIIIIIII111373, this.layoutIIIIIIII111374,
-            this.layoutIIIIIIII111375, this.layoutThoiGianGiuaCacNoiDung, this.IIIIIIII1115252, this.IIIIIIII1115253, this.IIIIIIII1115284,
+            this.layoutTenNhom, this.layoutControlItem9, this.layoutNoiDung1, this.layoutNoiDung2, this.layoutNoiDung3,
+            this.layoutNoiDung4, this.layoutThoiGianGiuaCacNoiDung, this.layoutKyTu, this.layoutSoKyTu, this.layoutLuuYChrome,
             this.layoutControlItem2, this.layoutControlItem3, this.layoutControlItem4, this.layoutControlItem5,
             this.layoutControlItem6, this.layoutControlItem7, this.layoutControlItem8});
             // 
-            // IIIIIIII111358: the countdown, one tick a second
+            // timerCountdown: the countdown, one tick a second
             // 
-            this.IIIIIIII111358.Interval = 1000;
-            this.IIIIIIII111358.Tick += new System.EventHandler(this.IIIIIIII111358_Tick);
+            this.timerCountdown.Interval = 1000;
+            this.timerCountdown.Tick += new System.EventHandler(this.timerCountdown_Tick);
             // 
             // IIIIIIII111462
             // 

@@ -1,9 +1,9 @@
 /*
  * Gates a campaign start behind a series of checks and builds the list of accounts picked in a
- * grid. IIIIIIII111378 rebuilds IIIIIIII111145ZaloSelected from the grid's selected rows by
- * matching each row's id against the full list IIIIIIII111145. IIIIIIII111340 later reads that
+ * grid. LayDanhSachDuocChon rebuilds listTaiKhoanZaloSelected from the grid's selected rows by
+ * matching each row's id against the full list listTaiKhoanZalo. ValidateMessageTemplate later reads that
  * list for its count and for a per-account test, so the selection has to be collected before
- * validating for those checks to see the current grid. IIIIIIII111340 returns false at the first
+ * validating for those checks to see the current grid. ValidateMessageTemplate returns false at the first
  * failing check, after showing a message box or calling IIIIIIII111134, and returns true only when
  * every check passes.
  */
@@ -28,10 +28,10 @@ namespace ZaloMarketing
         /// returning false. The Convert.ToInt32 calls further down are not guarded, so non-numeric
         /// text in those fields raises a FormatException to the caller instead of returning false.
         /// </summary>
-        private bool IIIIIIII111340()
+        private bool ValidateMessageTemplate()
         {
-            // IIIIIIII111699.Validate() runs first, and when it fails nothing else is examined.
-            if (!IIIIIIII111699.Validate())
+            // dxValidationProvider1.Validate() runs first, and when it fails nothing else is examined.
+            if (!dxValidationProvider1.Validate())
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("113-0-115-0-106-0-73-0-49-0-55-0-103-0-97-0-81-0-113-0-55-0-80-0-68-0-102-0-115-0-120-0-97-0-104-0-76-0-101-0-105-0-117-0-50-0-90-0-106-0-121-0-81-0-100-0-110-0-78-0-66-0-52-0-109-0-122-0-120-0-69-0-107-0-50-0-117-0-71-0-109-0-82-0-122-0-52-0-114-0-73-0-89-0-119-0-109-0-99-0-80-0-107-0-99-0-74-0-53-0-72-0-53-0-43-0-110-0-87-0-55-0-73-0-88-0-67-0-88-0-66-0-51-0-69-0-81-0-52-0-106-0-54-0-118-0-121-0-112-0-115-0-82-0-55-0-99-0-48-0-117-0-85-0-99-0-71-0-72-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("90-0-110-0-120-0-83-0-77-0-101-0-77-0-53-0-117-0-43-0-117-0-84-0-81-0-121-0-121-0-68-0-107-0-100-0-80-0-55-0-65-0-71-0-90-0-90-0-97-0-43-0-120-0-106-0-107-0-118-0-106-0-120-0"), MessageBoxButtons.OK);
                 return false;
@@ -75,16 +75,16 @@ namespace ZaloMarketing
                 CommonClass.IIIIIIII111451.IIIIIIII111134();
                 return false;
             }
-            // Reads the list built by IIIIIIII111378; if that has not run since the grid selection
+            // Reads the list built by LayDanhSachDuocChon; if that has not run since the grid selection
             // changed, the count reflects the earlier selection.
-            if (IIIIIIII111145ZaloSelected.Count == 0)
+            if (listTaiKhoanZaloSelected.Count == 0)
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-56-0-114-0-74-0-86-0-88-0-121-0-119-0-108-0-114-0-78-0-121-0-120-0-99-0-82-0-80-0-78-0-68-0-71-0-75-0-76-0-79-0-65-0-87-0-78-0-52-0-68-0-48-0-72-0-55-0-86-0-48-0-120-0-51-0-47-0-104-0-101-0-49-0-79-0-78-0-43-0-102-0-70-0-74-0-50-0-84-0-89-0-121-0-50-0-115-0-54-0-98-0-121-0-71-0-72-0-121-0-57-0-69-0-98-0-117-0-71-0-110-0-55-0-99-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return false;
             }
             // Length is measured on the raw text before spinning, so every alternative and its
             // separators count toward the limit: exactly 10000 characters passes, 10001 fails.
-            if (IIIIIIII111200.Text.Length > 10000)
+            if (txtNoiDung.Text.Length > 10000)
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("118-0-69-0-79-0-121-0-65-0-98-0-114-0-79-0-108-0-116-0-89-0-81-0-43-0-120-0-50-0-105-0-119-0-50-0-47-0-55-0-50-0-86-0-115-0-48-0-88-0-108-0-99-0-111-0-111-0-76-0-87-0-51-0-113-0-120-0-66-0-54-0-74-0-104-0-112-0-80-0-86-0-84-0-106-0-117-0-51-0-66-0-117-0-106-0-82-0-99-0-85-0-51-0-100-0-48-0-71-0-57-0-97-0-97-0-109-0-80-0-74-0-105-0-51-0-120-0-89-0-102-0-76-0-48-0-82-0-117-0-52-0-97-0-102-0-116-0-119-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return false;
@@ -92,48 +92,48 @@ namespace ZaloMarketing
             // Each of the three numeric fields must parse to 1 or more. "0" or "-2" shows a
             // message, while text that is not an integer throws from Convert.ToInt32 before any
             // message appears.
-            if (!(Convert.ToInt32(IIIIIIII111368.Text) > 0))
+            if (!(Convert.ToInt32(txtGioiHanGuiTin.Text) > 0))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("107-0-80-0-120-0-88-0-117-0-79-0-56-0-109-0-111-0-120-0-66-0-70-0-99-0-113-0-118-0-115-0-81-0-89-0-52-0-76-0-104-0-85-0-51-0-74-0-79-0-74-0-56-0-117-0-47-0-81-0-89-0-122-0-117-0-119-0-71-0-85-0-104-0-116-0-81-0-103-0-107-0-83-0-99-0-43-0-70-0-118-0-83-0-85-0-75-0-82-0-50-0-103-0-56-0-114-0-90-0-114-0-90-0-119-0-102-0-75-0-51-0-81-0-102-0-113-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return false;
             }
-            if (!(Convert.ToInt32(IIIIIIII111369.Text) > 0))
+            if (!(Convert.ToInt32(txtThoiGianGiuaHaiLan.Text) > 0))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-48-0-118-0-113-0-102-0-102-0-47-0-49-0-53-0-75-0-114-0-69-0-107-0-83-0-110-0-70-0-76-0-109-0-105-0-110-0-100-0-116-0-109-0-54-0-89-0-111-0-81-0-121-0-90-0-51-0-109-0-74-0-100-0-50-0-86-0-82-0-48-0-116-0-48-0-105-0-118-0-113-0-108-0-77-0-90-0-68-0-121-0-109-0-69-0-76-0-47-0-122-0-107-0-43-0-108-0-50-0-100-0-85-0-76-0-113-0-77-0-104-0-112-0-84-0-55-0-67-0-90-0-65-0-90-0-114-0-73-0-56-0-100-0-66-0-67-0-111-0-48-0-106-0-87-0-72-0-79-0-104-0-57-0-102-0-47-0-119-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return false;
             }
-            if (!(Convert.ToInt32(IIIIIIII111203.Text) > 0))
+            if (!(Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text) > 0))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-48-0-118-0-113-0-102-0-102-0-47-0-49-0-53-0-75-0-112-0-120-0-53-0-111-0-84-0-76-0-118-0-54-0-74-0-109-0-52-0-54-0-51-0-97-0-115-0-117-0-119-0-43-0-106-0-84-0-117-0-98-0-117-0-119-0-71-0-85-0-104-0-116-0-81-0-103-0-107-0-83-0-99-0-43-0-70-0-118-0-83-0-85-0-75-0-82-0-50-0-103-0-56-0-114-0-90-0-114-0-90-0-119-0-102-0-75-0-51-0-81-0-102-0-113-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return false;
             }
-            // IIIIIIII111207 must hold at least one entry, otherwise validation stops here.
-            if (!(IIIIIIII111207.Count > 0))
+            // listChiTiet must hold at least one entry, otherwise validation stops here.
+            if (!(listChiTiet.Count > 0))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("109-0-122-0-107-0-57-0-116-0-66-0-79-0-97-0-121-0-105-0-72-0-56-0-112-0-73-0-55-0-100-0-111-0-51-0-89-0-56-0-101-0-69-0-106-0-43-0-111-0-73-0-113-0-99-0-97-0-67-0-57-0-121-0-122-0-102-0-57-0-56-0-81-0-117-0-117-0-50-0-77-0-80-0-49-0-43-0-80-0-102-0-71-0-53-0-97-0-85-0-71-0-75-0-114-0-105-0-118-0-98-0-73-0-98-0-77-0-113-0-52-0-81-0-98-0-76-0-113-0-50-0-99-0-90-0-117-0-107-0-113-0-89-0-115-0-107-0-117-0-66-0-89-0-78-0-43-0-118-0-69-0-71-0-68-0-115-0-84-0-80-0-75-0-103-0-72-0-90-0-67-0-104-0-67-0-112-0-110-0-53-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                 return false;
             }
-            // A null IIIIIIII111399 skips the length rule; otherwise it must be shorter than 1500
+            // A null linkMediaFile skips the length rule; otherwise it must be shorter than 1500
             // characters, so 1499 passes and 1500 fails.
-            if(IIIIIIII111399 != null)
+            if(linkMediaFile != null)
             {
-                if (!(IIIIIIII111399.Length < 1500))
+                if (!(linkMediaFile.Length < 1500))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("81-0-121-0-107-0-105-0-100-0-120-0-52-0-113-0-78-0-80-0-89-0-57-0-56-0-77-0-118-0-108-0-67-0-108-0-115-0-66-0-111-0-81-0-120-0-119-0-72-0-82-0-57-0-120-0-105-0-113-0-105-0-47-0-89-0-89-0-56-0-65-0-105-0-68-0-66-0-121-0-100-0-70-0-121-0-49-0-97-0-57-0-80-0-49-0-75-0-85-0-80-0-52-0-111-0-97-0-122-0-115-0-65-0-47-0-103-0-47-0-56-0-115-0-69-0-56-0-85-0-79-0-85-0-43-0-89-0-109-0-118-0-83-0-113-0-118-0-51-0-67-0-99-0-50-0-65-0-81-0-113-0-97-0-97-0-120-0-99-0-47-0-75-0-103-0-72-0-90-0-67-0-104-0-67-0-112-0-110-0-53-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     return false;
                 }
             }
-            // The file-existence check runs only when IIIIIIII111367 has text and IIIIIIII111399
+            // The file-existence check runs only when txtFileDinhKem has text and linkMediaFile
             // contains the value IIIIIIII111511 returns for its literal argument.
-            if (!string.IsNullOrEmpty(IIIIIIII111367.Text))
+            if (!string.IsNullOrEmpty(txtFileDinhKem.Text))
             {
-                if (IIIIIIII111399 != null && IIIIIIII111399.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
+                if (linkMediaFile != null && linkMediaFile.Contains(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0")))
                 {
-                    // IIIIIIII111399 is treated as a '|'-separated list of paths. "a.jpg|b.png"
+                    // linkMediaFile is treated as a '|'-separated list of paths. "a.jpg|b.png"
                     // yields two paths checked in order, and the first missing one is named in the
                     // message on its own line. An empty segment, as in "a.jpg||b.png", yields "",
                     // which File.Exists reports as missing.
-                    List<string> lstImageDeeplink= new List<string>(IIIIIIII111399.Split(new[] { CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") }, StringSplitOptions.None));
+                    List<string> lstImageDeeplink= new List<string>(linkMediaFile.Split(new[] { CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") }, StringSplitOptions.None));
 
                     foreach (string item in lstImageDeeplink)
                     {
@@ -148,7 +148,7 @@ namespace ZaloMarketing
             // Every selected account is passed by id to IsTaiKhoanDangChay. The first one for which it
             // returns true stops validation, and its ZaloName is placed between the two message
             // parts.
-            foreach (TaiKhoanZalo item in IIIIIIII111145ZaloSelected)
+            foreach (TaiKhoanZalo item in listTaiKhoanZaloSelected)
             {
                 if (AutoModun.CommonData.CommonDataRetriever.IsTaiKhoanDangChay(item.IDTaiKhoanZalo))
                 {
@@ -160,43 +160,43 @@ namespace ZaloMarketing
             // discarded, and any exception becomes a message and a false result.
             try
             {
-                string itemSpin = CommonClass.IIIIIIII111451.Spin(IIIIIIII111200.Text);
+                string itemSpin = CommonClass.IIIIIIII111451.Spin(txtNoiDung.Text);
             }
             catch (Exception)
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("81-0-73-0-88-0-55-0-108-0-71-0-122-0-106-0-100-0-56-0-109-0-86-0-43-0-100-0-47-0-78-0-85-0-56-0-113-0-55-0-54-0-74-0-119-0-78-0-55-0-56-0-118-0-68-0-66-0-106-0-108-0-116-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-101-0-76-0-78-0-89-0-110-0-103-0-65-0-106-0-109-0-80-0-122-0-83-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0"));
                 return false;
             }
-            // When IIIIIIII111654 is checked, IIIIIIII111676 must not be empty; when it is
+            // When cbDatTen is checked, txtCuPhapDatTen must not be empty; when it is
             // unchecked, that field is not looked at.
-            if (IIIIIIII111654.Checked == true)
+            if (cbDatTen.Checked == true)
             {
-                if (string.IsNullOrEmpty(IIIIIIII111676.Text))
+                if (string.IsNullOrEmpty(txtCuPhapDatTen.Text))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-101-0-100-0-84-0-112-0-84-0-49-0-114-0-57-0-119-0-106-0-99-0-113-0-66-0-48-0-116-0-73-0-102-0-110-0-81-0-55-0-81-0-68-0-49-0-50-0-105-0-75-0-98-0-78-0-90-0-100-0-98-0-120-0-51-0-105-0-66-0-56-0-49-0-65-0-112-0-87-0-103-0-101-0-98-0-53-0-49-0-72-0-103-0-54-0-102-0-89-0-90-0-99-0-54-0-82-0-108-0-75-0-67-0-50-0-119-0-52-0-105-0-108-0-106-0-112-0-71-0-55-0-120-0-72-0-111-0-122-0-76-0-48-0-99-0-98-0-73-0-110-0-112-0-75-0-54-0-65-0-90-0-76-0-120-0-54-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     return false;
                 }
             }
-            // The IIIIIIII111200KetBan text is checked only when IIIIIIII111655 is checked, in
+            // The txtLoiNhanKetBan text is checked only when cbKetBan is checked, in
             // three steps. It must pass Spin without throwing, must not be empty, and must be at
             // most 400 characters, so 400 passes and 401 fails.
-            if (IIIIIIII111655.Checked == true)
+            if (cbKetBan.Checked == true)
             {
                 try
                 {
-                    string itemSpin = CommonClass.IIIIIIII111451.Spin(this.IIIIIIII111200KetBan.Text);
+                    string itemSpin = CommonClass.IIIIIIII111451.Spin(this.txtLoiNhanKetBan.Text);
                 }
                 catch
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("76-0-101-0-100-0-84-0-112-0-84-0-49-0-114-0-57-0-119-0-104-0-90-0-120-0-68-0-86-0-90-0-116-0-51-0-105-0-97-0-98-0-87-0-120-0-111-0-86-0-69-0-84-0-68-0-103-0-80-0-49-0-57-0-119-0-114-0-55-0-81-0-89-0-104-0-70-0-76-0-99-0-56-0-102-0-43-0-50-0-70-0-111-0-78-0-89-0-99-0-52-0-104-0-73-0-118-0-68-0-71-0-76-0-90-0-70-0-55-0-86-0-116-0-105-0-107-0-67-0-55-0-110-0-101-0-88-0-68-0-67-0-114-0-73-0-100-0-56-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     return false;
                 }
-                if (string.IsNullOrEmpty(IIIIIIII111200KetBan.Text))
+                if (string.IsNullOrEmpty(txtLoiNhanKetBan.Text))
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("118-0-69-0-79-0-121-0-65-0-98-0-114-0-79-0-108-0-116-0-90-0-88-0-69-0-101-0-79-0-48-0-97-0-110-0-66-0-75-0-108-0-101-0-119-0-103-0-82-0-87-0-87-0-50-0-121-0-82-0-105-0-67-0-88-0-104-0-55-0-104-0-85-0-81-0-121-0-70-0-57-0-71-0-109-0-47-0-78-0-112-0-65-0-84-0-66-0-68-0-57-0-69-0-102-0-109-0-97-0-73-0-48-0-107-0-72-0-74-0-54-0-85-0-72-0-97-0-50-0-97-0-122-0-112-0-52-0-115-0-76-0-65-0-110-0-54-0-81-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     return false;
                 }
-                if (IIIIIIII111200KetBan.Text.Length > 400)
+                if (txtLoiNhanKetBan.Text.Length > 400)
                 {
                     MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("118-0-69-0-79-0-121-0-65-0-98-0-114-0-79-0-108-0-116-0-90-0-88-0-69-0-101-0-79-0-48-0-97-0-110-0-66-0-75-0-108-0-101-0-119-0-103-0-82-0-87-0-87-0-50-0-121-0-82-0-105-0-67-0-88-0-104-0-55-0-104-0-85-0-81-0-121-0-70-0-57-0-71-0-107-0-90-0-103-0-53-0-47-0-55-0-107-0-116-0-71-0-119-0-89-0-48-0-99-0-65-0-48-0-100-0-81-0-81-0-67-0-116-0-116-0-83-0-119-0-110-0-78-0-103-0-69-0-75-0-109-0-109-0-115-0-88-0-77-0-90-0-109-0-122-0-48-0-101-0-54-0-68-0-90-0-84-0-73-0-87-0-109-0-102-0-84-0-98-0-86-0-108-0-89-0-101-0-81-0-105-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     return false;
@@ -205,32 +205,32 @@ namespace ZaloMarketing
             return true;
         }
         /// <summary>
-        /// Replaces IIIIIIII111145ZaloSelected with a new list instead of clearing it, so any
+        /// Replaces listTaiKhoanZaloSelected with a new list instead of clearing it, so any
         /// reference to the old list keeps the old selection. Each selected row's id is looked up
-        /// in IIIIIIII111145, and an account is added once for every selected row whose id matches
+        /// in listTaiKhoanZalo, and an account is added once for every selected row whose id matches
         /// it. With no rows selected, the loop body never runs and the result is empty.
         /// </summary>
-        private void IIIIIIII111378()
+        private void LayDanhSachDuocChon()
         {
-            this.IIIIIIII111145ZaloSelected = new List<TaiKhoanZalo>();
-            int selectedRowsCount = this.IIIIIIII111698.SelectedRowsCount;
+            this.listTaiKhoanZaloSelected = new List<TaiKhoanZalo>();
+            int selectedRowsCount = this.gridView2.SelectedRowsCount;
             for (int i = 0; i < selectedRowsCount; i++)
             {
                 // Row handles come from the view's selected rows in the order it returns them, so
-                // IIIIIIII111145ZaloSelected follows that order and not the order of
-                // IIIIIIII111145.
-                int rowHandle = this.IIIIIIII111698.GetSelectedRows()[i];
+                // listTaiKhoanZaloSelected follows that order and not the order of
+                // listTaiKhoanZalo.
+                int rowHandle = this.gridView2.GetSelectedRows()[i];
                 // The row's account id is read from the bound row: the hidden column key names no
                 // property while strings stay hidden.
-                int id = ((TaiKhoanZalo)this.IIIIIIII111698.GetRow(rowHandle)).IDTaiKhoanZalo;
+                int id = ((TaiKhoanZalo)this.gridView2.GetRow(rowHandle)).IDTaiKhoanZalo;
                 foreach (TaiKhoanZalo item in listTaiKhoanZalo)
                 {
                     if (item.IDTaiKhoanZalo == id)
                     {
-                        IIIIIIII111145ZaloSelected.Add(item);
+                        listTaiKhoanZaloSelected.Add(item);
                     }
                     // Every account's Status is set to an empty string on each pass, not only the
-                    // matched one. Once at least one row is selected, all of IIIIIIII111145 ends
+                    // matched one. Once at least one row is selected, all of listTaiKhoanZalo ends
                     // with an empty Status. FirstOrDefault finds the account by id, which gives
                     // the current item unless an earlier entry shares its id.
                     listTaiKhoanZalo.Where(t => t.IDTaiKhoanZalo == item.IDTaiKhoanZalo).FirstOrDefault().Status = "";
@@ -242,7 +242,7 @@ namespace ZaloMarketing
             base.Invoke(new MethodInvoker(delegate ()
             {
                 this.gridControl2.Update();
-                this.IIIIIIII111698.RefreshData();
+                this.gridView2.RefreshData();
             }));
         }
     }

@@ -1,10 +1,10 @@
 /*
- * Imports customer rows from a spreadsheet into the shared list IIIIIIII111207, optionally drops
+ * Imports customer rows from a spreadsheet into the shared list listChiTiet, optionally drops
  * repeated phone numbers, and shows the list in the grid through RefreshGrid. The message editor
  * gets placeholder tokens from cbChenTruong_SelectedIndexChanged, and BuildMessage later swaps
  * those same tokens for one customer's values after spinning the template. Attachment paths are
- * kept three ways that must stay in step: the list IIIIIIII111674, the joined string
- * IIIIIIII111399 and the label IIIIIIII111367. Account choices round-trip through ZaloListToString
+ * kept three ways that must stay in step: the list listFile, the joined string
+ * linkMediaFile and the label txtFileDinhKem. Account choices round-trip through ZaloListToString
  * and ParseZaloSelected. CheckAtNight and the countdown timer hold the sender back between batches
  * and overnight.
  */
@@ -57,15 +57,15 @@ namespace ZaloMarketing
                     // branch sets both texts directly on the calling thread.
                     Invoke(new MethodInvoker(delegate
                    {
-                       Text = IIIIIIII111144.ZaloName + IIIIIIII111451.IIIIIIII111511("80-0-112-0-88-0-47-0-75-0-75-0-100-0-51-0-83-0-48-0-75-0-43-0-98-0-90-0-117-0-56-0-67-0-86-0-83-0-56-0-56-0-56-0-74-0-113-0-114-0-87-0-85-0-118-0-119-0-80-0-82-0-53-0-104-0-106-0-75-0-121-0-118-0-49-0-97-0-122-0-86-0-108-0-81-0-97-0-99-0-71-0-122-0-97-0-72-0-73-0-108-0-106-0-75-0-65-0-61-0-61-0");
-                       IIIIIIII111349.Text = IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-108-0-49-0-83-0-69-0-122-0-104-0-77-0-113-0-98-0-76-0-74-0-73-0-47-0-107-0-79-0-70-0-65-0-43-0-78-0-83-0-90-0-74-0-70-0-106-0-70-0-120-0-90-0-72-0-79-0-114-0-111-0-102-0-87-0-122-0-52-0-52-0-89-0-110-0-97-0-68-0-119-0-106-0-77-0-56-0-72-0-77-0-51-0-114-0-106-0-78-0-82-0-48-0-81-0-79-0");
+                       Text = taiKhoanHienTai.ZaloName + IIIIIIII111451.IIIIIIII111511("80-0-112-0-88-0-47-0-75-0-75-0-100-0-51-0-83-0-48-0-75-0-43-0-98-0-90-0-117-0-56-0-67-0-86-0-83-0-56-0-56-0-56-0-74-0-113-0-114-0-87-0-85-0-118-0-119-0-80-0-82-0-53-0-104-0-106-0-75-0-121-0-118-0-49-0-97-0-122-0-86-0-108-0-81-0-97-0-99-0-71-0-122-0-97-0-72-0-73-0-108-0-106-0-75-0-65-0-61-0-61-0");
+                       lblTrangThai.Text = IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-108-0-49-0-83-0-69-0-122-0-104-0-77-0-113-0-98-0-76-0-74-0-73-0-47-0-107-0-79-0-70-0-65-0-43-0-78-0-83-0-90-0-74-0-70-0-106-0-70-0-120-0-90-0-72-0-79-0-114-0-111-0-102-0-87-0-122-0-52-0-52-0-89-0-110-0-97-0-68-0-119-0-106-0-77-0-56-0-72-0-77-0-51-0-114-0-106-0-78-0-82-0-48-0-81-0-79-0");
                    }
                   ));
                 }
                 else
                 {
-                    Text = IIIIIIII111144.ZaloName + IIIIIIII111451.IIIIIIII111511("82-0-66-0-115-0-105-0-67-0-122-0-101-0-48-0-54-0-106-0-110-0-112-0-89-0-103-0-78-0-86-0-86-0-43-0-48-0-121-0-67-0-85-0-122-0-76-0-118-0-86-0-107-0-49-0-56-0-65-0-118-0-84-0");
-                    IIIIIIII111349.Text = IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0");
+                    Text = taiKhoanHienTai.ZaloName + IIIIIIII111451.IIIIIIII111511("82-0-66-0-115-0-105-0-67-0-122-0-101-0-48-0-54-0-106-0-110-0-112-0-89-0-103-0-78-0-86-0-86-0-43-0-48-0-121-0-67-0-85-0-122-0-76-0-118-0-86-0-107-0-49-0-56-0-65-0-118-0-84-0");
+                    lblTrangThai.Text = IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-112-0-69-0-67-0-79-0-104-0-52-0-105-0-55-0-107-0-110-0-103-0-61-0-61-0");
                 }
 
                 // Blocks the calling thread in three-minute sleeps while the hour is 19 or later
@@ -86,19 +86,19 @@ namespace ZaloMarketing
         {
             try
             {
-                    // Rebinds the grid to the current IIIIIIII111207 list on the UI thread,
+                    // Rebinds the grid to the current listChiTiet list on the UI thread,
                     // because the list field may have been replaced, for example by the Except
                     // call in btnNhapExcel_Click. It then focuses the row for list index n. Errors
                     // are swallowed, so a failed refresh leaves the old view.
                     Invoke(new MethodInvoker(delegate
                    {
-                       IIIIIIII111337.DataSource = IIIIIIII111207;
+                       gcDanhSach.DataSource = listChiTiet;
 
-                       IIIIIIII111337.Refresh();
+                       gcDanhSach.Refresh();
 
-                       IIIIIIII111338.RefreshData();
+                       gvDanhSach.RefreshData();
 
-                       IIIIIIII111338.FocusedRowHandle = IIIIIIII111338.GetRowHandle(n);
+                       gvDanhSach.FocusedRowHandle = gvDanhSach.GetRowHandle(n);
                    }
                   ));
             }
@@ -117,28 +117,28 @@ namespace ZaloMarketing
 
         private void lblTrangThai_TextChanged(object sender, EventArgs e)
         {
-            // Colours the status label IIIIIIII111349 by exact match against three fixed texts:
+            // Colours the status label lblTrangThai by exact match against three fixed texts:
             // green, blue or red. Any other text falls back to black, so a status that differs by
             // one character shows in black.
-            if (IIIIIIII111349.Text == IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0"))
+            if (lblTrangThai.Text == IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0"))
             {
-                IIIIIIII111349.ForeColor = Color.Green;
+                lblTrangThai.ForeColor = Color.Green;
             }
             else
             {
-                if (IIIIIIII111349.Text == IIIIIIII111451.IIIIIIII111511("55-0-47-0-90-0-88-0-83-0-74-0-70-0-97-0-68-0-87-0-80-0-114-0-87-0-52-0-81-0-70-0-90-0-52-0-103-0-110-0-108-0-90-0-83-0-43-0-119-0-89-0-113-0-106-0-112-0-66-0-54-0-43-0"))
+                if (lblTrangThai.Text == IIIIIIII111451.IIIIIIII111511("55-0-47-0-90-0-88-0-83-0-74-0-70-0-97-0-68-0-87-0-80-0-114-0-87-0-52-0-81-0-70-0-90-0-52-0-103-0-110-0-108-0-90-0-83-0-43-0-119-0-89-0-113-0-106-0-112-0-66-0-54-0-43-0"))
                 {
-                    IIIIIIII111349.ForeColor = Color.Blue;
+                    lblTrangThai.ForeColor = Color.Blue;
                 }
                 else
                 {
-                    if (IIIIIIII111349.Text == IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0"))
+                    if (lblTrangThai.Text == IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-107-0-103-0-119-0-81-0-117-0-68-0-109-0-82-0-104-0-99-0-100-0-65-0-61-0-61-0"))
                     {
-                        IIIIIIII111349.ForeColor = Color.Red;
+                        lblTrangThai.ForeColor = Color.Red;
                     }
                     else
                     {
-                        IIIIIIII111349.ForeColor = Color.Black;
+                        lblTrangThai.ForeColor = Color.Black;
                     }
                 }
             }
@@ -165,7 +165,7 @@ namespace ZaloMarketing
                     // Any exception from LockFormControls is swallowed by this inner catch.
                     LockFormControls(true);
                     this.Invoke(new MethodInvoker(() => timerThoiGianNghi.Stop()));
-                    foreach (TaiKhoanZalo item in IIIIIIII111145ZaloSelected)
+                    foreach (TaiKhoanZalo item in listTaiKhoanZaloSelected)
                     {
                         CommonDataRetriever.UpdateZaloAccountStatus(item.IDTaiKhoanZalo, IIIIIIII111451.IIIIIIII111511("108-0-47-0-117-0-72-0-108-0-47-0-110-0-50-0-117-0-100-0-103-0-61-0"), "");
                         IIIIIIII111451.QuitChrome(item.ZaloName);
@@ -189,38 +189,38 @@ namespace ZaloMarketing
         {
             // Clearing FileName and allowing Multiselect lets one dialog pick several attachments
             // at once.
-            IIIIIIII1115041.FileName = null;
+            openFileDialog1.FileName = null;
 
-            IIIIIIII1115041.RestoreDirectory = true;
+            openFileDialog1.RestoreDirectory = true;
 
-            IIIIIIII1115041.Multiselect = true;
+            openFileDialog1.Multiselect = true;
 
-            if (IIIIIIII1115041.ShowDialog() == DialogResult.OK)
+            if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                IIIIIIII111367.Text = null;
+                txtFileDinhKem.Text = null;
 
-                IIIIIIII111399 = null;
+                linkMediaFile = null;
 
                 // A new selection replaces the earlier attachments rather than adding to them.
-                IIIIIIII111674.Clear();
+                listFile.Clear();
 
-                IIIIIIII111674.AddRange(IIIIIIII1115041.FileNames);
+                listFile.AddRange(openFileDialog1.FileNames);
 
                 // Joins the full paths with the same separator that ConvertListPath2String looks
                 // for. The first path is stored without a leading separator.
-                foreach (string item in IIIIIIII111674)
+                foreach (string item in listFile)
                 {
-                    if (string.IsNullOrEmpty(IIIIIIII111399))
+                    if (string.IsNullOrEmpty(linkMediaFile))
                     {
-                        IIIIIIII111399 = item;
+                        linkMediaFile = item;
                     }
                     else
                     {
-                        IIIIIIII111399 = IIIIIIII111399 + IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") + item;
+                        linkMediaFile = linkMediaFile + IIIIIIII111451.IIIIIIII111511("108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0") + item;
                     }
                 }
 
-                IIIIIIII111367.Text = ConvertListPath2String(IIIIIIII111399);
+                txtFileDinhKem.Text = ConvertListPath2String(linkMediaFile);
             }
         }
 
@@ -258,7 +258,7 @@ namespace ZaloMarketing
             // open fails.
             try
             {
-                stream = File.Open(IIIIIIII111504.FileName, FileMode.Open, FileAccess.Read);
+                stream = File.Open(openFileDialog.FileName, FileMode.Open, FileAccess.Read);
 
                 stream.Close();
             }
@@ -274,11 +274,11 @@ namespace ZaloMarketing
         {
             try
             {
-                IIIIIIII111504.FileName = null;
+                openFileDialog.FileName = null;
 
                 try
                 {
-                    IIIIIIII111504.Filter = IIIIIIII111451.IIIIIIII111511("121-0-65-0-49-0-55-0-89-0-67-0-121-0-50-0-105-0-106-0-106-0-118-0-97-0-51-0-49-0-79-0-65-0-81-0-72-0-103-0-103-0-86-0-100-0-69-0-107-0-74-0-53-0-79-0-100-0-79-0-100-0-97-0-113-0-72-0-70-0-43-0-73-0-117-0-75-0-66-0-67-0-105-0-122-0-89-0-97-0-90-0-53-0-69-0-98-0-56-0-83-0-69-0-56-0-116-0-86-0-109-0-53-0-68-0-76-0-71-0-76-0-122-0-79-0-70-0-107-0-108-0-90-0-97-0-113-0-109-0-82-0-77-0-99-0-50-0-117-0-77-0-113-0-118-0-99-0-53-0-57-0-112-0-114-0-55-0-117-0-55-0-113-0-69-0-97-0-51-0-57-0-70-0-112-0-78-0-120-0-88-0");
+                    openFileDialog.Filter = IIIIIIII111451.IIIIIIII111511("121-0-65-0-49-0-55-0-89-0-67-0-121-0-50-0-105-0-106-0-106-0-118-0-97-0-51-0-49-0-79-0-65-0-81-0-72-0-103-0-103-0-86-0-100-0-69-0-107-0-74-0-53-0-79-0-100-0-79-0-100-0-97-0-113-0-72-0-70-0-43-0-73-0-117-0-75-0-66-0-67-0-105-0-122-0-89-0-97-0-90-0-53-0-69-0-98-0-56-0-83-0-69-0-56-0-116-0-86-0-109-0-53-0-68-0-76-0-71-0-76-0-122-0-79-0-70-0-107-0-108-0-90-0-97-0-113-0-109-0-82-0-77-0-99-0-50-0-117-0-77-0-113-0-118-0-99-0-53-0-57-0-112-0-114-0-55-0-117-0-55-0-113-0-69-0-97-0-51-0-57-0-70-0-112-0-78-0-120-0-88-0");
                 }
                 catch (ArgumentException)
                 {
@@ -286,7 +286,7 @@ namespace ZaloMarketing
                 }
 
                 // Cancelling the dialog returns before any deduplication or grid refresh.
-                if (IIIIIIII111504.ShowDialog() == DialogResult.OK)
+                if (openFileDialog.ShowDialog() == DialogResult.OK)
                 {
                     if (IsFileLocked())
                     {
@@ -299,9 +299,9 @@ namespace ZaloMarketing
                         return;
                     }
 
-                    // ReadExcelFile appends to IIIIIIII111207 without clearing it, so repeated
+                    // ReadExcelFile appends to listChiTiet without clearing it, so repeated
                     // imports add up.
-                    ReadExcelFile(IIIIIIII111504.FileName);
+                    ReadExcelFile(openFileDialog.FileName);
                 }
                 else
                 {
@@ -312,7 +312,7 @@ namespace ZaloMarketing
                 {
                     List<GuiTinPhone_ChiTietV2> list = new List<GuiTinPhone_ChiTietV2>();
 
-                    int count = IIIIIIII111207.Count();
+                    int count = listChiTiet.Count();
 
                     // Marks every repeat of a phone number after its first row. For each i,
                     // matches are counted from i onward; on the second match the count resets and
@@ -326,7 +326,7 @@ namespace ZaloMarketing
 
                         for (int j = i; j < count; j++)
                         {
-                            if (IIIIIIII111207[i].SoDienThoai == IIIIIIII111207[j].SoDienThoai)
+                            if (listChiTiet[i].SoDienThoai == listChiTiet[j].SoDienThoai)
                             {
                                 num2++;
                             }
@@ -335,14 +335,14 @@ namespace ZaloMarketing
                             {
                                 num2 = 0;
 
-                                list.Add(IIIIIIII111207[j]);
+                                list.Add(listChiTiet[j]);
                             }
                         }
                     }
 
                     // Except removes the marked rows using the element type's default equality and
                     // also yields each remaining element once.
-                    IIIIIIII111207 = IIIIIIII111207.Except(list).ToList();
+                    listChiTiet = listChiTiet.Except(list).ToList();
                 }
 
                 RefreshGrid(0);
@@ -361,7 +361,7 @@ namespace ZaloMarketing
 
                 // Any import failure empties the whole list, including rows from earlier
                 // successful imports.
-                IIIIIIII111207.Clear();
+                listChiTiet.Clear();
 
                 MessageBox.Show(ex.Message, IIIIIIII111451.IIIIIIII111511("69-0-107-0-119-0-50-0-120-0-54-0-75-0-55-0-71-0-104-0-52-0-61-0"), MessageBoxButtons.OK);
             }
@@ -456,7 +456,7 @@ namespace ZaloMarketing
                                     ThongTin2 = IIIIIIII111451.CleanCellText(value4)
                                 };
 
-                                IIIIIIII111207.Add(item);
+                                listChiTiet.Add(item);
                             }
                             catch
                             {
@@ -478,24 +478,24 @@ namespace ZaloMarketing
         {
             // Each index inserts a token at the caret that BuildMessage replaces later: 0 with
             // TenKH, 1 with SoDienThoai, 2 with ThongTin1 and 3 with ThongTin2.
-            if (IIIIIIII111211.SelectedIndex == 0)
+            if (cbChenTruong.SelectedIndex == 0)
             {
-                IIIIIIII111200.Text = IIIIIIII111200.Text.Insert(IIIIIIII111200.SelectionStart, IIIIIIII111451.IIIIIIII111511("55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0"));
+                txtNoiDung.Text = txtNoiDung.Text.Insert(txtNoiDung.SelectionStart, IIIIIIII111451.IIIIIIII111511("55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0"));
             }
 
-            if (IIIIIIII111211.SelectedIndex == 1)
+            if (cbChenTruong.SelectedIndex == 1)
             {
-                IIIIIIII111200.Text = IIIIIIII111200.Text.Insert(IIIIIIII111200.SelectionStart, IIIIIIII111451.IIIIIIII111511("107-0-56-0-82-0-118-0-108-0-70-0-80-0-103-0-101-0-65-0-77-0-88-0-106-0-74-0-73-0-100-0-109-0-70-0-74-0-56-0-105-0-103-0-61-0-61-0"));
+                txtNoiDung.Text = txtNoiDung.Text.Insert(txtNoiDung.SelectionStart, IIIIIIII111451.IIIIIIII111511("107-0-56-0-82-0-118-0-108-0-70-0-80-0-103-0-101-0-65-0-77-0-88-0-106-0-74-0-73-0-100-0-109-0-70-0-74-0-56-0-105-0-103-0-61-0-61-0"));
             }
 
-            if (IIIIIIII111211.SelectedIndex == 2)
+            if (cbChenTruong.SelectedIndex == 2)
             {
-                IIIIIIII111200.Text = IIIIIIII111200.Text.Insert(IIIIIIII111200.SelectionStart, IIIIIIII111451.IIIIIIII111511("87-0-116-0-102-0-51-0-103-0-108-0-80-0-115-0-88-0-106-0-111-0-77-0-122-0-107-0-53-0-57-0-90-0-55-0-49-0-90-0-114-0-81-0-61-0-61-0"));
+                txtNoiDung.Text = txtNoiDung.Text.Insert(txtNoiDung.SelectionStart, IIIIIIII111451.IIIIIIII111511("87-0-116-0-102-0-51-0-103-0-108-0-80-0-115-0-88-0-106-0-111-0-77-0-122-0-107-0-53-0-57-0-90-0-55-0-49-0-90-0-114-0-81-0-61-0-61-0"));
             }
 
-            if (IIIIIIII111211.SelectedIndex == 3)
+            if (cbChenTruong.SelectedIndex == 3)
             {
-                IIIIIIII111200.Text = IIIIIIII111200.Text.Insert(IIIIIIII111200.SelectionStart, IIIIIIII111451.IIIIIIII111511("87-0-116-0-102-0-51-0-103-0-108-0-80-0-115-0-88-0-106-0-113-0-88-0-47-0-120-0-88-0-79-0-120-0-53-0-108-0-78-0-70-0-81-0-61-0-61-0"));
+                txtNoiDung.Text = txtNoiDung.Text.Insert(txtNoiDung.SelectionStart, IIIIIIII111451.IIIIIIII111511("87-0-116-0-102-0-51-0-103-0-108-0-80-0-115-0-88-0-106-0-113-0-88-0-47-0-120-0-88-0-79-0-120-0-53-0-108-0-78-0-70-0-81-0-61-0-61-0"));
             }
         }
 
@@ -562,7 +562,7 @@ namespace ZaloMarketing
 
                         if (chrome != null)
                         {
-                            IIIIIIII111451.QuitChrome(IIIIIIII111144.ZaloName);
+                            IIIIIIII111451.QuitChrome(taiKhoanHienTai.ZaloName);
                         }
                     }
                     catch
@@ -579,7 +579,7 @@ namespace ZaloMarketing
         {
             try
             {
-                int length = IIIIIIII111200.Text.Length;
+                int length = txtNoiDung.Text.Length;
 
                 // Shows the number of UTF-16 characters in the message box. It updates only on key
                 // release.
@@ -597,11 +597,11 @@ namespace ZaloMarketing
                 // Counts the rest period down one step per tick and stops the timer when it
                 // reaches zero or below. Starting from 3, the label shows 2, 1 and 0, then the
                 // timer stops. Any error also stops it.
-                IIIIIIII111393--;
+                countdownSeconds--;
 
-                Invoke(new Action(() => lblDemNguoc.Text = IIIIIIII111393 + IIIIIIII111451.IIIIIIII111511("57-0-53-0-120-0-122-0-114-0-110-0-77-0-55-0-105-0-68-0-111-0-61-0")));
+                Invoke(new Action(() => lblDemNguoc.Text = countdownSeconds + IIIIIIII111451.IIIIIIII111511("57-0-53-0-120-0-122-0-114-0-110-0-77-0-55-0-105-0-68-0-111-0-61-0")));
 
-                if (!(IIIIIIII111393 > 0))
+                if (!(countdownSeconds > 0))
                 {
                     timerThoiGianNghi.Stop();
                 }
@@ -616,7 +616,7 @@ namespace ZaloMarketing
         {
             // The editor text is placed in the static IIIIIIII111451.NoiDungCheckSpin before the
             // modal dialog IIIIIIII111467 opens.
-            IIIIIIII111451.NoiDungCheckSpin = IIIIIIII111200.Text;
+            IIIIIIII111451.NoiDungCheckSpin = txtNoiDung.Text;
 
             IIIIIIII111467 form = new IIIIIIII111467();
 
@@ -648,7 +648,7 @@ namespace ZaloMarketing
         private void ParseZaloSelected(string str)
         {
             // Replaces the selection list rather than adding to it.
-            IIIIIIII111145ZaloSelected = new List<TaiKhoanZalo>();
+            listTaiKhoanZaloSelected = new List<TaiKhoanZalo>();
 
             // Consumes str from the front. Each pass takes the text before the first separator,
             // converts it with Convert.ToInt32, which throws FormatException on non-numeric text,
@@ -666,7 +666,7 @@ namespace ZaloMarketing
                 {
                     TaiKhoanZalo item = CommonDataRetriever.GetTaiKhoanZaloById(Convert.ToInt32(text));
 
-                    IIIIIIII111145ZaloSelected.Add(item);
+                    listTaiKhoanZaloSelected.Add(item);
                 }
             }
         }
@@ -691,28 +691,28 @@ namespace ZaloMarketing
         {
             // Clears the same three pieces of attachment state that btnChonFile_Click fills,
             // keeping label, joined string and list in step.
-            IIIIIIII111367.Text = null;
+            txtFileDinhKem.Text = null;
 
-            IIIIIIII111399 = null;
+            linkMediaFile = null;
 
-            IIIIIIII111674.Clear();
+            listFile.Clear();
         }
 
         private void chkGioiHan_CheckedChanged(object sender, EventArgs e)
         {
             // The limit box is editable only while the limit option is checked. Unchecking it
             // fills an empty box with a default text so it is never left blank.
-            if (IIIIIIII111654.Checked)
+            if (cbDatTen.Checked)
             {
-                IIIIIIII111676.Enabled = true;
+                txtCuPhapDatTen.Enabled = true;
             }
             else
             {
-                IIIIIIII111676.Enabled = false;
+                txtCuPhapDatTen.Enabled = false;
 
-                if (string.IsNullOrEmpty(IIIIIIII111676.Text))
+                if (string.IsNullOrEmpty(txtCuPhapDatTen.Text))
                 {
-                    IIIIIIII111676.Text = IIIIIIII111451.IIIIIIII111511("99-0-73-0-85-0-74-0-122-0-104-0-69-0-106-0-68-0-82-0-112-0-77-0-65-0-110-0-97-0-54-0-101-0-73-0-80-0-77-0-89-0-76-0-74-0-81-0-107-0-107-0-97-0-120-0-122-0-48-0-49-0-112-0-77-0-57-0-82-0-80-0-43-0-122-0-83-0-57-0-113-0-82-0-89-0-61-0");
+                    txtCuPhapDatTen.Text = IIIIIIII111451.IIIIIIII111511("99-0-73-0-85-0-74-0-122-0-104-0-69-0-106-0-68-0-82-0-112-0-77-0-65-0-110-0-97-0-54-0-101-0-73-0-80-0-77-0-89-0-76-0-74-0-81-0-107-0-107-0-97-0-120-0-122-0-48-0-49-0-112-0-77-0-57-0-82-0-80-0-43-0-122-0-83-0-57-0-113-0-82-0-89-0-61-0");
                 }
             }
         }
@@ -726,14 +726,14 @@ namespace ZaloMarketing
 
         private void chkHienThi_CheckedChanged(object sender, EventArgs e)
         {
-            // Shows or hides the layout item IIIIIIII1115287 to match the check box.
-            if (IIIIIIII111655.Checked)
+            // Shows or hides the layout item layoutControlItem47 to match the check box.
+            if (cbKetBan.Checked)
             {
-                IIIIIIII1115287.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
+                layoutControlItem47.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Always;
             }
             else
             {
-                IIIIIIII1115287.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+                layoutControlItem47.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             }
         }
 

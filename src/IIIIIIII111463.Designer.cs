@@ -4,8 +4,8 @@ namespace ZaloMarketing
 {
     public partial class IIIIIIII111463
     {
-        private DevExpress.XtraEditors.LabelControl IIIIIIII111349;
-        private DevExpress.XtraEditors.SimpleButton IIIIIIII111411;
+        private DevExpress.XtraEditors.LabelControl lblTrangThai;
+        private DevExpress.XtraEditors.SimpleButton btnXoa;
         private DevExpress.XtraEditors.SimpleButton btnXoaFile;
         private DevExpress.XtraEditors.SimpleButton btnCaiDat;
 
@@ -18,40 +18,40 @@ namespace ZaloMarketing
             this.Root = new DevExpress.XtraLayout.LayoutControlGroup();
             this.btnLayDanhSach = new DevExpress.XtraEditors.SimpleButton();
             this.cbLocTrung = new DevExpress.XtraEditors.CheckEdit();
-            this.IIIIIIII111411 = new DevExpress.XtraEditors.SimpleButton();
-            this.IIIIIIII111337 = new DevExpress.XtraGrid.GridControl();
+            this.btnXoa = new DevExpress.XtraEditors.SimpleButton();
+            this.gcDanhSach = new DevExpress.XtraGrid.GridControl();
             this.lblDaGui = new DevExpress.XtraEditors.LabelControl();
             this.lblTongSo = new DevExpress.XtraEditors.LabelControl();
             this.btnRefesh = new DevExpress.XtraEditors.SimpleButton();
-            this.IIIIIIII111385 = new DevExpress.XtraEditors.TextEdit();
+            this.txtMaChienDich = new DevExpress.XtraEditors.TextEdit();
             this.gridControl2 = new DevExpress.XtraGrid.GridControl();
-            this.IIIIIIII111199 = new DevExpress.XtraEditors.TextEdit();
-            this.IIIIIIII111211 = new DevExpress.XtraEditors.ComboBoxEdit();
+            this.txtTenChienDich = new DevExpress.XtraEditors.TextEdit();
+            this.cbChenTruong = new DevExpress.XtraEditors.ComboBoxEdit();
             this.btnCheckSpin = new DevExpress.XtraEditors.SimpleButton();
             this.btnCaiDat = new DevExpress.XtraEditors.SimpleButton();
             this.lblKyTu = new DevExpress.XtraEditors.LabelControl();
-            this.IIIIIIII111200 = new DevExpress.XtraEditors.MemoEdit();
-            this.IIIIIIII111367 = new DevExpress.XtraEditors.TextEdit();
+            this.txtNoiDung = new DevExpress.XtraEditors.MemoEdit();
+            this.txtFileDinhKem = new DevExpress.XtraEditors.TextEdit();
             this.btnChonAnh = new DevExpress.XtraEditors.SimpleButton();
             this.btnXoaFile = new DevExpress.XtraEditors.SimpleButton();
-            this.IIIIIIII111368 = new DevExpress.XtraEditors.TextEdit();
+            this.txtGioiHanGuiTin = new DevExpress.XtraEditors.TextEdit();
             this.txtGioiHan = new DevExpress.XtraEditors.TextEdit();
-            this.IIIIIIII111369 = new DevExpress.XtraEditors.TextEdit();
-            this.IIIIIIII111203 = new DevExpress.XtraEditors.TextEdit();
-            this.IIIIIIII111204 = new DevExpress.XtraEditors.TextEdit();
-            this.IIIIIIII111206 = new DevExpress.XtraEditors.CheckEdit();
-            this.IIIIIIII111660 = new DevExpress.XtraEditors.CheckEdit();
-            this.IIIIIIII111654 = new DevExpress.XtraEditors.CheckEdit();
-            this.IIIIIIII111676 = new DevExpress.XtraEditors.TextEdit();
-            this.IIIIIIII111655 = new DevExpress.XtraEditors.CheckEdit();
-            this.IIIIIIII111200KetBan = new DevExpress.XtraEditors.MemoEdit();
+            this.txtThoiGianGiuaHaiLan = new DevExpress.XtraEditors.TextEdit();
+            this.txtTamNghiKhiGuiDuoc = new DevExpress.XtraEditors.TextEdit();
+            this.txtThoiGianTamNghi = new DevExpress.XtraEditors.TextEdit();
+            this.chkHienThiWebGuiTin = new DevExpress.XtraEditors.CheckEdit();
+            this.cbKhongGuiToi = new DevExpress.XtraEditors.CheckEdit();
+            this.cbDatTen = new DevExpress.XtraEditors.CheckEdit();
+            this.txtCuPhapDatTen = new DevExpress.XtraEditors.TextEdit();
+            this.cbKetBan = new DevExpress.XtraEditors.CheckEdit();
+            this.txtLoiNhanKetBan = new DevExpress.XtraEditors.MemoEdit();
             this.btnBatDau = new DevExpress.XtraEditors.SimpleButton();
             this.btnDung = new DevExpress.XtraEditors.SimpleButton();
             this.lblDemNguoc = new DevExpress.XtraEditors.LabelControl();
-            this.IIIIIIII111349 = new DevExpress.XtraEditors.LabelControl();
+            this.lblTrangThai = new DevExpress.XtraEditors.LabelControl();
             this.label1 = new System.Windows.Forms.Label();
-            this.IIIIIIII111338 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.IIIIIIII111698 = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gvDanhSach = new DevExpress.XtraGrid.Views.Grid.GridView();
+            this.gridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
             this.IDGuiTinPhone_ChiTiet = new DevExpress.XtraGrid.Columns.GridColumn();
             this.SoDienThoai = new DevExpress.XtraGrid.Columns.GridColumn();
             this.TenKH = new DevExpress.XtraGrid.Columns.GridColumn();
@@ -62,12 +62,12 @@ namespace ZaloMarketing
             this.IDTaiKhoanZalo = new DevExpress.XtraGrid.Columns.GridColumn();
             this.ZaloName = new DevExpress.XtraGrid.Columns.GridColumn();
             this.Status = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.IIIIIIII111699 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
+            this.dxValidationProvider1 = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.timerThoiGianNghi = new System.Windows.Forms.Timer(this.components);
-            this.IIIIIIII1115041 = new System.Windows.Forms.OpenFileDialog();
-            this.IIIIIIII111504 = new System.Windows.Forms.OpenFileDialog();
-            this.IIIIIIII1115287 = new DevExpress.XtraLayout.LayoutControlItem();
-            this.IIIIIIII1115282 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
+            this.layoutControlItem47 = new DevExpress.XtraLayout.LayoutControlItem();
+            this.layoutControlItem42 = new DevExpress.XtraLayout.LayoutControlItem();
             this.layoutControl1.SuspendLayout();
             this.SuspendLayout();
             // btnLayDanhSach
@@ -82,17 +82,17 @@ namespace ZaloMarketing
             this.cbLocTrung.Size = new System.Drawing.Size(120, 22);
             this.cbLocTrung.Text = "Lọc trùng SĐT";
             this.layoutControl1.Controls.Add(this.cbLocTrung);
-            // IIIIIIII111411
-            this.IIIIIIII111411.Location = new System.Drawing.Point(260, 10);
-            this.IIIIIIII111411.Name = "IIIIIIII111411";
-            this.IIIIIIII111411.Size = new System.Drawing.Size(90, 26);
-            this.IIIIIIII111411.Text = "Xóa";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111411);
-            // IIIIIIII111337
-            this.IIIIIIII111337.Location = new System.Drawing.Point(10, 42);
-            this.IIIIIIII111337.Name = "IIIIIIII111337";
-            this.IIIIIIII111337.Size = new System.Drawing.Size(570, 560);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111337);
+            // btnXoa
+            this.btnXoa.Location = new System.Drawing.Point(260, 10);
+            this.btnXoa.Name = "btnXoa";
+            this.btnXoa.Size = new System.Drawing.Size(90, 26);
+            this.btnXoa.Text = "Xóa";
+            this.layoutControl1.Controls.Add(this.btnXoa);
+            // gcDanhSach
+            this.gcDanhSach.Location = new System.Drawing.Point(10, 42);
+            this.gcDanhSach.Name = "gcDanhSach";
+            this.gcDanhSach.Size = new System.Drawing.Size(570, 560);
+            this.layoutControl1.Controls.Add(this.gcDanhSach);
             // lblDaGui
             this.lblDaGui.Location = new System.Drawing.Point(70, 614);
             this.lblDaGui.Name = "lblDaGui";
@@ -111,26 +111,26 @@ namespace ZaloMarketing
             this.btnRefesh.Size = new System.Drawing.Size(90, 26);
             this.btnRefesh.Text = "Làm mới";
             this.layoutControl1.Controls.Add(this.btnRefesh);
-            // IIIIIIII111385
-            this.IIIIIIII111385.Location = new System.Drawing.Point(1000, 12);
-            this.IIIIIIII111385.Name = "IIIIIIII111385";
-            this.IIIIIIII111385.Size = new System.Drawing.Size(80, 22);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111385);
+            // txtMaChienDich
+            this.txtMaChienDich.Location = new System.Drawing.Point(1000, 12);
+            this.txtMaChienDich.Name = "txtMaChienDich";
+            this.txtMaChienDich.Size = new System.Drawing.Size(80, 22);
+            this.layoutControl1.Controls.Add(this.txtMaChienDich);
             // gridControl2
             this.gridControl2.Location = new System.Drawing.Point(600, 42);
             this.gridControl2.Name = "gridControl2";
             this.gridControl2.Size = new System.Drawing.Size(560, 170);
             this.layoutControl1.Controls.Add(this.gridControl2);
-            // IIIIIIII111199
-            this.IIIIIIII111199.Location = new System.Drawing.Point(700, 222);
-            this.IIIIIIII111199.Name = "IIIIIIII111199";
-            this.IIIIIIII111199.Size = new System.Drawing.Size(460, 22);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111199);
-            // IIIIIIII111211
-            this.IIIIIIII111211.Location = new System.Drawing.Point(700, 250);
-            this.IIIIIIII111211.Name = "IIIIIIII111211";
-            this.IIIIIIII111211.Size = new System.Drawing.Size(150, 22);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111211);
+            // txtTenChienDich
+            this.txtTenChienDich.Location = new System.Drawing.Point(700, 222);
+            this.txtTenChienDich.Name = "txtTenChienDich";
+            this.txtTenChienDich.Size = new System.Drawing.Size(460, 22);
+            this.layoutControl1.Controls.Add(this.txtTenChienDich);
+            // cbChenTruong
+            this.cbChenTruong.Location = new System.Drawing.Point(700, 250);
+            this.cbChenTruong.Name = "cbChenTruong";
+            this.cbChenTruong.Size = new System.Drawing.Size(150, 22);
+            this.layoutControl1.Controls.Add(this.cbChenTruong);
             // btnCheckSpin
             this.btnCheckSpin.Location = new System.Drawing.Point(860, 248);
             this.btnCheckSpin.Name = "btnCheckSpin";
@@ -149,16 +149,16 @@ namespace ZaloMarketing
             this.lblKyTu.Size = new System.Drawing.Size(60, 18);
             this.lblKyTu.Text = "";
             this.layoutControl1.Controls.Add(this.lblKyTu);
-            // IIIIIIII111200
-            this.IIIIIIII111200.Location = new System.Drawing.Point(700, 280);
-            this.IIIIIIII111200.Name = "IIIIIIII111200";
-            this.IIIIIIII111200.Size = new System.Drawing.Size(460, 130);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111200);
-            // IIIIIIII111367
-            this.IIIIIIII111367.Location = new System.Drawing.Point(700, 418);
-            this.IIIIIIII111367.Name = "IIIIIIII111367";
-            this.IIIIIIII111367.Size = new System.Drawing.Size(260, 22);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111367);
+            // txtNoiDung
+            this.txtNoiDung.Location = new System.Drawing.Point(700, 280);
+            this.txtNoiDung.Name = "txtNoiDung";
+            this.txtNoiDung.Size = new System.Drawing.Size(460, 130);
+            this.layoutControl1.Controls.Add(this.txtNoiDung);
+            // txtFileDinhKem
+            this.txtFileDinhKem.Location = new System.Drawing.Point(700, 418);
+            this.txtFileDinhKem.Name = "txtFileDinhKem";
+            this.txtFileDinhKem.Size = new System.Drawing.Size(260, 22);
+            this.layoutControl1.Controls.Add(this.txtFileDinhKem);
             // btnChonAnh
             this.btnChonAnh.Location = new System.Drawing.Point(970, 416);
             this.btnChonAnh.Name = "btnChonAnh";
@@ -171,70 +171,70 @@ namespace ZaloMarketing
             this.btnXoaFile.Size = new System.Drawing.Size(90, 26);
             this.btnXoaFile.Text = "Xóa file";
             this.layoutControl1.Controls.Add(this.btnXoaFile);
-            // IIIIIIII111368
-            this.IIIIIIII111368.Location = new System.Drawing.Point(700, 448);
-            this.IIIIIIII111368.Name = "IIIIIIII111368";
-            this.IIIIIIII111368.Size = new System.Drawing.Size(80, 22);
-            this.IIIIIIII111368.Text = "100";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111368);
+            // txtGioiHanGuiTin
+            this.txtGioiHanGuiTin.Location = new System.Drawing.Point(700, 448);
+            this.txtGioiHanGuiTin.Name = "txtGioiHanGuiTin";
+            this.txtGioiHanGuiTin.Size = new System.Drawing.Size(80, 22);
+            this.txtGioiHanGuiTin.Text = "100";
+            this.layoutControl1.Controls.Add(this.txtGioiHanGuiTin);
             // txtGioiHan
             this.txtGioiHan.Location = new System.Drawing.Point(1000, 448);
             this.txtGioiHan.Name = "txtGioiHan";
             this.txtGioiHan.Size = new System.Drawing.Size(80, 22);
             this.txtGioiHan.Text = "50";
             this.layoutControl1.Controls.Add(this.txtGioiHan);
-            // IIIIIIII111369
-            this.IIIIIIII111369.Location = new System.Drawing.Point(700, 476);
-            this.IIIIIIII111369.Name = "IIIIIIII111369";
-            this.IIIIIIII111369.Size = new System.Drawing.Size(80, 22);
-            this.IIIIIIII111369.Text = "30";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111369);
-            // IIIIIIII111203
-            this.IIIIIIII111203.Location = new System.Drawing.Point(1000, 476);
-            this.IIIIIIII111203.Name = "IIIIIIII111203";
-            this.IIIIIIII111203.Size = new System.Drawing.Size(80, 22);
-            this.IIIIIIII111203.Text = "10";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111203);
-            // IIIIIIII111204
-            this.IIIIIIII111204.Location = new System.Drawing.Point(700, 504);
-            this.IIIIIIII111204.Name = "IIIIIIII111204";
-            this.IIIIIIII111204.Size = new System.Drawing.Size(80, 22);
-            this.IIIIIIII111204.Text = "300";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111204);
-            // IIIIIIII111206
-            this.IIIIIIII111206.Location = new System.Drawing.Point(1000, 504);
-            this.IIIIIIII111206.Name = "IIIIIIII111206";
-            this.IIIIIIII111206.Size = new System.Drawing.Size(160, 22);
-            this.IIIIIIII111206.Text = "Hiện trình duyệt";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111206);
-            // IIIIIIII111660
-            this.IIIIIIII111660.Location = new System.Drawing.Point(600, 532);
-            this.IIIIIIII111660.Name = "IIIIIIII111660";
-            this.IIIIIIII111660.Size = new System.Drawing.Size(190, 22);
-            this.IIIIIIII111660.Text = "Không gửi tới";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111660);
-            // IIIIIIII111654
-            this.IIIIIIII111654.Location = new System.Drawing.Point(800, 532);
-            this.IIIIIIII111654.Name = "IIIIIIII111654";
-            this.IIIIIIII111654.Size = new System.Drawing.Size(90, 22);
-            this.IIIIIIII111654.Text = "Đặt tên";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111654);
-            // IIIIIIII111676
-            this.IIIIIIII111676.Location = new System.Drawing.Point(900, 532);
-            this.IIIIIIII111676.Name = "IIIIIIII111676";
-            this.IIIIIIII111676.Size = new System.Drawing.Size(260, 22);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111676);
-            // IIIIIIII111655
-            this.IIIIIIII111655.Location = new System.Drawing.Point(600, 560);
-            this.IIIIIIII111655.Name = "IIIIIIII111655";
-            this.IIIIIIII111655.Size = new System.Drawing.Size(90, 22);
-            this.IIIIIIII111655.Text = "Kết bạn";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111655);
-            // IIIIIIII111200KetBan
-            this.IIIIIIII111200KetBan.Location = new System.Drawing.Point(700, 560);
-            this.IIIIIIII111200KetBan.Name = "IIIIIIII111200KetBan";
-            this.IIIIIIII111200KetBan.Size = new System.Drawing.Size(460, 50);
-            this.layoutControl1.Controls.Add(this.IIIIIIII111200KetBan);
+            // txtThoiGianGiuaHaiLan
+            this.txtThoiGianGiuaHaiLan.Location = new System.Drawing.Point(700, 476);
+            this.txtThoiGianGiuaHaiLan.Name = "txtThoiGianGiuaHaiLan";
+            this.txtThoiGianGiuaHaiLan.Size = new System.Drawing.Size(80, 22);
+            this.txtThoiGianGiuaHaiLan.Text = "30";
+            this.layoutControl1.Controls.Add(this.txtThoiGianGiuaHaiLan);
+            // txtTamNghiKhiGuiDuoc
+            this.txtTamNghiKhiGuiDuoc.Location = new System.Drawing.Point(1000, 476);
+            this.txtTamNghiKhiGuiDuoc.Name = "txtTamNghiKhiGuiDuoc";
+            this.txtTamNghiKhiGuiDuoc.Size = new System.Drawing.Size(80, 22);
+            this.txtTamNghiKhiGuiDuoc.Text = "10";
+            this.layoutControl1.Controls.Add(this.txtTamNghiKhiGuiDuoc);
+            // txtThoiGianTamNghi
+            this.txtThoiGianTamNghi.Location = new System.Drawing.Point(700, 504);
+            this.txtThoiGianTamNghi.Name = "txtThoiGianTamNghi";
+            this.txtThoiGianTamNghi.Size = new System.Drawing.Size(80, 22);
+            this.txtThoiGianTamNghi.Text = "300";
+            this.layoutControl1.Controls.Add(this.txtThoiGianTamNghi);
+            // chkHienThiWebGuiTin
+            this.chkHienThiWebGuiTin.Location = new System.Drawing.Point(1000, 504);
+            this.chkHienThiWebGuiTin.Name = "chkHienThiWebGuiTin";
+            this.chkHienThiWebGuiTin.Size = new System.Drawing.Size(160, 22);
+            this.chkHienThiWebGuiTin.Text = "Hiện trình duyệt";
+            this.layoutControl1.Controls.Add(this.chkHienThiWebGuiTin);
+            // cbKhongGuiToi
+            this.cbKhongGuiToi.Location = new System.Drawing.Point(600, 532);
+            this.cbKhongGuiToi.Name = "cbKhongGuiToi";
+            this.cbKhongGuiToi.Size = new System.Drawing.Size(190, 22);
+            this.cbKhongGuiToi.Text = "Không gửi tới";
+            this.layoutControl1.Controls.Add(this.cbKhongGuiToi);
+            // cbDatTen
+            this.cbDatTen.Location = new System.Drawing.Point(800, 532);
+            this.cbDatTen.Name = "cbDatTen";
+            this.cbDatTen.Size = new System.Drawing.Size(90, 22);
+            this.cbDatTen.Text = "Đặt tên";
+            this.layoutControl1.Controls.Add(this.cbDatTen);
+            // txtCuPhapDatTen
+            this.txtCuPhapDatTen.Location = new System.Drawing.Point(900, 532);
+            this.txtCuPhapDatTen.Name = "txtCuPhapDatTen";
+            this.txtCuPhapDatTen.Size = new System.Drawing.Size(260, 22);
+            this.layoutControl1.Controls.Add(this.txtCuPhapDatTen);
+            // cbKetBan
+            this.cbKetBan.Location = new System.Drawing.Point(600, 560);
+            this.cbKetBan.Name = "cbKetBan";
+            this.cbKetBan.Size = new System.Drawing.Size(90, 22);
+            this.cbKetBan.Text = "Kết bạn";
+            this.layoutControl1.Controls.Add(this.cbKetBan);
+            // txtLoiNhanKetBan
+            this.txtLoiNhanKetBan.Location = new System.Drawing.Point(700, 560);
+            this.txtLoiNhanKetBan.Name = "txtLoiNhanKetBan";
+            this.txtLoiNhanKetBan.Size = new System.Drawing.Size(460, 50);
+            this.layoutControl1.Controls.Add(this.txtLoiNhanKetBan);
             // btnBatDau
             this.btnBatDau.Location = new System.Drawing.Point(600, 620);
             this.btnBatDau.Name = "btnBatDau";
@@ -253,22 +253,22 @@ namespace ZaloMarketing
             this.lblDemNguoc.Size = new System.Drawing.Size(50, 18);
             this.lblDemNguoc.Text = "";
             this.layoutControl1.Controls.Add(this.lblDemNguoc);
-            // IIIIIIII111349
-            this.IIIIIIII111349.Location = new System.Drawing.Point(880, 628);
-            this.IIIIIIII111349.Name = "IIIIIIII111349";
-            this.IIIIIIII111349.Size = new System.Drawing.Size(280, 18);
-            this.IIIIIIII111349.Text = "";
-            this.layoutControl1.Controls.Add(this.IIIIIIII111349);
+            // lblTrangThai
+            this.lblTrangThai.Location = new System.Drawing.Point(880, 628);
+            this.lblTrangThai.Name = "lblTrangThai";
+            this.lblTrangThai.Size = new System.Drawing.Size(280, 18);
+            this.lblTrangThai.Text = "";
+            this.layoutControl1.Controls.Add(this.lblTrangThai);
             // label1
             this.label1.Location = new System.Drawing.Point(600, 658);
             this.label1.Name = "label1";
             this.label1.Size = new System.Drawing.Size(560, 20);
             this.label1.Text = "";
             this.layoutControl1.Controls.Add(this.label1);
-            this.IIIIIIII111337.MainView = this.IIIIIIII111338;
-            this.IIIIIIII111338.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.IDGuiTinPhone_ChiTiet, this.SoDienThoai, this.TenKH, this.ThongTin1, this.ThongTin2, this.TrangThai, this.ZaloNameSent });
-            this.IIIIIIII111338.OptionsBehavior.Editable = false;
-            this.IIIIIIII111338.OptionsView.ShowGroupPanel = false;
+            this.gcDanhSach.MainView = this.gvDanhSach;
+            this.gvDanhSach.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.IDGuiTinPhone_ChiTiet, this.SoDienThoai, this.TenKH, this.ThongTin1, this.ThongTin2, this.TrangThai, this.ZaloNameSent });
+            this.gvDanhSach.OptionsBehavior.Editable = false;
+            this.gvDanhSach.OptionsView.ShowGroupPanel = false;
             this.IDGuiTinPhone_ChiTiet.Caption = "ID";
             this.IDGuiTinPhone_ChiTiet.FieldName = "IDGuiTinPhone_ChiTiet";
             this.IDGuiTinPhone_ChiTiet.Name = "IDGuiTinPhone_ChiTiet";
@@ -311,10 +311,10 @@ namespace ZaloMarketing
             this.ZaloNameSent.Visible = true;
             this.ZaloNameSent.VisibleIndex = 6;
             this.ZaloNameSent.Width = 80;
-            this.gridControl2.MainView = this.IIIIIIII111698;
-            this.IIIIIIII111698.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.IDTaiKhoanZalo, this.ZaloName, this.Status });
-            this.IIIIIIII111698.OptionsBehavior.Editable = false;
-            this.IIIIIIII111698.OptionsView.ShowGroupPanel = false;
+            this.gridControl2.MainView = this.gridView2;
+            this.gridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.IDTaiKhoanZalo, this.ZaloName, this.Status });
+            this.gridView2.OptionsBehavior.Editable = false;
+            this.gridView2.OptionsView.ShowGroupPanel = false;
             this.IDTaiKhoanZalo.Caption = "ID";
             this.IDTaiKhoanZalo.FieldName = "IDTaiKhoanZalo";
             this.IDTaiKhoanZalo.Name = "IDTaiKhoanZalo";
@@ -333,22 +333,22 @@ namespace ZaloMarketing
             this.Status.Visible = true;
             this.Status.VisibleIndex = 2;
             this.Status.Width = 250;
-            this.IIIIIIII111698.OptionsSelection.MultiSelect = true;
-            this.IIIIIIII111698.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
-            this.IIIIIIII111385.Properties.ReadOnly = true;
-            this.IIIIIIII111367.Properties.ReadOnly = true;
-            this.IIIIIIII111676.Enabled = false;
-            this.IIIIIIII111211.Properties.Items.AddRange(new object[] { "Tên khách hàng", "Số điện thoại", "Thông tin 1", "Thông tin 2" });
-            this.IIIIIIII111349.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
-            this.IIIIIIII111349.Appearance.Options.UseFont = true;
+            this.gridView2.OptionsSelection.MultiSelect = true;
+            this.gridView2.OptionsSelection.MultiSelectMode = DevExpress.XtraGrid.Views.Grid.GridMultiSelectMode.CheckBoxRowSelect;
+            this.txtMaChienDich.Properties.ReadOnly = true;
+            this.txtFileDinhKem.Properties.ReadOnly = true;
+            this.txtCuPhapDatTen.Enabled = false;
+            this.cbChenTruong.Properties.Items.AddRange(new object[] { "Tên khách hàng", "Số điện thoại", "Thông tin 1", "Thông tin 2" });
+            this.lblTrangThai.Appearance.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Bold);
+            this.lblTrangThai.Appearance.Options.UseFont = true;
             conditionValidationRule1.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             conditionValidationRule1.ErrorText = "This value is not valid";
-            this.IIIIIIII111699.SetValidationRule(this.IIIIIIII111199, conditionValidationRule1);
+            this.dxValidationProvider1.SetValidationRule(this.txtTenChienDich, conditionValidationRule1);
             conditionValidationRule2.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             conditionValidationRule2.ErrorText = "This value is not valid";
-            this.IIIIIIII111699.SetValidationRule(this.IIIIIIII111200, conditionValidationRule2);
+            this.dxValidationProvider1.SetValidationRule(this.txtNoiDung, conditionValidationRule2);
             this.timerThoiGianNghi.Interval = 1000;
-            this.IIIIIIII1115041.Multiselect = true;
+            this.openFileDialog1.Multiselect = true;
             DevExpress.XtraLayout.LayoutControlItem layoutItem1 = new DevExpress.XtraLayout.LayoutControlItem();
             layoutItem1.Control = this.btnLayDanhSach;
             layoutItem1.TextVisible = false;
@@ -356,10 +356,10 @@ namespace ZaloMarketing
             layoutItem2.Control = this.cbLocTrung;
             layoutItem2.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem3 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem3.Control = this.IIIIIIII111411;
+            layoutItem3.Control = this.btnXoa;
             layoutItem3.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem4 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem4.Control = this.IIIIIIII111337;
+            layoutItem4.Control = this.gcDanhSach;
             layoutItem4.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem5 = new DevExpress.XtraLayout.LayoutControlItem();
             layoutItem5.Control = this.lblDaGui;
@@ -373,18 +373,18 @@ namespace ZaloMarketing
             layoutItem7.Control = this.btnRefesh;
             layoutItem7.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem8 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem8.Control = this.IIIIIIII111385;
+            layoutItem8.Control = this.txtMaChienDich;
             layoutItem8.Text = "Mã chiến dịch";
             layoutItem8.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem9 = new DevExpress.XtraLayout.LayoutControlItem();
             layoutItem9.Control = this.gridControl2;
             layoutItem9.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem10 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem10.Control = this.IIIIIIII111199;
+            layoutItem10.Control = this.txtTenChienDich;
             layoutItem10.Text = "Tên chiến dịch";
             layoutItem10.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem11 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem11.Control = this.IIIIIIII111211;
+            layoutItem11.Control = this.cbChenTruong;
             layoutItem11.Text = "Chèn trường";
             layoutItem11.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem12 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -397,11 +397,11 @@ namespace ZaloMarketing
             layoutItem14.Control = this.lblKyTu;
             layoutItem14.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem15 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem15.Control = this.IIIIIIII111200;
+            layoutItem15.Control = this.txtNoiDung;
             layoutItem15.Text = "Nội dung";
             layoutItem15.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem16 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem16.Control = this.IIIIIIII111367;
+            layoutItem16.Control = this.txtFileDinhKem;
             layoutItem16.Text = "File đính kèm";
             layoutItem16.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem17 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -411,7 +411,7 @@ namespace ZaloMarketing
             layoutItem18.Control = this.btnXoaFile;
             layoutItem18.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem19 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem19.Control = this.IIIIIIII111368;
+            layoutItem19.Control = this.txtGioiHanGuiTin;
             layoutItem19.Text = "Giới hạn gửi";
             layoutItem19.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem20 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -419,34 +419,34 @@ namespace ZaloMarketing
             layoutItem20.Text = "Giới hạn 1 TK";
             layoutItem20.TextSize = new System.Drawing.Size(115, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem21 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem21.Control = this.IIIIIIII111369;
+            layoutItem21.Control = this.txtThoiGianGiuaHaiLan;
             layoutItem21.Text = "Nghỉ 2 lần (giây)";
             layoutItem21.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem22 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem22.Control = this.IIIIIIII111203;
+            layoutItem22.Control = this.txtTamNghiKhiGuiDuoc;
             layoutItem22.Text = "Tạm nghỉ sau (tin)";
             layoutItem22.TextSize = new System.Drawing.Size(115, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem23 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem23.Control = this.IIIIIIII111204;
+            layoutItem23.Control = this.txtThoiGianTamNghi;
             layoutItem23.Text = "Tạm nghỉ (giây)";
             layoutItem23.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem24 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem24.Control = this.IIIIIIII111206;
+            layoutItem24.Control = this.chkHienThiWebGuiTin;
             layoutItem24.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem25 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem25.Control = this.IIIIIIII111660;
+            layoutItem25.Control = this.cbKhongGuiToi;
             layoutItem25.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem26 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem26.Control = this.IIIIIIII111654;
+            layoutItem26.Control = this.cbDatTen;
             layoutItem26.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem27 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem27.Control = this.IIIIIIII111676;
+            layoutItem27.Control = this.txtCuPhapDatTen;
             layoutItem27.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem28 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem28.Control = this.IIIIIIII111655;
+            layoutItem28.Control = this.cbKetBan;
             layoutItem28.TextVisible = false;
-            this.IIIIIIII1115287.Control = this.IIIIIIII111200KetBan;
-            this.IIIIIIII1115287.TextVisible = false;
+            this.layoutControlItem47.Control = this.txtLoiNhanKetBan;
+            this.layoutControlItem47.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem29 = new DevExpress.XtraLayout.LayoutControlItem();
             layoutItem29.Control = this.btnBatDau;
             layoutItem29.TextVisible = false;
@@ -457,19 +457,19 @@ namespace ZaloMarketing
             layoutItem31.Control = this.lblDemNguoc;
             layoutItem31.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem32 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem32.Control = this.IIIIIIII111349;
+            layoutItem32.Control = this.lblTrangThai;
             layoutItem32.TextVisible = false;
-            this.IIIIIIII1115282.Control = this.label1;
-            this.IIIIIIII1115282.TextVisible = false;
-            this.IIIIIIII1115287.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
-            this.IIIIIIII1115282.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            this.layoutControlItem42.Control = this.label1;
+            this.layoutControlItem42.TextVisible = false;
+            this.layoutControlItem47.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
+            this.layoutControlItem42.Visibility = DevExpress.XtraLayout.Utils.LayoutVisibility.Never;
             this.Root.GroupBordersVisible = false;
-            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutItem1, layoutItem2, layoutItem3, layoutItem4, layoutItem5, layoutItem6, layoutItem7, layoutItem8, layoutItem9, layoutItem10, layoutItem11, layoutItem12, layoutItem13, layoutItem14, layoutItem15, layoutItem16, layoutItem17, layoutItem18, layoutItem19, layoutItem20, layoutItem21, layoutItem22, layoutItem23, layoutItem24, layoutItem25, layoutItem26, layoutItem27, layoutItem28, this.IIIIIIII1115287, layoutItem29, layoutItem30, layoutItem31, layoutItem32, this.IIIIIIII1115282 });
+            this.Root.Items.AddRange(new DevExpress.XtraLayout.BaseLayoutItem[] { layoutItem1, layoutItem2, layoutItem3, layoutItem4, layoutItem5, layoutItem6, layoutItem7, layoutItem8, layoutItem9, layoutItem10, layoutItem11, layoutItem12, layoutItem13, layoutItem14, layoutItem15, layoutItem16, layoutItem17, layoutItem18, layoutItem19, layoutItem20, layoutItem21, layoutItem22, layoutItem23, layoutItem24, layoutItem25, layoutItem26, layoutItem27, layoutItem28, this.layoutControlItem47, layoutItem29, layoutItem30, layoutItem31, layoutItem32, this.layoutControlItem42 });
             this.layoutControl1.Dock = System.Windows.Forms.DockStyle.Fill;
             this.layoutControl1.Name = "layoutControl1";
             this.layoutControl1.Root = this.Root;
             this.btnLayDanhSach.Click += this.btnNhapExcel_Click;
-            this.IIIIIIII111411.Click += this.btnXoa_Click;
+            this.btnXoa.Click += this.btnXoa_Click;
             this.btnRefesh.Click += this.btnRefesh_Click;
             this.btnCheckSpin.Click += this.btnCheckSpin_Click;
             this.btnCaiDat.Click += this.btnCaiDat_Click;
@@ -477,17 +477,17 @@ namespace ZaloMarketing
             this.btnXoaFile.Click += this.btnXoaFile_Click;
             this.btnBatDau.Click += this.btnSaveTemplate_Click;
             this.btnDung.Click += this.btnDung_Click;
-            this.IIIIIIII111211.SelectedIndexChanged += this.cbChenTruong_SelectedIndexChanged;
-            this.IIIIIIII111200.KeyUp += this.txtNoiDung_KeyUp;
-            this.IIIIIIII111654.CheckedChanged += this.chkGioiHan_CheckedChanged;
-            this.IIIIIIII111655.CheckedChanged += this.chkHienThi_CheckedChanged;
-            this.IIIIIIII111349.TextChanged += this.lblTrangThai_TextChanged;
+            this.cbChenTruong.SelectedIndexChanged += this.cbChenTruong_SelectedIndexChanged;
+            this.txtNoiDung.KeyUp += this.txtNoiDung_KeyUp;
+            this.cbDatTen.CheckedChanged += this.chkGioiHan_CheckedChanged;
+            this.cbKetBan.CheckedChanged += this.chkHienThi_CheckedChanged;
+            this.lblTrangThai.TextChanged += this.lblTrangThai_TextChanged;
             this.timerThoiGianNghi.Tick += this.timerThoiGianNghi_Tick;
-            this.IIIIIIII111368.KeyPress += this.txtSoTin_KeyPress;
+            this.txtGioiHanGuiTin.KeyPress += this.txtSoTin_KeyPress;
             this.txtGioiHan.KeyPress += this.txtGioiHan_KeyPress;
-            this.IIIIIIII111369.KeyPress += this.txtTuGiay_KeyPress;
-            this.IIIIIIII111203.KeyPress += this.txtNghi_KeyPress;
-            this.IIIIIIII111204.KeyPress += this.txtDenGiay_KeyPress;
+            this.txtThoiGianGiuaHaiLan.KeyPress += this.txtTuGiay_KeyPress;
+            this.txtTamNghiKhiGuiDuoc.KeyPress += this.txtNghi_KeyPress;
+            this.txtThoiGianTamNghi.KeyPress += this.txtDenGiay_KeyPress;
             this.ClientSize = new System.Drawing.Size(1180, 690);
             this.Controls.Add(this.layoutControl1);
             this.Name = "IIIIIIII111463";

@@ -40,17 +40,17 @@ namespace ZaloMarketing
         /// Recipient detail rows of the current campaign; Load starts it empty and LoadChienDich
         /// replaces it with the stored rows, whose non-empty TrangThai values count as sent.
         /// </summary>
-        private List<GuiTinPhone_ChiTietV2> IIIIIIII111207;
+        private List<GuiTinPhone_ChiTietV2> listChiTiet;
         /// <summary>
         /// Declared for the form; nothing shown here reads or fills it.
         /// </summary>
-        private TaiKhoanZalo IIIIIIII111144;
+        private TaiKhoanZalo taiKhoanHienTai;
         /// <summary>
         /// Browser session from the most recent KiemTraDangNhapZalo call; each call overwrites it
         /// without closing the previous one.
         /// </summary>
         private GoLogin chrome;
-        private MyDBContext IIIIIIII111695;
+        private MyDBContext dataService;
         private Thread threadGuiTin;
         /// <summary>
         /// Every account returned by GetTaiKhoanZaloList; it is bound to gridControl2, and its
@@ -66,7 +66,7 @@ namespace ZaloMarketing
         /// Accounts to send from; LoadChienDich reads it right after ParseZaloSelected and matches it
         /// against listTaiKhoanZalo by IDTaiKhoanZalo, and KiemTraDangNhapZalo iterates it.
         /// </summary>
-        List<TaiKhoanZalo> IIIIIIII111145ZaloSelected;
+        List<TaiKhoanZalo> listTaiKhoanZaloSelected;
         private SplitContainerControl splitContainerControl1;
         private LayoutControl layoutControl1;
         private LayoutControlGroup Root;
@@ -75,26 +75,26 @@ namespace ZaloMarketing
         private GroupControl groupControl1;
         private LayoutControl layoutControl3;
         private LayoutControlGroup layoutControlGroup2;
-        private GridControl IIIIIIII111337;
-        private GridView IIIIIIII111338;
+        private GridControl gcDanhSach;
+        private GridView gvDanhSach;
         private LayoutControlItem layoutControlItem1;
         private LayoutControlItem layoutControlItem2;
         private SimpleButton btnImport;
         private LayoutControlItem layoutControlItem6;
         private EmptySpaceItem emptySpaceItem3;
-        private OpenFileDialog IIIIIIII1115041;
+        private OpenFileDialog openFileDialog1;
         private SimpleButton btnChonAnh;
-        private TextEdit IIIIIIII111367;
-        private MemoEdit IIIIIIII111200;
+        private TextEdit txtFileDinhKem;
+        private MemoEdit txtNoiDung;
         private LayoutControlItem layoutControlItem9;
         private EmptySpaceItem emptySpaceItem1;
         private LayoutControlItem layoutControlItem11;
         private LayoutControlItem layoutControlItem4;
         private SimpleButton btnBatDau;
         private SimpleButton btnDung;
-        private TextEdit IIIIIIII111204;
-        private TextEdit IIIIIIII111203;
-        private TextEdit IIIIIIII111369;
+        private TextEdit txtThoiGianTamNghi;
+        private TextEdit txtTamNghiKhiGuiDuoc;
+        private TextEdit txtThoiGianGiuaHaiLan;
         private LayoutControlItem layoutControlItem15;
         private LayoutControlItem layoutControlItem16;
         private LayoutControlItem layoutControlItem17;
@@ -102,24 +102,24 @@ namespace ZaloMarketing
         private EmptySpaceItem emptySpaceItem4;
         private LayoutControlItem layoutControlItem19;
         private EmptySpaceItem emptySpaceItem5;
-        private TextEdit IIIIIIII111199;
+        private TextEdit txtTenChienDich;
         private LayoutControlItem layoutControlItem7;
         private LabelControl labelControl1;
         private LabelControl lblKyTu;
         private LayoutControlItem layoutControlItem12;
         private EmptySpaceItem emptySpaceItem7;
         private LayoutControlItem layoutControlItem13;
-        private TextEdit IIIIIIII111385;
+        private TextEdit txtMaChienDich;
         private LayoutControlItem layoutControlItem14;
         private LabelControl labelControl2;
         private LabelControl labelControl3;
         private LayoutControlItem layoutControlItem8;
         private LayoutControlItem layoutControlItem20;
-        private TextEdit IIIIIIII111368;
+        private TextEdit txtGioiHanGuiTin;
         private LayoutControlItem layoutControlItem21;
         private ProgressBarControl progressBarControl1;
         private LayoutControlItem layoutControlItem10;
-        private CheckEdit IIIIIIII111206;
+        private CheckEdit chkHienThiWebGuiTin;
         private LayoutControlItem layoutControlItem22;
         private LabelControl labelControl4;
         private LabelControl lblDaGui;
@@ -137,14 +137,14 @@ namespace ZaloMarketing
         private GridColumn TrangThai;
         private SimpleButton btnLayDanhSach;
         private LayoutControlItem layoutControlItem5;
-        private CheckEdit IIIIIIII111655;
+        private CheckEdit cbKetBan;
         private LayoutControlItem layoutControlItem28;
-        private ComboBoxEdit IIIIIIII111211;
+        private ComboBoxEdit cbChenTruong;
         private LayoutControlItem layoutControlItem27;
         private EmptySpaceItem emptySpaceItem6;
         private LabelControl labelControl6;
         private LayoutControlItem layoutControlItem29;
-        private DXValidationProvider IIIIIIII111699;
+        private DXValidationProvider dxValidationProvider1;
         private System.Windows.Forms.Timer timerThoiGianNghi;
         private LabelControl lblDemNguoc;
         private LabelControl labelControl7;
@@ -154,7 +154,7 @@ namespace ZaloMarketing
         private SimpleButton btnCheckSpin;
         private LayoutControlItem layoutControlItem32;
         private GridControl gridControl2;
-        private GridView IIIIIIII111698;
+        private GridView gridView2;
         private LayoutControlItem layoutControlItem33;
         private TextEdit txtGioiHan;
         private LayoutControlItem layoutControlItem3;
@@ -164,7 +164,7 @@ namespace ZaloMarketing
         private LayoutControlItem layoutControlItem34;
         private GridColumn Status;
         private GridColumn ZaloNameSent;
-        private OpenFileDialog IIIIIIII111504;
+        private OpenFileDialog openFileDialog;
         private LabelControl labelControl8;
         private LabelControl labelControl9;
         private LabelControl labelControl10;
@@ -180,26 +180,26 @@ namespace ZaloMarketing
         private SimpleButton btnImportFile;
         private LayoutControlItem layoutControlItem41;
         private System.Windows.Forms.Label label1;
-        private LayoutControlItem IIIIIIII1115282;
-        private CheckEdit IIIIIIII111654;
+        private LayoutControlItem layoutControlItem42;
+        private CheckEdit cbDatTen;
         private LayoutControlItem layoutControlItem43;
-        private TextEdit IIIIIIII111676;
+        private TextEdit txtCuPhapDatTen;
         private LayoutControlItem layoutControlItem44;
         private LabelControl labelControl13;
         private LayoutControlItem layoutControlItem45;
-        private CheckEdit IIIIIIII111660;
+        private CheckEdit cbKhongGuiToi;
         private LayoutControlItem layoutControlItem46;
-        private MemoEdit IIIIIIII111200KetBan;
-        private LayoutControlItem IIIIIIII1115287;
+        private MemoEdit txtLoiNhanKetBan;
+        private LayoutControlItem layoutControlItem47;
         int tam = 0;
         string trangthaigui = null;
         int soDaGui = 0;
-        List<string> IIIIIIII111674 = new List<string>();
+        List<string> listFile = new List<string>();
         /// <summary>
         /// Raw media-file value from a loaded campaign, kept apart from txtHinhAnh, which shows a
         /// converted form of the same value; it is null when the campaign has no media.
         /// </summary>
-        string IIIIIIII111399 = null;
+        string linkMediaFile = null;
         FileStream stream = null;
         private System.ComponentModel.IContainer components = null;
         public IIIIIIII111463()
@@ -215,8 +215,8 @@ namespace ZaloMarketing
         private void GuiTinZalo_Load(object sender, EventArgs e)
         {
             LoadTaiKhoanZalo();
-            IIIIIIII111207 = new List<GuiTinPhone_ChiTietV2>();
-            IIIIIIII111695 = new MyDBContext();
+            listChiTiet = new List<GuiTinPhone_ChiTietV2>();
+            dataService = new MyDBContext();
             // A non-zero IDGuiTinPhoneV2 is taken as the id of a stored campaign to reopen; zero
             // means a new campaign with default values.
             if (PickerChoice.IDGuiTinPhoneV2 != 0)
@@ -230,19 +230,19 @@ namespace ZaloMarketing
             {
                 // Default name is a fixed prefix, the day and the month joined with no padding, so
                 // the 5th of March gives a prefix followed by "5", a separator and "3".
-                IIIIIIII111199.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("67-0-49-0-81-0-98-0-108-0-88-0-109-0-50-0-104-0-71-0-120-0-105-0-79-0-107-0-111-0-54-0-90-0-106-0-89-0-56-0-88-0-116-0-88-0-85-0-78-0-56-0-89-0-73-0-48-0-106-0-117-0-100-0-48-0-114-0-119-0-71-0-69-0-112-0-110-0-50-0-77-0-107-0-115-0-110-0-119-0-114-0-78-0-49-0-83-0-51-0-75-0-88-0-101-0-65-0-61-0-61-0") + DateTime.Now.Day + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-89-0-73-0-106-0-74-0-117-0-112-0-117-0-57-0-110-0-73-0-61-0") + DateTime.Now.Month;
+                txtTenChienDich.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("67-0-49-0-81-0-98-0-108-0-88-0-109-0-50-0-104-0-71-0-120-0-105-0-79-0-107-0-111-0-54-0-90-0-106-0-89-0-56-0-88-0-116-0-88-0-85-0-78-0-56-0-89-0-73-0-48-0-106-0-117-0-100-0-48-0-114-0-119-0-71-0-69-0-112-0-110-0-50-0-77-0-107-0-115-0-110-0-119-0-114-0-78-0-49-0-83-0-51-0-75-0-88-0-101-0-65-0-61-0-61-0") + DateTime.Now.Day + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("105-0-89-0-73-0-106-0-74-0-117-0-112-0-117-0-57-0-110-0-73-0-61-0") + DateTime.Now.Month;
                 // Picks one of two default message texts by comparing
                 // IIIIIIII111593.IIIIIIII111591 with a fixed value; the three-line text is used
                 // only on an exact match.
                 if (IIIIIIII111593.IIIIIIII111591 == ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("82-0-54-0-84-0-50-0-70-0-47-0-113-0-48-0-99-0-69-0-52-0-61-0"))
                 {
-                    IIIIIIII111200.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-67-0-52-0-119-0-78-0-121-0-84-0-106-0-52-0-54-0-97-0-69-0-55-0-101-0-108-0-82-0-90-0-65-0-113-0-71-0-85-0-84-0-99-0-109-0-119-0-119-0-65-0-82-0-108-0-71-0-79-0-85-0-118-0-87-0-110-0-81-0-84-0-100-0-114-0-115-0-112-0-55-0-50-0-43-0-110-0-52-0-52-0-75-0-89-0-71-0-43-0-98-0-110-0-100-0-104-0-108-0-97-0-99-0-115-0-86-0-105-0-77-0-89-0-105-0-88-0-83-0-100-0-107-0-50-0-77-0-116-0-114-0-79-0-109-0-56-0-103-0-105-0-119-0-83-0-54-0-106-0-108-0-69-0-50-0-43-0-89-0-100-0-74-0-98-0-54-0-50-0-85-0-85-0-83-0-106-0-48-0-68-0-71-0-107-0-48-0-75-0-71-0-89-0-107-0-98-0-105-0-100-0-99-0-56-0-55-0-122-0-79-0-78-0-78-0-121-0-74-0-101-0-100-0-68-0-89-0-83-0-98-0-74-0-73-0-47-0-74-0-79-0-115-0-104-0-68-0-50-0-48-0-120-0-50-0-105-0-106-0-98-0-68-0-104-0-87-0-43-0-108-0-102-0-80-0-80-0-114-0-108-0-77-0-122-0-116-0-108-0-86-0-82-0-100-0-88-0-120-0-43-0-53-0-103-0-98-0-119-0-83-0-81-0-69-0-119-0-82-0-121-0-71-0-109-0-112-0-81-0-89-0-122-0-56-0-43-0-84-0-43-0-83-0-75-0-69-0-50-0-81-0-65-0-78-0-114-0-81-0-102-0-120-0-97-0-76-0-55-0-50-0-53-0") + Environment.NewLine +
+                    txtNoiDung.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-67-0-52-0-119-0-78-0-121-0-84-0-106-0-52-0-54-0-97-0-69-0-55-0-101-0-108-0-82-0-90-0-65-0-113-0-71-0-85-0-84-0-99-0-109-0-119-0-119-0-65-0-82-0-108-0-71-0-79-0-85-0-118-0-87-0-110-0-81-0-84-0-100-0-114-0-115-0-112-0-55-0-50-0-43-0-110-0-52-0-52-0-75-0-89-0-71-0-43-0-98-0-110-0-100-0-104-0-108-0-97-0-99-0-115-0-86-0-105-0-77-0-89-0-105-0-88-0-83-0-100-0-107-0-50-0-77-0-116-0-114-0-79-0-109-0-56-0-103-0-105-0-119-0-83-0-54-0-106-0-108-0-69-0-50-0-43-0-89-0-100-0-74-0-98-0-54-0-50-0-85-0-85-0-83-0-106-0-48-0-68-0-71-0-107-0-48-0-75-0-71-0-89-0-107-0-98-0-105-0-100-0-99-0-56-0-55-0-122-0-79-0-78-0-78-0-121-0-74-0-101-0-100-0-68-0-89-0-83-0-98-0-74-0-73-0-47-0-74-0-79-0-115-0-104-0-68-0-50-0-48-0-120-0-50-0-105-0-106-0-98-0-68-0-104-0-87-0-43-0-108-0-102-0-80-0-80-0-114-0-108-0-77-0-122-0-116-0-108-0-86-0-82-0-100-0-88-0-120-0-43-0-53-0-103-0-98-0-119-0-83-0-81-0-69-0-119-0-82-0-121-0-71-0-109-0-112-0-81-0-89-0-122-0-56-0-43-0-84-0-43-0-83-0-75-0-69-0-50-0-81-0-65-0-78-0-114-0-81-0-102-0-120-0-97-0-76-0-55-0-50-0-53-0") + Environment.NewLine +
                         ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("53-0-109-0-73-0-71-0-68-0-72-0-108-0-102-0-97-0-109-0-97-0-107-0-76-0-99-0-118-0-49-0-54-0-65-0-113-0-57-0-82-0-89-0-48-0-111-0-71-0-73-0-104-0-115-0-69-0-84-0-52-0-101-0-70-0-87-0-81-0-75-0-48-0-116-0-71-0-47-0-118-0-87-0-79-0-87-0-67-0-87-0-76-0-110-0-85-0-73-0-47-0-103-0-101-0-75-0-120-0-100-0-80-0-86-0-106-0-71-0-104-0-57-0-109-0-52-0-74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-84-0-103-0-86-0-66-0-51-0-65-0-116-0-52-0-50-0-69-0-69-0-77-0-120-0-52-0-111-0-122-0-88-0-100-0-107-0-72-0-88-0-74-0-75-0-73-0-68-0-54-0-120-0-52-0-71-0-102-0-110-0-53-0-56-0-70-0-66-0-48-0-105-0-115-0-83-0-79-0-76-0-43-0-84-0-103-0-61-0-61-0") + Environment.NewLine +
                         ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("98-0-122-0-104-0-120-0-120-0-80-0-120-0-106-0-81-0-107-0-112-0-113-0-89-0-66-0-65-0-104-0-113-0-75-0-55-0-119-0-51-0-105-0-78-0-86-0-101-0-117-0-47-0-80-0-75-0-107-0-81-0-69-0-117-0-118-0-116-0-52-0-108-0-88-0-57-0-79-0-50-0-105-0-72-0-68-0-74-0-80-0-43-0-105-0-72-0-79-0-71-0-72-0-78-0-68-0-106-0-100-0-70-0-99-0-69-0-53-0-114-0-103-0-65-0-104-0-113-0-102-0-99-0-114-0-99-0-65-0-110-0-107-0-56-0-48-0-103-0-49-0-71-0-109-0-100-0-50-0-122-0-55-0-107-0-105-0-103-0-65-0-61-0-61-0");
                 }
                 else
                 {
-                    IIIIIIII111200.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-73-0-49-0-114-0-90-0-121-0-75-0-70-0-87-0-109-0-85-0-103-0-61-0");
+                    txtNoiDung.Text = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("102-0-98-0-89-0-49-0-103-0-43-0-89-0-56-0-82-0-78-0-69-0-65-0-69-0-73-0-100-0-54-0-80-0-117-0-89-0-82-0-57-0-56-0-100-0-68-0-49-0-98-0-50-0-118-0-77-0-56-0-54-0-112-0-73-0-49-0-114-0-90-0-121-0-75-0-70-0-87-0-109-0-85-0-103-0-61-0");
                 }
             }
             // Stop stays disabled after both the reopen path and the new-campaign path.
@@ -257,40 +257,40 @@ namespace ZaloMarketing
             // Fetch is scoped by IIIIIIII111141.IIIIIIII111635; the lines below dereference
             // danhMuc with no null check, so a missing campaign throws here.
             GuiTinPhone_DanhMucV2 danhMuc = CommonData.CommonDataRetriever.GetGuiTinPhone_DanhMucV2(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
-            IIIIIIII111385.Text = danhMuc.IDGuiTinPhone_DanhMuc.ToString();
-            IIIIIIII111199.Text = danhMuc.TenChienDich;
-            IIIIIIII111200.Text = danhMuc.NoiDungGui;
-            IIIIIIII111368.Text = danhMuc.GioiHanGuiTin.ToString();
-            IIIIIIII111369.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
-            IIIIIIII111203.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
-            IIIIIIII111204.Text = danhMuc.ThoiGianTamNghi.ToString();
+            txtMaChienDich.Text = danhMuc.IDGuiTinPhone_DanhMuc.ToString();
+            txtTenChienDich.Text = danhMuc.TenChienDich;
+            txtNoiDung.Text = danhMuc.NoiDungGui;
+            txtGioiHanGuiTin.Text = danhMuc.GioiHanGuiTin.ToString();
+            txtThoiGianGiuaHaiLan.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
+            txtTamNghiKhiGuiDuoc.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
+            txtThoiGianTamNghi.Text = danhMuc.ThoiGianTamNghi.ToString();
             // Convert.ToBoolean turns a stored value into a checkbox state; a null value gives
             // false.
-            IIIIIIII111655.Checked = Convert.ToBoolean(danhMuc.TuDongKetBan);
-            IIIIIIII111206.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
+            cbKetBan.Checked = Convert.ToBoolean(danhMuc.TuDongKetBan);
+            chkHienThiWebGuiTin.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
             txtGioiHan.Text = danhMuc.GioiHanTin1Acc.ToString();
-            IIIIIIII111200KetBan.Text = danhMuc.NoiDungKetBan;
+            txtLoiNhanKetBan.Text = danhMuc.NoiDungKetBan;
             // Media is treated as present only when the stored value is neither null nor equal to
             // a fixed sentinel; otherwise both the raw value and the textbox are cleared.
             if (danhMuc.LinkMediaFileV2 != ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("101-0-68-0-65-0-82-0-121-0-74-0-99-0-112-0-48-0-100-0-56-0-61-0") && danhMuc.LinkMediaFileV2 != null)
             {
-                IIIIIIII111399 = danhMuc.LinkMediaFileV2;
+                linkMediaFile = danhMuc.LinkMediaFileV2;
                 // The textbox shows ConvertListPath2String's rendering of the stored value, while
                 // linkMediaFile keeps the unconverted value.
-                IIIIIIII111367.Text = ConvertListPath2String(danhMuc.LinkMediaFileV2);
+                txtFileDinhKem.Text = ConvertListPath2String(danhMuc.LinkMediaFileV2);
             }
             else
             {
-                IIIIIIII111399 = null;
-                IIIIIIII111367.Text = null;
+                linkMediaFile = null;
+                txtFileDinhKem.Text = null;
             }
             // Any exception from these three settings is swallowed, so a failure here leaves the
             // remaining ones at their current values and loading carries on.
             try
             {
-                IIIIIIII111654.Checked = danhMuc.cbDatTen;
-                IIIIIIII111676.Text = danhMuc.cuPhapDatTen;
-                IIIIIIII111660.Checked = danhMuc.KhongGuiToi;
+                cbDatTen.Checked = danhMuc.cbDatTen;
+                txtCuPhapDatTen.Text = danhMuc.cuPhapDatTen;
+                cbKhongGuiToi.Checked = danhMuc.KhongGuiToi;
             }
             catch (Exception)
             {
@@ -307,13 +307,13 @@ namespace ZaloMarketing
             {
                 try
                 {
-                    foreach (var item2 in IIIIIIII111145ZaloSelected)
+                    foreach (var item2 in listTaiKhoanZaloSelected)
                     {
                         // For example, if accounts 7, 9 and 12 are listed and 9 was saved with the
                         // campaign, then when dong is 1 the match selects the row that shows 9.
                         if (item.IDTaiKhoanZalo == item2.IDTaiKhoanZalo)
                         {
-                            IIIIIIII111698.SelectRow(IIIIIIII111698.GetRowHandle(dong));
+                            gridView2.SelectRow(gridView2.GetRowHandle(dong));
                         }
                     }
                     dong = dong + 1;
@@ -325,10 +325,10 @@ namespace ZaloMarketing
             }
             // Replaces the empty list set in Load with the campaign's stored recipient rows, using
             // the same scope value as the campaign fetch.
-            IIIIIIII111207 = CommonData.CommonDataRetriever.GetRecipientsByCampaignId(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
+            listChiTiet = CommonData.CommonDataRetriever.GetRecipientsByCampaignId(idDanhMuc, IIIIIIII111141.IIIIIIII111635);
             RefreshGrid(0);
             var index = 0;
-            foreach (var item in IIIIIIII111207)
+            foreach (var item in listChiTiet)
             {
                 // A row counts as sent when TrangThai is non-empty; with 5 rows of which 2 have a
                 // status, lblDaGui shows "2" and lblTongSo shows "5".
@@ -338,7 +338,7 @@ namespace ZaloMarketing
                 }
             }
             lblDaGui.Text = index.ToString();
-            lblTongSo.Text = IIIIIIII111207.Count.ToString();
+            lblTongSo.Text = listChiTiet.Count.ToString();
         }
         /// <summary>
         /// Fetches the accounts, clears each one's Status so no old check result is shown, and
@@ -365,7 +365,7 @@ namespace ZaloMarketing
             var index = 0;
             // Both branches inside this loop return, so only the first selected account is ever
             // checked; the code after the loop runs only when listTaiKhoanZaloSelected is empty.
-            foreach (var item in IIIIIIII111145ZaloSelected)
+            foreach (var item in listTaiKhoanZaloSelected)
             {
                 // Profile path is the base folder from
                 // FilePath.ExecutablePath.FolderExecute, a fixed separator and the
@@ -389,7 +389,7 @@ namespace ZaloMarketing
                 {
                     // index is still 0 here, because the loop returns on its first pass, so row 0
                     // of gridView2 is unselected.
-                    IIIIIIII111698.UnselectRow(index);
+                    gridView2.UnselectRow(index);
                     listTaiKhoanZalo.Where(t => t.IDTaiKhoanZalo == item.IDTaiKhoanZalo).FirstOrDefault().Status = ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("120-0-122-0-43-0-83-0-54-0-104-0-85-0-75-0-87-0-70-0-86-0-51-0-49-0-80-0-70-0-88-0-105-0-101-0-68-0-110-0-71-0-111-0-57-0-68-0-98-0-67-0-108-0-114-0-110-0-52-0-57-0-106-0");
                     return false;
                 }
@@ -397,7 +397,7 @@ namespace ZaloMarketing
             // Rebinds the grid so Status changes show; this and the row-count test are reached
             // only when no account was selected.
             gridControl2.DataSource = listTaiKhoanZalo;
-            var soDong = IIIIIIII111698.SelectedRowsCount;
+            var soDong = gridView2.SelectedRowsCount;
             // With no selected rows, a message is shown and the check fails.
             if (soDong == 0)
             {

@@ -89,7 +89,7 @@ namespace ZaloMarketing
             btnExit.Text = "Thoát";
             btnExit.Click += new EventHandler(btnExit_Click);
             btnMarkDone.ImageOptions.Image = (Image)
-          resources.GetObject("IIIIIIII111693.ImageOptions.Image");
+          resources.GetObject("btnMarkDone.ImageOptions.Image");
             btnMarkDone.Location = new Point(12, 339);
             btnMarkDone.Name = "btnMarkDone";
             btnMarkDone.Size = new Size(133, 22);
@@ -100,7 +100,7 @@ namespace ZaloMarketing
             btnRerunCampaign.ImageOptions.
           Image = (Image)
                              resources.GetObject(
-                               "IIIIIIII111691.ImageOptions.Image");
+                               "btnRerun.ImageOptions.Image");
             btnRerunCampaign.Location = new Point(350, 339);
             btnRerunCampaign.Name = "btnRerunCampaign";
             btnRerunCampaign.Size = new Size(157, 22);
@@ -110,7 +110,7 @@ namespace ZaloMarketing
             btnRerunCampaign.Click += new EventHandler(btnRerunCampaign_Click);
             btnNewCampaign.ImageOptions.Image = (Image)
           resources.GetObject(
-            "IIIIIIII111692.ImageOptions.Image");
+            "btnNewCampaign.ImageOptions.Image");
             btnNewCampaign.Location = new Point(511, 339);
             btnNewCampaign.Name = "btnNewCampaign";
             btnNewCampaign.Size = new Size(115, 22);

@@ -321,7 +321,7 @@ namespace ZaloMarketing
             // 
             // btnCopy
             // 
-            this.btnCopy.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111688.ImageOptions.Image")));
+            this.btnCopy.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnCopy.ImageOptions.Image")));
             this.btnCopy.Location = new System.Drawing.Point(646, 269);
             this.btnCopy.Name = "btnCopy";
             this.btnCopy.Size = new System.Drawing.Size(78, 22);

@@ -16,7 +16,7 @@ namespace ZaloMarketing
     public partial class IIIIIIII111461 : Form
     {
         // lấy danh sách tag Zalo hiện có trên hệ thống Zalo
-        void IIIIIIII111665(List<AutoModun.Framework.TenZaloTrongDanhBa> danhsach)
+        void LayTagZalo(List<AutoModun.Framework.TenZaloTrongDanhBa> danhsach)
         {
             List<string> ls_Tag = new List<string>();
             // Empty tags are skipped and duplicates dropped, so each tag appears once in the
@@ -35,7 +35,7 @@ namespace ZaloMarketing
         bool CheckDaNhan()
         {
             UpdateStatustSelect();
-            foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+            foreach (GuiTinDanhBa_ChiTiet item in listChiTiet)
             {
                 if (item.Selected == true)
                 {

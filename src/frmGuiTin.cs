@@ -1,6 +1,6 @@
 /*
  * Runs a send campaign over a contact list. LoadDataTemp checks its gates, sizes the progress bar,
- * saves the campaign record and opens a browser session, then walks IIIIIIII111207 and sends one
+ * saves the campaign record and opens a browser session, then walks listChiTiet and sends one
  * message to each selected contact that has no status yet. Each send's result is stored in memory
  * and through GuiTinDanhBaData, usage is reported to a key service, and a trial key stops at 100
  * sends. After each send the loop sleeps for a per-message or per-batch delay shown by
@@ -34,14 +34,14 @@ namespace ZaloMarketing
             // decoded marker.
             try
             {
-                // XacThuc and IIIIIIII111389 run before any field, control or stored record is
+                // XacThuc and ValidateBeforeSending run before any field, control or stored record is
                 // touched, so a false result leaves everything as it was.
                 if(XacThuc() == false) return;
-                if (!IIIIIIII111389()) return;
+                if (!ValidateBeforeSending()) return;
                 // SelectedCount is read from the grid's selection and caps the progress maximum
                 // below. Progress later steps once per selected item, so the bar fills when every
                 // selected contact has been visited.
-                SelectedCount = IIIIIIII111338.SelectedRowsCount;
+                SelectedCount = gvDanhSach.SelectedRowsCount;
                 this.Invoke((MethodInvoker)delegate
                 {
                     int maxProgress;
@@ -67,14 +67,14 @@ namespace ZaloMarketing
                 int CountSented = 0;
 
                 AddLog("Tải danh bạ.....");
-                IIIIIIII111344(false);
+                LockFormControls(false);
                 this.Invoke((MethodInvoker)delegate
                 {
-                    this.Text = IIIIIIII111196.Text + " - ZALO 2 SendBiz - ";
+                    this.Text = luTaiKhoanZalo.Text + " - ZALO 2 SendBiz - ";
                 });
 
                 UpdateStatustSelect();
-                // An empty txtMaChienDich routes to OnAdd, otherwise to IIIIIIII111341. The text is
+                // An empty txtMaChienDich routes to OnAdd, otherwise to UpdateData. The text is
                 // converted to an int just below, so after this branch it must hold a number or
                 // the run ends in the catch.
                 if (string.IsNullOrEmpty(txtMaChienDich.Text))
@@ -83,20 +83,20 @@ namespace ZaloMarketing
                 }
                 else
                 {
-                    IIIIIIII111341();
+                    UpdateData();
                 }
                 AddLog("Gửi tin cho những người chưa gửi...");
 
                 // The account's profile folder (base path, fixed segment, profile name, as the other
                 // forms build it) is handed to CreateChrome together with the profile.
-                string inputMauTin = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + IIIIIIII111144.TenProfile;
-                chrome = IIIIIIII111451.CreateChrome(inputMauTin, IIIIIIII111144);
+                string inputMauTin = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + taiKhoanHienTai.TenProfile;
+                chrome = IIIIIIII111451.CreateChrome(inputMauTin, taiKhoanHienTai);
                 // The campaign record gets its status before navigation. The contact list gets the
                 // same decoded value once the login check passes.
                 CommonDataRetriever.UpdateTrangThai(Convert.ToInt32(txtMaChienDich.Text), IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"));
                 chrome.Navigate(IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
                 // A fixed two-second wait precedes the login read. Any state other than the one
-                // decoded value leads to the message naming IIIIIIII111196.Text, and the run stops
+                // decoded value leads to the message naming luTaiKhoanZalo.Text, and the run stops
                 // without sending.
                 Thread.Sleep(2000);
                 string loginState = chrome.CheckStatus();
@@ -105,8 +105,8 @@ namespace ZaloMarketing
                     // processed counts every item visited, selected or not. It drives the batch
                     // modulo and the final completeness check.
                     int processed = 0;
-                    CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(IIIIIIII111196.EditValue), IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), txtTenChienDich.Text);
-                    foreach (GuiTinDanhBa_ChiTiet item in IIIIIIII111207)
+                    CommonDataRetriever.UpdateZaloAccountStatus(Convert.ToInt32(luTaiKhoanZalo.EditValue), IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0"), txtTenChienDich.Text);
+                    foreach (GuiTinDanhBa_ChiTiet item in listChiTiet)
                     {
                         processed++;
                         // While pauseEvent is unsignalled the loop blocks here, so a pause takes
@@ -135,8 +135,8 @@ namespace ZaloMarketing
                             // The entry is looked up by ID instead of assigning through item. If
                             // two entries shared an ID, the first match would be updated, not
                             // necessarily this item.
-                            IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).First().TrangThai = IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0");
-                            int rowHandle = IIIIIIII111338.FocusedRowHandle;
+                            listChiTiet.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).First().TrangThai = IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-115-0-117-0-102-0-111-0-87-0-71-0-53-0-102-0-85-0-108-0-101-0-119-0-61-0-61-0");
+                            int rowHandle = gvDanhSach.FocusedRowHandle;
                             SelectRow(rowHandle);
                             AddLog(IIIIIIII111451.IIIIIIII111511("78-0-80-0-122-0-48-0-79-0-69-0-120-0-114-0-55-0-48-0-116-0-104-0-68-0-122-0-77-0-86-0-118-0-107-0-89-0-90-0-48-0-81-0-52-0-67-0-72-0-71-0-47-0-118-0-104-0-105-0-78-0-52-0") + item.TenKH);
 
@@ -147,7 +147,7 @@ namespace ZaloMarketing
                             if (chkLoaiChienDich.SelectedIndex == 0)
                             {
                                 string noiDung = IIIIIIII111451.Spin(txtNoiDung.Text).Replace(IIIIIIII111451.IIIIIIII111511("105-0-74-0-97-0-102-0-73-0-47-0-85-0-69-0-88-0-102-0-107-0-61-0"), "");
-                                result = chrome.SendMessage(item.TenKH, noiDung, IIIIIIII111399, "", false, IIIIIIII111144.DelayTime);
+                                result = chrome.SendMessage(item.TenKH, noiDung, linkMediaFile, "", false, taiKhoanHienTai.DelayTime);
                             }
                             else
                             {
@@ -158,7 +158,7 @@ namespace ZaloMarketing
                                 // txtThoiGianGiuaCacNoiDung is parsed on every send. Non-numeric text throws
                                 // into the outer catch and aborts the run mid-list.
                                 int soKichBan = Convert.ToInt32(txtThoiGianGiuaCacNoiDung.Text);
-                                result = chrome.SendMessage_KichBan(item.TenKH, soKichBan, kichBan1, kichBan2, kichBan3, kichBan4, IIIIIIII111399, "", false, IIIIIIII111144.DelayTime);
+                                result = chrome.SendMessage_KichBan(item.TenKH, soKichBan, kichBan1, kichBan2, kichBan3, kichBan4, linkMediaFile, "", false, taiKhoanHienTai.DelayTime);
                             }
 
                             // Only statuses 2, 10, 13 and 53 map to a text. Any other status
@@ -181,7 +181,7 @@ namespace ZaloMarketing
                             {
                                 trangThai = IIIIIIII111451.IIIIIIII111511("110-0-65-0-85-0-122-0-105-0-87-0-89-0-81-0-67-0-120-0-79-0-55-0-52-0-71-0-73-0-67-0-77-0-72-0-76-0-56-0-84-0-83-0-67-0-57-0-100-0-107-0-108-0-89-0-79-0-67-0-120-0-74-0");
                             }
-                            IIIIIIII111207.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).First().TrangThai = trangThai;
+                            listChiTiet.Where(t => t.IDGuiTinDB_ChiTiet == item.IDGuiTinDB_ChiTiet).First().TrangThai = trangThai;
                             CommonDataRetriever.UpdateChiTiet(item.IDGuiTinDB_ChiTiet, trangThai);
 
                             // sendCounter is a field, so it carries over between runs. Every fifth
@@ -265,7 +265,7 @@ namespace ZaloMarketing
                         // were actually sent.
                         if (!skipped)
                         {
-                            int focusedRow = IIIIIIII111338.FocusedRowHandle;
+                            int focusedRow = gvDanhSach.FocusedRowHandle;
                             SelectRow(focusedRow);
                             // Reaching the limit shows the configured count, stops and returns,
                             // which skips the completion status written after the loop. With a
@@ -294,10 +294,10 @@ namespace ZaloMarketing
                             {
                                 AddLog(IIIIIIII111451.IIIIIIII111511("55-0-47-0-90-0-88-0-83-0-74-0-70-0-97-0-68-0-87-0-80-0-114-0-87-0-52-0-81-0-70-0-90-0-52-0-103-0-110-0-108-0-90-0-83-0-43-0-119-0-89-0-113-0-106-0-112-0-66-0-54-0-43-0"));
                                 // Convert.ToInt16 limits the delay to 32767 seconds.
-                                // IIIIIIII111393 is set before the timer starts, so the first
+                                // countdownSeconds is set before the timer starts, so the first
                                 // tick already sees the new value.
                                 int batchDelay = Convert.ToInt16(txtThoiGianNghi.Text);
-                                IIIIIIII111393 = batchDelay;
+                                countdownSeconds = batchDelay;
                                 this.Invoke(new Action(() => timer.Start()));
                                 // The batch branch logs after its sleep, while the per-message
                                 // branch logs before it. So the same log text marks the end of a
@@ -311,7 +311,7 @@ namespace ZaloMarketing
                                 // land on a batch boundary. For example, with a delay of 8 the
                                 // thread sleeps 8000 ms.
                                 int delay = Convert.ToInt16(txtThoiGianGiuaHaiLan.Text);
-                                IIIIIIII111393 = delay;
+                                countdownSeconds = delay;
                                 this.Invoke(new Action(() => timer.Start()));
                                 AddLog(IIIIIIII111451.IIIIIIII111511("43-0-108-0-122-0-70-0-114-0-76-0-48-0-86-0-110-0-112-0-112-0-57-0-43-0-122-0-52-0-82-0-86-0-71-0-103-0-118-0-66-0-71-0-106-0-120-0-122-0-111-0-102-0-104-0-69-0-68-0-102-0-118-0"));
                                 Thread.Sleep(delay * 1000);
@@ -328,7 +328,7 @@ namespace ZaloMarketing
 
                     // A full pass marks the campaign record with one decoded value. Otherwise a
                     // different log line is written, and both branches end with StopSending.
-                    if (processed == IIIIIIII111207.Count)
+                    if (processed == listChiTiet.Count)
                     {
                         CommonDataRetriever.UpdateTrangThai(Convert.ToInt32(txtMaChienDich.Text), IIIIIIII111451.IIIIIIII111511("48-0-71-0-74-0-79-0-49-0-81-0-99-0-55-0-110-0-120-0-73-0-61-0"));
                         AddLog(IIIIIIII111451.IIIIIIII111511("98-0-47-0-97-0-108-0-55-0-120-0-84-0-114-0-86-0-85-0-102-0-119-0-70-0-89-0-100-0-53-0-111-0-106-0-65-0-73-0-74-0-65-0-61-0-61-0"));
@@ -342,7 +342,7 @@ namespace ZaloMarketing
                 }
                 else
                 {
-                    MessageBox.Show(IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-90-0-52-0-86-0-57-0-111-0-67-0-109-0-54-0-112-0-122-0-86-0-56-0-116-0-80-0-70-0-84-0-99-0-108-0-87-0-66-0-73-0-97-0-115-0-74-0-51-0-47-0-72-0-99-0-98-0-111-0-72-0-120-0-79-0-119-0-67-0-115-0-68-0-113-0-84-0-48-0-115-0-68-0-79-0-114-0-50-0-105-0-99-0-118-0-73-0-104-0-80-0-52-0-50-0-55-0-98-0-110-0-80-0-106-0-73-0-72-0-99-0-103-0-56-0-113-0-51-0-49-0-54-0-71-0-53-0-121-0-56-0-103-0-86-0-52-0-56-0-75-0-104-0-79-0-69-0-109-0-86-0-56-0-73-0-77-0-69-0-113-0-75-0-109-0-85-0-88-0-69-0-66-0-101-0-114-0-116-0-65-0-43-0-115-0-78-0-80-0-54-0-55-0-48-0-88-0-107-0-82-0-101-0-56-0-82-0-90-0-89-0-115-0-108-0-118-0-71-0-77-0-97-0-57-0-108-0-108-0-101-0-70-0-47-0-97-0-68-0-50-0-103-0-52-0-98-0-106-0-43-0-114-0-111-0-105-0-49-0-87-0-104-0-107-0-81-0-61-0-61-0") + IIIIIIII111196.Text + IIIIIIII111451.IIIIIIII111511("103-0-121-0-50-0-88-0-72-0-114-0-78-0-72-0-122-0-51-0-52-0-100-0-116-0-57-0-54-0-101-0-111-0-108-0-48-0-65-0-86-0-85-0-51-0-84-0-111-0-107-0-106-0-120-0-98-0-97-0-71-0-75-0-73-0-101-0-65-0-84-0-90-0-57-0-115-0-53-0-76-0-106-0-52-0-100-0-97-0-74-0-82-0-49-0-114-0-49-0-74-0-103-0-49-0-77-0-67-0-76-0-55-0-117-0-114-0-79-0-86-0-65-0-43-0-72-0"), IIIIIIII111451.IIIIIIII111511("52-0-111-0-119-0-111-0-99-0-119-0-89-0-47-0-56-0-83-0-53-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+                    MessageBox.Show(IIIIIIII111451.IIIIIIII111511("103-0-88-0-71-0-90-0-117-0-87-0-77-0-76-0-90-0-77-0-79-0-90-0-52-0-86-0-57-0-111-0-67-0-109-0-54-0-112-0-122-0-86-0-56-0-116-0-80-0-70-0-84-0-99-0-108-0-87-0-66-0-73-0-97-0-115-0-74-0-51-0-47-0-72-0-99-0-98-0-111-0-72-0-120-0-79-0-119-0-67-0-115-0-68-0-113-0-84-0-48-0-115-0-68-0-79-0-114-0-50-0-105-0-99-0-118-0-73-0-104-0-80-0-52-0-50-0-55-0-98-0-110-0-80-0-106-0-73-0-72-0-99-0-103-0-56-0-113-0-51-0-49-0-54-0-71-0-53-0-121-0-56-0-103-0-86-0-52-0-56-0-75-0-104-0-79-0-69-0-109-0-86-0-56-0-73-0-77-0-69-0-113-0-75-0-109-0-85-0-88-0-69-0-66-0-101-0-114-0-116-0-65-0-43-0-115-0-78-0-80-0-54-0-55-0-48-0-88-0-107-0-82-0-101-0-56-0-82-0-90-0-89-0-115-0-108-0-118-0-71-0-77-0-97-0-57-0-108-0-108-0-101-0-70-0-47-0-97-0-68-0-50-0-103-0-52-0-98-0-106-0-43-0-114-0-111-0-105-0-49-0-87-0-104-0-107-0-81-0-61-0-61-0") + luTaiKhoanZalo.Text + IIIIIIII111451.IIIIIIII111511("103-0-121-0-50-0-88-0-72-0-114-0-78-0-72-0-122-0-51-0-52-0-100-0-116-0-57-0-54-0-101-0-111-0-108-0-48-0-65-0-86-0-85-0-51-0-84-0-111-0-107-0-106-0-120-0-98-0-97-0-71-0-75-0-73-0-101-0-65-0-84-0-90-0-57-0-115-0-53-0-76-0-106-0-52-0-100-0-97-0-74-0-82-0-49-0-114-0-49-0-74-0-103-0-49-0-77-0-67-0-76-0-55-0-117-0-114-0-79-0-86-0-65-0-43-0-72-0"), IIIIIIII111451.IIIIIIII111511("52-0-111-0-119-0-111-0-99-0-119-0-89-0-47-0-56-0-83-0-53-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                     StopSending();
                 }
             }
@@ -372,7 +372,7 @@ namespace ZaloMarketing
                 {
                     this.Invoke((MethodInvoker)delegate
                     {
-                        this.Text = IIIIIIII111144.ZaloName + IIIIIIII111451.IIIIIIII111511("80-0-112-0-88-0-47-0-75-0-75-0-100-0-51-0-83-0-48-0-75-0-43-0-98-0-90-0-117-0-56-0-67-0-86-0-83-0-56-0-56-0-56-0-74-0-113-0-114-0-87-0-85-0-118-0-119-0-80-0-82-0-53-0-104-0-106-0-75-0-121-0-118-0-49-0-97-0-122-0-86-0-108-0-81-0-97-0-99-0-71-0-122-0-97-0-72-0-73-0-108-0-106-0-75-0-65-0-61-0-61-0");
+                        this.Text = taiKhoanHienTai.ZaloName + IIIIIIII111451.IIIIIIII111511("80-0-112-0-88-0-47-0-75-0-75-0-100-0-51-0-83-0-48-0-75-0-43-0-98-0-90-0-117-0-56-0-67-0-86-0-83-0-56-0-56-0-56-0-74-0-113-0-114-0-87-0-85-0-118-0-119-0-80-0-82-0-53-0-104-0-106-0-75-0-121-0-118-0-49-0-97-0-122-0-86-0-108-0-81-0-97-0-99-0-71-0-122-0-97-0-72-0-73-0-108-0-106-0-75-0-65-0-61-0-61-0");
                         txt_TrangThai.Text = IIIIIIII111451.IIIIIIII111511("110-0-78-0-82-0-78-0-65-0-76-0-90-0-88-0-112-0-118-0-108-0-49-0-83-0-69-0-122-0-104-0-77-0-113-0-98-0-76-0-74-0-73-0-47-0-107-0-79-0-70-0-65-0-43-0-78-0-83-0-90-0-74-0-70-0-106-0-70-0-120-0-90-0-72-0-79-0-114-0-111-0-102-0-87-0-122-0-52-0-52-0-89-0-110-0-97-0-68-0-119-0-106-0-77-0-56-0-72-0-77-0-51-0-114-0-106-0-78-0-82-0-48-0-81-0-79-0");
                     });
                 }
@@ -414,7 +414,7 @@ namespace ZaloMarketing
         /// <summary>Selects a grid row from the send thread, on the UI thread.</summary>
         void SelectRow(int rowHandle)
         {
-            Invoke(new MethodInvoker(() => IIIIIIII111338.SelectRow(rowHandle)));
+            Invoke(new MethodInvoker(() => gvDanhSach.SelectRow(rowHandle)));
         }
     }
 }

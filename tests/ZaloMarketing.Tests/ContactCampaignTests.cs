@@ -80,7 +80,7 @@ namespace ZaloMarketing.Tests
             return OpenForms().OfType<IIIIIIII111461>().Last();
         }
 
-        static void ChooseAccount(IIIIIIII111461 f, TaiKhoanZalo tk) => F<LookUpEdit>(f, "IIIIIIII111196").EditValue = tk.IDTaiKhoanZalo;
+        static void ChooseAccount(IIIIIIII111461 f, TaiKhoanZalo tk) => F<LookUpEdit>(f, "luTaiKhoanZalo").EditValue = tk.IDTaiKhoanZalo;
 
         static string[] Names(GridView v, bool selectedOnly = false) =>
             (selectedOnly ? v.GetSelectedRows() : Enumerable.Range(0, v.RowCount).ToArray()).Select(i => (string)v.GetRowCellValue(i, "TenKH")).ToArray();
@@ -100,7 +100,7 @@ namespace ZaloMarketing.Tests
         static void Start(IIIIIIII111461 f)
         {
             Call(f, "btnBatDau_Click");
-            Ui.Pump(() => F<Thread>(f, "IIIIIIII111513") != null && !F<Thread>(f, "IIIIIIII111513").IsAlive, 30000);
+            Ui.Pump(() => F<Thread>(f, "threadGuiTin") != null && !F<Thread>(f, "threadGuiTin").IsAlive, 30000);
         }
 
         [Fact]
@@ -114,7 +114,7 @@ namespace ZaloMarketing.Tests
             Ui.Run(() =>
             {
                 var f = Open();
-                var grid = F<GridView>(f, "IIIIIIII111338");
+                var grid = F<GridView>(f, "gvDanhSach");
                 ChooseAccount(f, tk);
                 names = Names(grid);
                 selected = Names(grid, true);
@@ -152,7 +152,7 @@ namespace ZaloMarketing.Tests
                 ChooseAccount(f, tk);
                 Call(f, "btnNhapCapNhatBanBe_Click");
                 Ui.Pump(() => !F<Thread>(f, "threadDanhBa").IsAlive, 20000);
-                imported = Names(F<GridView>(f, "IIIIIIII111338"), true);
+                imported = Names(F<GridView>(f, "gvDanhSach"), true);
                 using (var db = new MyDBContext()) stored = db.TenZaloTrongDanhBa.OrderBy(t => t.ID).ToList().Select(t => t.TenZaloDanhBa + ":" + t.Tag).ToArray();
                 log = FilePath.ProgressLog.ToArray();
 
@@ -224,12 +224,12 @@ namespace ZaloMarketing.Tests
             {
                 var f = Open();
                 ChooseAccount(f, tk);
-                var grid = F<GridView>(f, "IIIIIIII111338");
+                var grid = F<GridView>(f, "gvDanhSach");
                 grid.ClearSelection();
                 grid.SelectRow(0);
                 grid.SelectRow(2);
                 Fill(f, "Camp", "{Chao|Xin chao} ban");
-                Set(f, "IIIIIIII111399", file);
+                Set(f, "linkMediaFile", file);
                 Start(f);
                 CloseAll();
             });
@@ -334,7 +334,7 @@ namespace ZaloMarketing.Tests
                 Ui.Pump(() => label.Text.StartsWith("28"), 20000);
                 countdown = label.Text;
                 Call(f, "btnKetThuc_Click");
-                alive = !Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive, 5000);
+                alive = !Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive, 5000);
                 startEnabled = F<SimpleButton>(f, "btnBatDau").Enabled;
                 CloseAll();
             }, DialogResult.Yes);
@@ -385,12 +385,12 @@ namespace ZaloMarketing.Tests
                     .Concat(new[] { "labelControl4", "labelControl3" }.Select(n => F<LabelControl>(f, n).Text)).ToArray();
                 parts = Enumerable.Range(1, 4).Select(i => F<MemoEdit>(f, "txtNoiDung" + i).Text).ToArray();
                 mode = F<CheckedListBoxControl>(f, "chkLoaiChienDich").SelectedIndex;
-                accountLocked = !F<LookUpEdit>(f, "IIIIIIII111196").Enabled;
+                accountLocked = !F<LookUpEdit>(f, "luTaiKhoanZalo").Enabled;
                 nightPause = F<CheckEdit>(f, "chkKhongGuiBuoiToi").Checked;
-                rows = Names(F<GridView>(f, "IIIIIIII111338"));
-                selected = Names(F<GridView>(f, "IIIIIIII111338"), true);
+                rows = Names(F<GridView>(f, "gvDanhSach"));
+                selected = Names(F<GridView>(f, "gvDanhSach"), true);
                 // Going on with B ticked too and part 3 left empty, one second between parts.
-                F<GridView>(f, "IIIIIIII111338").SelectRow(1);
+                F<GridView>(f, "gvDanhSach").SelectRow(1);
                 Fill(f, "Four", "t");
                 F<MemoEdit>(f, "txtNoiDung3").Text = "";
                 F<TextEdit>(f, "txtThoiGianGiuaCacNoiDung").Text = "1";
@@ -446,7 +446,7 @@ namespace ZaloMarketing.Tests
                 PickerChoice.IDGuiTinDanhBa = mine;
                 var f = new IIIIIIII111461();
                 f.Show();
-                var grid = F<GridView>(f, "IIIIIIII111338");
+                var grid = F<GridView>(f, "gvDanhSach");
                 grid.ClearSelection();
                 grid.SelectRow(0);
                 Call(f, "btnXoaChon_Click");

@@ -127,7 +127,7 @@ namespace ZaloMarketing.Tests
             Assert.Equal(new[] { "", "sent" }, rows.Select(r => r.TrangThai));
             Assert.Equal(Done, CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(id).TrangThaiChienDich);
 
-            CommonDataRetriever.IIIIIIII111316(id);
+            CommonDataRetriever.DeleteGuiTinDanhBa(id);
             Assert.Null(CommonDataRetriever.GetGuiTinDanhBa_DanhMuc(id));
             Assert.Empty(CommonDataRetriever.GetGuiTinDanhBa_ChiTietList(id));
             Assert.Null(CommonDataRetriever.GetGuiTinDanhBa_NoiDung(id));

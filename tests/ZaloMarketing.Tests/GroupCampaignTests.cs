@@ -80,25 +80,25 @@ namespace ZaloMarketing.Tests
 
         static void ChooseAccount(IIIIIIII111462 f, TaiKhoanZalo tk)
         {
-            F<LookUpEdit>(f, "IIIIIIII111196").EditValue = tk.IDTaiKhoanZalo;
+            F<LookUpEdit>(f, "luTaiKhoanZalo").EditValue = tk.IDTaiKhoanZalo;
             Ui.Pump(() => F<Thread>(f, "loadNhom") != null && !F<Thread>(f, "loadNhom").IsAlive, 20000);
         }
 
         static void Start(IIIIIIII111462 f)
         {
-            Call(f, "IIIIIIII111345_Click");
-            Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive, 30000);
+            Call(f, "btnBatDau_Click");
+            Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive, 30000);
         }
 
         // Starts a run over all the account's groups with a long pause and waits until it is in that pause.
         static void StartPaused(IIIIIIII111462 f, TaiKhoanZalo tk)
         {
             ChooseAccount(f, tk);
-            F<MemoEdit>(f, "IIIIIIII111200").Text = "Hello";
-            F<TextEdit>(f, "IIIIIIII111369").Text = "60";
-            F<CheckEdit>(f, "IIIIIIII111660").Checked = false;
+            F<MemoEdit>(f, "txtNoiDung").Text = "Hello";
+            F<TextEdit>(f, "txtThoiGianGiuaHaiLan").Text = "60";
+            F<CheckEdit>(f, "cbKhongGuiToi").Checked = false;
             F<GridView>(f, "gvNhom").SelectAll();
-            Call(f, "IIIIIIII111345_Click");
+            Call(f, "btnBatDau_Click");
             Ui.Pump(() => F<LabelControl>(f, "lblDemNguoc").Text != "", 20000);
         }
 
@@ -118,12 +118,12 @@ namespace ZaloMarketing.Tests
                 ChooseAccount(f, tk);
                 names = Enumerable.Range(0, groups.RowCount).Select(i => (string)groups.GetRowCellValue(i, "TenNhom")).ToList();
                 F<TextEdit>(f, "txtTenNhom").Text = "Nhom X";
-                Call(f, "IIIIIIII111198_Click");
+                Call(f, "btnThem_Click");
                 bound = groups.RowCount;
                 selected = groups.SelectedRowsCount;
-                F<DevExpress.XtraLayout.LayoutControlItem>(f, "IIIIIIII1115280").Enabled = true;
+                F<DevExpress.XtraLayout.LayoutControlItem>(f, "layoutTenNhom").Enabled = true;
                 Call(f, "btnRefesh_Click");
-                nameBoxEnabled = F<DevExpress.XtraLayout.LayoutControlItem>(f, "IIIIIIII1115280").Enabled;
+                nameBoxEnabled = F<DevExpress.XtraLayout.LayoutControlItem>(f, "layoutTenNhom").Enabled;
                 ChooseAccount(f, off);
                 afterLoggedOut = groups.RowCount;
                 CloseAll();
@@ -147,28 +147,28 @@ namespace ZaloMarketing.Tests
             Ui.Run(() =>
             {
                 var f = Open("btnNewCampaign");
-                var mode = F<CheckedListBoxControl>(f, "IIIIIIII111370");
+                var mode = F<CheckedListBoxControl>(f, "chkLoaiChienDich");
                 mode.SelectedIndex = 1;
-                variantsShown = F<MemoEdit>(f, "IIIIIIII1112004").Visible;
-                singleHidden = !F<MemoEdit>(f, "IIIIIIII111200").Visible;
-                for (int i = 1; i <= 4; i++) F<MemoEdit>(f, "IIIIIIII111200" + i).Text = "v" + i;
+                variantsShown = F<MemoEdit>(f, "txtNoiDung4").Visible;
+                singleHidden = !F<MemoEdit>(f, "txtNoiDung").Visible;
+                for (int i = 1; i <= 4; i++) F<MemoEdit>(f, "txtNoiDung" + i).Text = "v" + i;
                 Call(f, "btnCheckSpin_Click");
                 spinFour = IIIIIIII111451.NoiDungCheckSpin;
                 mode.SelectedIndex = 0;
-                F<MemoEdit>(f, "IIIIIIII111200").Text = "{Chao|Xin chao} ban";
+                F<MemoEdit>(f, "txtNoiDung").Text = "{Chao|Xin chao} ban";
                 Call(f, "btnCheckSpin_Click");
                 spinOne = IIIIIIII111451.NoiDungCheckSpin;
                 previews = OpenForms().OfType<IIIIIIII111467>().Count();
 
-                Set(f, "IIIIIIII111399", "a.png");
-                F<List<string>>(f, "IIIIIIII111674").Add("a.png");
-                F<TextEdit>(f, "IIIIIIII111367").Text = "a.png";
-                Call(f, "IIIIIIII111411File_Click");
-                media = F<string>(f, "IIIIIIII111399");
-                mediaText = F<TextEdit>(f, "IIIIIIII111367").Text;
+                Set(f, "linkMediaFile", "a.png");
+                F<List<string>>(f, "listFile").Add("a.png");
+                F<TextEdit>(f, "txtFileDinhKem").Text = "a.png";
+                Call(f, "btnXoaFile_Click");
+                media = F<string>(f, "linkMediaFile");
+                mediaText = F<TextEdit>(f, "txtFileDinhKem").Text;
 
-                var name = F<TextEdit>(f, "IIIIIIII111199");
-                var check = F<CheckEdit>(f, "IIIIIIII111659");
+                var name = F<TextEdit>(f, "txtTenChienDich");
+                var check = F<CheckEdit>(f, "chkThemHauTo");
                 name.Text = "Camp";
                 check.Checked = true;
                 check.Checked = false;
@@ -201,8 +201,8 @@ namespace ZaloMarketing.Tests
                 ChooseAccount(f, tk);
                 Start(f); // no group selected
                 F<GridView>(f, "gvNhom").SelectAll();
-                F<TextEdit>(f, "IIIIIIII111368").Text = "1";
-                F<List<GuiTinGroup_ChiTiet>>(f, "IIIIIIII1112071").Add(new GuiTinGroup_ChiTiet { TrangThai = Sent });
+                F<TextEdit>(f, "txtGioiHanGuiTin").Text = "1";
+                F<List<GuiTinGroup_ChiTiet>>(f, "listChiTiet1").Add(new GuiTinGroup_ChiTiet { TrangThai = Sent });
                 Start(f); // the limit is already reached
                 CloseAll();
             });
@@ -229,12 +229,12 @@ namespace ZaloMarketing.Tests
             {
                 var f = Open("btnNewCampaign");
                 ChooseAccount(f, tk);
-                F<TextEdit>(f, "IIIIIIII111199").Text = "Camp";
-                F<CheckedListBoxControl>(f, "IIIIIIII111370").SelectedIndex = 1;
-                for (int i = 1; i <= 4; i++) F<MemoEdit>(f, "IIIIIIII111200" + i).Text = "{Chao|Xin chao} " + i;
-                foreach (var box in new[] { "IIIIIIII111371", "IIIIIIII111369", "IIIIIIII111204" }) F<TextEdit>(f, box).Text = "0";
-                F<CheckEdit>(f, "IIIIIIII111660").Checked = false;
-                Set(f, "IIIIIIII111399", file);
+                F<TextEdit>(f, "txtTenChienDich").Text = "Camp";
+                F<CheckedListBoxControl>(f, "chkLoaiChienDich").SelectedIndex = 1;
+                for (int i = 1; i <= 4; i++) F<MemoEdit>(f, "txtNoiDung" + i).Text = "{Chao|Xin chao} " + i;
+                foreach (var box in new[] { "txtThoiGianGiuaCacNoiDung", "txtThoiGianGiuaHaiLan", "txtThoiGianTamNghi" }) F<TextEdit>(f, box).Text = "0";
+                F<CheckEdit>(f, "cbKhongGuiToi").Checked = false;
+                Set(f, "linkMediaFile", file);
                 F<GridView>(f, "gvNhom").SelectAll();
                 Start(f);
                 using (var db = new MyDBContext())
@@ -278,23 +278,23 @@ namespace ZaloMarketing.Tests
             var texts = Ui.Run(() =>
             {
                 var f = Open("btnNewCampaign");
-                F<TextEdit>(f, "IIIIIIII111199").Text = "Camp";
+                F<TextEdit>(f, "txtTenChienDich").Text = "Camp";
                 StartPaused(f, tk);
-                Call(f, "IIIIIIII111384_Click");
-                Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive);
-                id = int.Parse(F<TextEdit>(f, "IIIIIIII111385").Text);
+                Call(f, "btnKetThuc_Click");
+                Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive);
+                id = int.Parse(F<TextEdit>(f, "txtMaChienDich").Text);
                 f.Close();
 
                 var g = Open("btnRerunSelected", id);
-                idShown = F<TextEdit>(g, "IIIIIIII111385").Text;
+                idShown = F<TextEdit>(g, "txtMaChienDich").Text;
                 groupsShown = F<GridView>(g, "gvNhom").RowCount;
                 groupsSelected = F<GridView>(g, "gvNhom").SelectedRowsCount;
-                rowsShown = F<GridView>(g, "IIIIIIII111338").RowCount;
-                F<TextEdit>(g, "IIIIIIII111369").Text = "0";
+                rowsShown = F<GridView>(g, "gvDanhSach").RowCount;
+                F<TextEdit>(g, "txtThoiGianGiuaHaiLan").Text = "0";
                 Start(g);
-                var rows = F<GridView>(g, "IIIIIIII111338");
+                var rows = F<GridView>(g, "gvDanhSach");
                 rows.SelectRow(0);
-                Call(g, "IIIIIIII111411_Click");
+                Call(g, "btnXoa_Click");
                 rowsLeft = rows.RowCount;
                 CloseAll();
             }, DialogResult.Yes);
@@ -325,7 +325,7 @@ namespace ZaloMarketing.Tests
                 var f = Open("btnNewCampaign");
                 StartPaused(f, tk);
                 f.Close();
-                alive = !Ui.Pump(() => !F<Thread>(f, "IIIIIIII111513").IsAlive, 5000);
+                alive = !Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive, 5000);
                 CloseAll();
             });
             Assert.False(alive);

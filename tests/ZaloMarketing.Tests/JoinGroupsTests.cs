@@ -42,7 +42,7 @@ namespace ZaloMarketing.Tests
         {
             string dir = TestDb.Fresh();
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
-            IIIIIIII111456.IIIIIIII111347 = null;
+            IIIIIIII111456.selectedAccount = null;
             FilePath.ExecutablePath.FolderExecute = dir + Path.DirectorySeparatorChar;
             Campaign("old", 0);
         }
@@ -120,9 +120,9 @@ namespace ZaloMarketing.Tests
             {
                 var f = New();
                 F<LookUpEdit>(f, "lkeAccount").EditValue = busy.IDTaiKhoanZalo;
-                chosenBusy = IIIIIIII111456.IIIIIIII111347?.ZaloName;
+                chosenBusy = IIIIIIII111456.selectedAccount?.ZaloName;
                 F<LookUpEdit>(f, "lkeAccount").EditValue = tk.IDTaiKhoanZalo;
-                chosen = IIIIIIII111456.IIIIIIII111347.ZaloName;
+                chosen = IIIIIIII111456.selectedAccount.ZaloName;
                 F<TextEdit>(f, "txtLink").Text = "no marker";
                 Call(f, "btnThemLink_Click");
                 F<TextEdit>(f, "txtLink").Text = Link("a");

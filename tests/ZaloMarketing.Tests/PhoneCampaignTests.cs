@@ -73,11 +73,11 @@ namespace ZaloMarketing.Tests
 
         static void Import(IIIIIIII111463 f, string path)
         {
-            Choose(F<OpenFileDialog>(f, "IIIIIIII111504"), path);
+            Choose(F<OpenFileDialog>(f, "openFileDialog"), path);
             Click(f, "btnLayDanhSach");
         }
 
-        static List<GuiTinPhone_ChiTietV2> Rows(IIIIIIII111463 f) => F<List<GuiTinPhone_ChiTietV2>>(f, "IIIIIIII111207");
+        static List<GuiTinPhone_ChiTietV2> Rows(IIIIIIII111463 f) => F<List<GuiTinPhone_ChiTietV2>>(f, "listChiTiet");
 
         [Fact]
         public void ImportsPhoneListNormalisedWithoutRepeatsAndReportsLockedOrBadFile()
@@ -123,22 +123,22 @@ namespace ZaloMarketing.Tests
             Ui.Run(() =>
             {
                 var f = Open("btnNewCampaign");
-                var memo = F<MemoEdit>(f, "IIIIIIII111200");
+                var memo = F<MemoEdit>(f, "txtNoiDung");
                 memo.Text = "Chao ";
                 memo.SelectionStart = memo.Text.Length;
-                F<ComboBoxEdit>(f, "IIIIIIII111211").SelectedIndex = 0;
+                F<ComboBoxEdit>(f, "cbChenTruong").SelectedIndex = 0;
                 text = memo.Text;
                 When<IIIIIIII111455>(h => { help = true; h.Close(); });
                 Click(f, "btnCaiDat");
                 When<IIIIIIII111467>(s => { spin = true; s.Close(); });
                 Click(f, "btnCheckSpin");
                 preview = IIIIIIII111451.NoiDungCheckSpin;
-                Choose(F<OpenFileDialog>(f, "IIIIIIII1115041"), "\"" + Path.Combine(dir, "a.jpg") + "\" \"" + Path.Combine(dir, "b.png") + "\"");
+                Choose(F<OpenFileDialog>(f, "openFileDialog1"), "\"" + Path.Combine(dir, "a.jpg") + "\" \"" + Path.Combine(dir, "b.png") + "\"");
                 Click(f, "btnChonAnh");
-                label = F<TextEdit>(f, "IIIIIIII111367").Text;
-                joined = F<string>(f, "IIIIIIII111399");
+                label = F<TextEdit>(f, "txtFileDinhKem").Text;
+                joined = F<string>(f, "linkMediaFile");
                 Click(f, "btnXoaFile");
-                afterClear = F<TextEdit>(f, "IIIIIIII111367").Text + F<string>(f, "IIIIIIII111399");
+                afterClear = F<TextEdit>(f, "txtFileDinhKem").Text + F<string>(f, "linkMediaFile");
                 f.Close();
             });
             Assert.Equal("Chao 55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0", text);
@@ -165,9 +165,9 @@ namespace ZaloMarketing.Tests
             var texts = Ui.Run(() =>
             {
                 var f = Open("btnNewCampaign");
-                var accountsView = F<GridView>(f, "IIIIIIII111698");
-                var name = F<TextEdit>(f, "IIIIIIII111199");
-                var limit = F<TextEdit>(f, "IIIIIIII111368");
+                var accountsView = F<GridView>(f, "gridView2");
+                var name = F<TextEdit>(f, "txtTenChienDich");
+                var limit = F<TextEdit>(f, "txtGioiHanGuiTin");
                 Action<Action> attempt = change => { change(); Click(f, "btnBatDau"); };
                 string oldName = name.Text;
                 attempt(() => name.Text = "");                                   // no name
@@ -203,23 +203,23 @@ namespace ZaloMarketing.Tests
             {
                 var f = Open("btnNewCampaign");
                 Import(f, list);
-                F<MemoEdit>(f, "IIIIIIII111200").Text = "Chao {anh|chi} 55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0";
-                F<TextEdit>(f, "IIIIIIII111368").Text = "2";
-                F<TextEdit>(f, "IIIIIIII111369").Text = "1";
-                F<TextEdit>(f, "IIIIIIII111203").Text = "100";
-                F<CheckEdit>(f, "IIIIIIII111655").Checked = true;
-                F<MemoEdit>(f, "IIIIIIII111200KetBan").Text = "Ket ban nhe";
-                F<CheckEdit>(f, "IIIIIIII111654").Checked = true;
-                F<TextEdit>(f, "IIIIIIII111676").Text = "KH 55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0";
-                var view = F<GridView>(f, "IIIIIIII111698");
+                F<MemoEdit>(f, "txtNoiDung").Text = "Chao {anh|chi} 55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0";
+                F<TextEdit>(f, "txtGioiHanGuiTin").Text = "2";
+                F<TextEdit>(f, "txtThoiGianGiuaHaiLan").Text = "1";
+                F<TextEdit>(f, "txtTamNghiKhiGuiDuoc").Text = "100";
+                F<CheckEdit>(f, "cbKetBan").Checked = true;
+                F<MemoEdit>(f, "txtLoiNhanKetBan").Text = "Ket ban nhe";
+                F<CheckEdit>(f, "cbDatTen").Checked = true;
+                F<TextEdit>(f, "txtCuPhapDatTen").Text = "KH 55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0";
+                var view = F<GridView>(f, "gridView2");
                 view.SelectRow(0); view.SelectRow(1); view.SelectRow(2);
                 Click(f, "btnBatDau");
                 ended = Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive, 60000) && F<SimpleButton>(f, "btnBatDau").Enabled;
                 // A rerun with a long rest: stop ends it at once.
-                F<TextEdit>(f, "IIIIIIII111368").Text = "3";
-                F<TextEdit>(f, "IIIIIIII111369").Text = "600";
+                F<TextEdit>(f, "txtGioiHanGuiTin").Text = "3";
+                F<TextEdit>(f, "txtThoiGianGiuaHaiLan").Text = "600";
                 Click(f, "btnBatDau");
-                Ui.Pump(() => F<TextEdit>(f, "IIIIIIII111385").Text != "" && Rows(f).Count(r => !string.IsNullOrEmpty(r.TrangThai)) == 3, 30000);
+                Ui.Pump(() => F<TextEdit>(f, "txtMaChienDich").Text != "" && Rows(f).Count(r => !string.IsNullOrEmpty(r.TrangThai)) == 3, 30000);
                 Click(f, "btnDung");
                 stopped = Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive, 5000) && F<SimpleButton>(f, "btnBatDau").Enabled;
                 f.Close();
@@ -271,14 +271,14 @@ namespace ZaloMarketing.Tests
             var texts = Ui.Run(() =>
             {
                 var f = Open("btnRerunCampaign", p => listed = F<GridView>(p, "gridView1").RowCount);
-                name = F<TextEdit>(f, "IIIIIIII111199").Text;
-                selected = F<GridView>(f, "IIIIIIII111698").GetSelectedRows();
+                name = F<TextEdit>(f, "txtTenChienDich").Text;
+                selected = F<GridView>(f, "gridView2").GetSelectedRows();
                 sent = F<LabelControl>(f, "lblDaGui").Text;
                 total = F<LabelControl>(f, "lblTongSo").Text;
                 excelOff = !F<SimpleButton>(f, "btnLayDanhSach").Enabled;
                 f.Close();
                 var g = Open("btnNewCampaign");
-                newName = F<TextEdit>(g, "IIIIIIII111199").Text;
+                newName = F<TextEdit>(g, "txtTenChienDich").Text;
                 g.Close();
                 exitOpened = Open("btnExit") != null;
                 Open("btnExit", p => { Click(p, "btnMarkDone"); afterMark = F<GridView>(p, "gridView1").RowCount; });

@@ -90,7 +90,7 @@ namespace AutoModun.CommonData
             List<int> ids;
             using (var db = new MyDBContext())
                 ids = db.GuiTinDanhBa_DanhMuc.Where(t => t.IDTaiKhoanZalo == idTaiKhoan).Select(t => t.IDGuiTinDB_DanhMuc).ToList();
-            ids.ForEach(IIIIIIII111316);
+            ids.ForEach(DeleteGuiTinDanhBa);
         }
 
         public static void XoaTinNhanThongTin(int idTaiKhoan)
@@ -168,7 +168,7 @@ namespace AutoModun.CommonData
         }
 
         // Deletes a GuiTinDanhBa campaign with its rows and content parts.
-        public static void IIIIIIII111316(int idDanhMuc)
+        public static void DeleteGuiTinDanhBa(int idDanhMuc)
         {
             using (var db = new MyDBContext())
             {
