@@ -28,7 +28,7 @@ using RestSharp;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111463 : Form
+    public partial class frmGuiTinPhone : Form
     {
         /// <summary>
         /// Creates the campaign row from the form, then one recipient row per entry in

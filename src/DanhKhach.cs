@@ -29,7 +29,7 @@ using ZaloMarketing.Properties;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111461 : Form
+    public partial class frmGuiTinDanhBa : Form
     {
         /// <summary>
         /// Rebinds the grid to listChiTiet on the UI thread and focuses the row at visible index

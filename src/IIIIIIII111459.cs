@@ -2,7 +2,7 @@
  * The main window. Before it opens it shows the splash, fetches the licence record of the edition
  * for this machine key and keeps it. With no record only the registration gate IIIIIIII111460 shows;
  * closing that gate ends the program. With a record it keeps the send count and the expiry flag,
- * shows the home page IIIIIIII111471 and opens the feature forms from its menu bar. The pickers are
+ * shows the home page frmHome and opens the feature forms from its menu bar. The pickers are
  * hosted modally; each one reports the user's choice through its exit flag in PickerChoice.
  */
 using System;
@@ -47,7 +47,7 @@ namespace ZaloMarketing
         {
             // Still no record: the gate was closed, so the program ends.
             if (IIIIIIII111352 == null) { Close(); return; }
-            IIIIIIII111471 home = new IIIIIIII111471();
+            frmHome home = new frmHome();
             home.TopLevel = false;
             home.FormBorderStyle = FormBorderStyle.None;
             home.Dock = DockStyle.Fill;
@@ -91,49 +91,49 @@ namespace ZaloMarketing
 
         private void btnTaiKhoan_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new IIIIIIII111468().Show();
+            new frmQuanLyTaiKhoan().Show();
         }
 
         private void btnGuiTinDanhBa_ItemClick(object sender, ItemClickEventArgs e)
         {
             PickerChoice.IDGuiTinDanhBa = 0;
-            new IIIIIIII111461().Show();
+            new frmGuiTinDanhBa().Show();
         }
 
         private void btnGuiTinSDT_ItemClick(object sender, ItemClickEventArgs e)
         {
             PickerChoice.ExitGuiTinPhone = false;
             PickerChoice.IDGuiTinPhoneV2 = 0;
-            ShowPicker(new IIIIIIII111465());
-            if (!PickerChoice.ExitGuiTinPhone) new IIIIIIII111463().Show();
+            ShowPicker(new frmGuiTinPhone_Sub());
+            if (!PickerChoice.ExitGuiTinPhone) new frmGuiTinPhone().Show();
         }
 
         private void btnGuiTinNhom_ItemClick(object sender, ItemClickEventArgs e)
         {
             PickerChoice.ExitGuiTinGroup = false;
             PickerChoice.IDGuiTinGroup = 0;
-            ShowPicker(new IIIIIIII111464());
-            if (!PickerChoice.ExitGuiTinGroup) new IIIIIIII111462().Show();
+            ShowPicker(new frmGuiTinGroup_Sub());
+            if (!PickerChoice.ExitGuiTinGroup) new frmGuiTinGroup().Show();
         }
 
         private void btnThamGiaNhom_ItemClick(object sender, ItemClickEventArgs e)
         {
             PickerChoice.ExitThamGiaNhom = false;
             PickerChoice.IDThamGiaNhom = 0;
-            ShowPicker(new IIIIIIII111456_Sub());
-            if (!PickerChoice.ExitThamGiaNhom) new IIIIIIII111456().Show();
+            ShowPicker(new frmThamGiaNhom_Sub());
+            if (!PickerChoice.ExitThamGiaNhom) new frmThamGiaNhom().Show();
         }
 
         private void btnKetBan_ItemClick(object sender, ItemClickEventArgs e)
         {
             // No friend-request campaign form exists; the picker only records the choice.
             PickerChoice.ExitKetBanSDT = true;
-            ShowPicker(new IIIIIIII111453());
+            ShowPicker(new frmKetBanSDT_Sub());
         }
 
         private void btnSpin_ItemClick(object sender, ItemClickEventArgs e)
         {
-            new IIIIIIII111467().Show();
+            new frmCheckSpin().Show();
         }
 
         private void btnBanQuyen_ItemClick(object sender, ItemClickEventArgs e)

@@ -20,7 +20,7 @@ namespace ZaloMarketing
         {
             IIIIIIII111593.IIIIIIII111330 = IIIIIIII111593.ValueM();
             // This must be set before the checks below, because the mutex name and the warning
-            // text both compare against it. IIIIIIII111471 also reads it when it loads.
+            // text both compare against it. frmHome also reads it when it loads.
             IIIIIIII111593.IIIIIIII111591 = IIIIIIII111451.readFileCompany();
 
             // Both calls must come before any window is created. SetCompatibleTextRenderingDefault

@@ -13,7 +13,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111461 : Form
+    public partial class frmGuiTinDanhBa : Form
     {
         // lấy danh sách tag Zalo hiện có trên hệ thống Zalo
         void LayTagZalo(List<AutoModun.Framework.TenZaloTrongDanhBa> danhsach)

@@ -19,7 +19,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111461 : Form
+    public partial class frmGuiTinDanhBa : Form
     {
         /// <summary>
         /// Every path that runs past the two gates ends in StopSending: the whole list is walked,

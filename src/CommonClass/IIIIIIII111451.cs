@@ -16,7 +16,7 @@ namespace ZaloMarketing.CommonClass
 {
     public static class IIIIIIII111451
     {
-        /// <summary>Text handed to the spin preview window IIIIIIII111467.</summary>
+        /// <summary>Text handed to the spin preview window frmCheckSpin.</summary>
         public static string NoiDungCheckSpin;
         public static List<string> ListThreadDisable = new List<string>();
         static readonly Dictionary<string, GoLogin> browsers = new Dictionary<string, GoLogin>();

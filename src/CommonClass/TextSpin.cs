@@ -1,5 +1,5 @@
 /*
- * One phrase and its spin text, for the auto-spin table of IIIIIIII111467.
+ * One phrase and its spin text, for the auto-spin table of frmCheckSpin.
  */
 namespace ZaloMarketing.CommonClass
 {

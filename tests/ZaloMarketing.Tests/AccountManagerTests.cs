@@ -16,7 +16,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
 {
-    // The account manager IIIIIIII111468, opened from the main form's account entry.
+    // The account manager frmQuanLyTaiKhoan, opened from the main form's account entry.
     public class AccountManagerTests
     {
         const string Segment = "97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0";
@@ -66,20 +66,20 @@ namespace ZaloMarketing.Tests
         }
 
         // The main form's account entry.
-        static IIIIIIII111468 Open(IIIIIIII111140 licenceAccount = null)
+        static frmQuanLyTaiKhoan Open(IIIIIIII111140 licenceAccount = null)
         {
             if (licenceAccount != null) IIIIIIII111459.IIIIIIII111352 = licenceAccount; // the main form's record
             Call(new IIIIIIII111459(), "btnTaiKhoan_ItemClick");
-            return OpenForms().OfType<IIIIIIII111468>().Last();
+            return OpenForms().OfType<frmQuanLyTaiKhoan>().Last();
         }
 
-        static List<string> Phones(IIIIIIII111468 form)
+        static List<string> Phones(frmQuanLyTaiKhoan form)
         {
             var view = F<GridView>(form, "gridView1");
             return Enumerable.Range(0, view.RowCount).Select(i => (string)view.GetRowCellValue(i, "SoDienThoai")).ToList();
         }
 
-        static void Focus(IIIIIIII111468 form, string phone)
+        static void Focus(frmQuanLyTaiKhoan form, string phone)
         {
             F<GridView>(form, "gridView1").FocusedRowHandle = Phones(form).IndexOf(phone);
         }

@@ -19,7 +19,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
 {
-    // The contact campaign IIIIIIII111461, opened from the main form's entry (or reopened by PickerChoice.IDGuiTinDanhBa).
+    // The contact campaign frmGuiTinDanhBa, opened from the main form's entry (or reopened by PickerChoice.IDGuiTinDanhBa).
     public class ContactCampaignTests
     {
         const string Segment = "97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0";
@@ -73,20 +73,20 @@ namespace ZaloMarketing.Tests
         }
 
         // The main form's contact-campaign entry.
-        static IIIIIIII111461 Open()
+        static frmGuiTinDanhBa Open()
         {
             var main = new IIIIIIII111459();
             F<BarButtonItem>(main, "btnGuiTinDanhBa").PerformClick();
-            return OpenForms().OfType<IIIIIIII111461>().Last();
+            return OpenForms().OfType<frmGuiTinDanhBa>().Last();
         }
 
-        static void ChooseAccount(IIIIIIII111461 f, TaiKhoanZalo tk) => F<LookUpEdit>(f, "luTaiKhoanZalo").EditValue = tk.IDTaiKhoanZalo;
+        static void ChooseAccount(frmGuiTinDanhBa f, TaiKhoanZalo tk) => F<LookUpEdit>(f, "luTaiKhoanZalo").EditValue = tk.IDTaiKhoanZalo;
 
         static string[] Names(GridView v, bool selectedOnly = false) =>
             (selectedOnly ? v.GetSelectedRows() : Enumerable.Range(0, v.RowCount).ToArray()).Select(i => (string)v.GetRowCellValue(i, "TenKH")).ToArray();
 
         // Message text, no delays, no night pause, limit 10.
-        static void Fill(IIIIIIII111461 f, string name, string text, string delay = "0")
+        static void Fill(frmGuiTinDanhBa f, string name, string text, string delay = "0")
         {
             F<TextEdit>(f, "txtTenChienDich").Text = name;
             F<MemoEdit>(f, "txtNoiDung").Text = text;
@@ -97,7 +97,7 @@ namespace ZaloMarketing.Tests
             F<CheckEdit>(f, "chkKhongGuiBuoiToi").Checked = false;
         }
 
-        static void Start(IIIIIIII111461 f)
+        static void Start(frmGuiTinDanhBa f)
         {
             Call(f, "btnBatDau_Click");
             Ui.Pump(() => F<Thread>(f, "threadGuiTin") != null && !F<Thread>(f, "threadGuiTin").IsAlive, 30000);
@@ -201,7 +201,7 @@ namespace ZaloMarketing.Tests
                 count = F<LabelControl>(f, "lblKyTu").Text;
                 Call(f, "btnCheckSpin_Click");
                 spinOne = IIIIIIII111451.NoiDungCheckSpin;
-                previews = OpenForms().OfType<IIIIIIII111467>().Count();
+                previews = OpenForms().OfType<frmCheckSpin>().Count();
                 CloseAll();
             });
             Assert.True(partsShown);
@@ -300,7 +300,7 @@ namespace ZaloMarketing.Tests
             // fourth notice from a send thread breaks the window system).
             texts.AddRange(Ui.Run(() =>
             {
-                startsAtCap = (bool)typeof(IIIIIIII111461).GetMethod("XacThuc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Open(), null);
+                startsAtCap = (bool)typeof(frmGuiTinDanhBa).GetMethod("XacThuc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Open(), null);
                 CloseAll();
             }));
             Assert.Equal(0, noLicence);
@@ -378,7 +378,7 @@ namespace ZaloMarketing.Tests
             Ui.Run(() =>
             {
                 PickerChoice.IDGuiTinDanhBa = four;
-                var f = new IIIIIIII111461();
+                var f = new frmGuiTinDanhBa();
                 f.Show();
                 sharedAfter = PickerChoice.IDGuiTinDanhBa;
                 header = new[] { "txtMaChienDich", "txtTenChienDich", "txtGioiHanGui", "txtThoiGianGiuaHaiLan", "txtSoTinTamDung", "txtThoiGianNghi", "txtThoiGianGiuaCacNoiDung" }.Select(n => F<TextEdit>(f, n).Text)
@@ -397,7 +397,7 @@ namespace ZaloMarketing.Tests
                 Start(f);
 
                 PickerChoice.IDGuiTinDanhBa = one;
-                var g = new IIIIIIII111461();
+                var g = new frmGuiTinDanhBa();
                 g.Show();
                 oneMode = F<CheckedListBoxControl>(g, "chkLoaiChienDich").SelectedIndex;
                 oneText = F<MemoEdit>(g, "txtNoiDung").Text;
@@ -444,7 +444,7 @@ namespace ZaloMarketing.Tests
             Ui.Run(() =>
             {
                 PickerChoice.IDGuiTinDanhBa = mine;
-                var f = new IIIIIIII111461();
+                var f = new frmGuiTinDanhBa();
                 f.Show();
                 var grid = F<GridView>(f, "gvDanhSach");
                 grid.ClearSelection();

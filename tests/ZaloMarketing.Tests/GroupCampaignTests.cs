@@ -18,7 +18,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing.Tests
 {
-    // The group campaign IIIIIIII111462, opened from the main form's entry through its picker IIIIIIII111464.
+    // The group campaign frmGuiTinGroup, opened from the main form's entry through its picker frmGuiTinGroup_Sub.
     public class GroupCampaignTests
     {
         const string Segment = "97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0";
@@ -59,7 +59,7 @@ namespace ZaloMarketing.Tests
         static string Profile(TaiKhoanZalo tk) => FilePath.ExecutablePath.FolderExecute + Segment + tk.TenProfile;
 
         // The main form's group entry: the picker opens, `button` is clicked on the row of campaign id, the form opens.
-        static IIIIIIII111462 Open(string button, int id = 0)
+        static frmGuiTinGroup Open(string button, int id = 0)
         {
             var main = new IIIIIIII111459();
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
@@ -68,30 +68,30 @@ namespace ZaloMarketing.Tests
                 var host = OpenForms().OfType<FlyoutDialog>().FirstOrDefault(f => f.Visible);
                 if (host == null) return;
                 timer.Stop();
-                var picker = host.Controls.OfType<IIIIIIII111464>().First();
+                var picker = host.Controls.OfType<frmGuiTinGroup_Sub>().First();
                 var view = F<GridView>(picker, "gridViewCampaigns");
                 view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).FirstOrDefault(i => ((GuiTinGroup_DanhMuc)view.GetRow(i)).IDGuiTinGroup_DanhMuc == id);
                 F<SimpleButton>(picker, button).PerformClick();
             };
             timer.Start();
             F<BarButtonItem>(main, "btnGuiTinNhom").PerformClick();
-            return OpenForms().OfType<IIIIIIII111462>().Last();
+            return OpenForms().OfType<frmGuiTinGroup>().Last();
         }
 
-        static void ChooseAccount(IIIIIIII111462 f, TaiKhoanZalo tk)
+        static void ChooseAccount(frmGuiTinGroup f, TaiKhoanZalo tk)
         {
             F<LookUpEdit>(f, "luTaiKhoanZalo").EditValue = tk.IDTaiKhoanZalo;
             Ui.Pump(() => F<Thread>(f, "loadNhom") != null && !F<Thread>(f, "loadNhom").IsAlive, 20000);
         }
 
-        static void Start(IIIIIIII111462 f)
+        static void Start(frmGuiTinGroup f)
         {
             Call(f, "btnBatDau_Click");
             Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive, 30000);
         }
 
         // Starts a run over all the account's groups with a long pause and waits until it is in that pause.
-        static void StartPaused(IIIIIIII111462 f, TaiKhoanZalo tk)
+        static void StartPaused(frmGuiTinGroup f, TaiKhoanZalo tk)
         {
             ChooseAccount(f, tk);
             F<MemoEdit>(f, "txtNoiDung").Text = "Hello";
@@ -158,7 +158,7 @@ namespace ZaloMarketing.Tests
                 F<MemoEdit>(f, "txtNoiDung").Text = "{Chao|Xin chao} ban";
                 Call(f, "btnCheckSpin_Click");
                 spinOne = IIIIIIII111451.NoiDungCheckSpin;
-                previews = OpenForms().OfType<IIIIIIII111467>().Count();
+                previews = OpenForms().OfType<frmCheckSpin>().Count();
 
                 Set(f, "linkMediaFile", "a.png");
                 F<List<string>>(f, "listFile").Add("a.png");
@@ -339,7 +339,7 @@ namespace ZaloMarketing.Tests
             bool hostOpen = true;
             var texts = Ui.Run(() =>
             {
-                var picker = new IIIIIIII111464();
+                var picker = new frmGuiTinGroup_Sub();
                 var host = new Form();
                 host.Controls.Add(picker);
                 host.Show();

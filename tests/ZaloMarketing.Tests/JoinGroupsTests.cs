@@ -18,7 +18,7 @@ using static ZaloMarketing.Tests.Forms;
 
 namespace ZaloMarketing.Tests
 {
-    // Join groups by link IIIIIIII111456, opened from the main form's entry through its picker IIIIIIII111456_Sub.
+    // Join groups by link frmThamGiaNhom, opened from the main form's entry through its picker frmThamGiaNhom_Sub.
     public class JoinGroupsTests
     {
         const string Segment = "97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0";
@@ -42,7 +42,7 @@ namespace ZaloMarketing.Tests
         {
             string dir = TestDb.Fresh();
             IIIIIIII111459.IIIIIIII111352 = new IIIIIIII111140();
-            IIIIIIII111456.selectedAccount = null;
+            frmThamGiaNhom.selectedAccount = null;
             FilePath.ExecutablePath.FolderExecute = dir + Path.DirectorySeparatorChar;
             Campaign("old", 0);
         }
@@ -75,24 +75,24 @@ namespace ZaloMarketing.Tests
         static string Profile(TaiKhoanZalo tk) => FilePath.ExecutablePath.FolderExecute + Segment + tk.TenProfile;
 
         // The main form's join entry: in the picker, step runs, then the form it opened (if any) is returned.
-        static IIIIIIII111456 Open(Action<IIIIIIII111456_Sub> step)
+        static frmThamGiaNhom Open(Action<frmThamGiaNhom_Sub> step)
         {
-            When<FlyoutDialog>(host => step(host.Controls.OfType<IIIIIIII111456_Sub>().First()));
+            When<FlyoutDialog>(host => step(host.Controls.OfType<frmThamGiaNhom_Sub>().First()));
             F<BarButtonItem>(new IIIIIIII111459(), "btnThamGiaNhom").PerformClick();
-            return OpenForms().OfType<IIIIIIII111456>().LastOrDefault();
+            return OpenForms().OfType<frmThamGiaNhom>().LastOrDefault();
         }
 
-        static IIIIIIII111456 New() => Open(p => F<SimpleButton>(p, "btnNewCampaign").PerformClick());
+        static frmThamGiaNhom New() => Open(p => F<SimpleButton>(p, "btnNewCampaign").PerformClick());
 
-        static void Focus(IIIIIIII111456_Sub picker, int id)
+        static void Focus(frmThamGiaNhom_Sub picker, int id)
         {
             var view = F<GridView>(picker, "gridView");
             view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((ThamGiaNhom_DanhMuc)view.GetRow(i)).IDThamGiaNhom_DanhMuc == id);
         }
 
-        static List<ThamGiaNhom_ChiTiet> Links(IIIIIIII111456 f) => F<List<ThamGiaNhom_ChiTiet>>(f, "groupLinks");
+        static List<ThamGiaNhom_ChiTiet> Links(frmThamGiaNhom f) => F<List<ThamGiaNhom_ChiTiet>>(f, "groupLinks");
 
-        static void Run(IIIIIIII111456 f, TaiKhoanZalo tk, string minMembers, string pause, params string[] links)
+        static void Run(frmThamGiaNhom f, TaiKhoanZalo tk, string minMembers, string pause, params string[] links)
         {
             F<LookUpEdit>(f, "lkeAccount").EditValue = tk.IDTaiKhoanZalo;
             foreach (var link in links)
@@ -120,9 +120,9 @@ namespace ZaloMarketing.Tests
             {
                 var f = New();
                 F<LookUpEdit>(f, "lkeAccount").EditValue = busy.IDTaiKhoanZalo;
-                chosenBusy = IIIIIIII111456.selectedAccount?.ZaloName;
+                chosenBusy = frmThamGiaNhom.selectedAccount?.ZaloName;
                 F<LookUpEdit>(f, "lkeAccount").EditValue = tk.IDTaiKhoanZalo;
-                chosen = IIIIIIII111456.selectedAccount.ZaloName;
+                chosen = frmThamGiaNhom.selectedAccount.ZaloName;
                 F<TextEdit>(f, "txtLink").Text = "no marker";
                 Call(f, "btnThemLink_Click");
                 F<TextEdit>(f, "txtLink").Text = Link("a");
@@ -249,7 +249,7 @@ namespace ZaloMarketing.Tests
                 db.SaveChanges();
             }
             int listed = 0, afterDone = 0, linksLeft = -1;
-            IIIIIIII111456 rerun = null, exited = null;
+            frmThamGiaNhom rerun = null, exited = null;
             string idShown = null;
             bool accountLocked = false;
             var texts = Ui.Run(() =>

@@ -73,7 +73,7 @@ namespace ZaloMarketing.Tests
                 {
                     var main = new IIIIIIII111459();
                     main.Show();
-                    var home = main.Controls.OfType<IIIIIIII111471>().Single();
+                    var home = main.Controls.OfType<frmHome>().Single();
                     Ui.Pump(() => false, 300);
                     homeShown = main.Visible && home.Visible && F<PictureBox>(home, "pictureBoxHome").Image != null;
                     main.Close();
@@ -120,8 +120,8 @@ namespace ZaloMarketing.Tests
                 opened.AddRange(OpenForms().Select(f => f.GetType()));
                 CloseAll();
             });
-            foreach (var t in new[] { typeof(IIIIIIII111468), typeof(IIIIIIII111461), typeof(IIIIIIII111463), typeof(IIIIIIII111462),
-                                      typeof(IIIIIIII111456), typeof(IIIIIIII111467), typeof(IIIIIIII111470), typeof(IIIIIIII111469) })
+            foreach (var t in new[] { typeof(frmQuanLyTaiKhoan), typeof(frmGuiTinDanhBa), typeof(frmGuiTinPhone), typeof(frmGuiTinGroup),
+                                      typeof(frmThamGiaNhom), typeof(frmCheckSpin), typeof(IIIIIIII111470), typeof(IIIIIIII111469) })
                 Assert.Contains(t, opened);
             Assert.Equal(0, PickerChoice.IDGuiTinDanhBa);
         }
@@ -141,9 +141,9 @@ namespace ZaloMarketing.Tests
             bool newFlag = true, rerunFlag = true, exitFlag = false;
             var texts = Ui.Run(() =>
             {
-                Func<IIIIIIII111453> show = () =>
+                Func<frmKetBanSDT_Sub> show = () =>
                 {
-                    var picker = new IIIIIIII111453();
+                    var picker = new frmKetBanSDT_Sub();
                     var host = new Form();
                     host.Controls.Add(picker);
                     host.Show();
@@ -197,7 +197,7 @@ namespace ZaloMarketing.Tests
             string result = null, count = null, clip = null;
             Ui.Run(() =>
             {
-                var f = new IIIIIIII111467();
+                var f = new frmCheckSpin();
                 f.Show();
                 F<SimpleButton>(f, "btnCheck").PerformClick();
                 result = F<TextEdit>(f, "txtResuft").Text;
@@ -221,7 +221,7 @@ namespace ZaloMarketing.Tests
             string key = null, licenceName = null, name = null, phone = null, transfer = null;
             Ui.Run(() =>
             {
-                var h = new IIIIIIII111455();
+                var h = new frmHuongDanDatTen();
                 h.Show();
                 help = new[] { F<MemoEdit>(h, "txtExcel").Text, F<MemoEdit>(h, "txtZalo").Text };
                 var l = new IIIIIIII111470();

@@ -18,7 +18,7 @@ using Timer = System.Windows.Forms.Timer;
 
 namespace ZaloMarketing.Tests
 {
-    // The phone-list campaign form IIIIIIII111463, opened from the main form's entry through its picker IIIIIIII111465.
+    // The phone-list campaign form frmGuiTinPhone, opened from the main form's entry through its picker frmGuiTinPhone_Sub.
     public class PhoneCampaignTests
     {
         const string Sep = "108-0-101-0-101-0-53-0-84-0-104-0-48-0-108-0-89-0-53-0-69-0-61-0";
@@ -58,26 +58,26 @@ namespace ZaloMarketing.Tests
         }
 
         // Clicks the main form's phone entry and, in the picker, the given button; returns the campaign form it opens.
-        static IIIIIIII111463 Open(string pickerButton, Action<IIIIIIII111465> before = null)
+        static frmGuiTinPhone Open(string pickerButton, Action<frmGuiTinPhone_Sub> before = null)
         {
             var main = new IIIIIIII111459();
             When<DevExpress.XtraBars.Docking2010.Customization.FlyoutDialog>(host =>
             {
-                var picker = host.Controls.OfType<IIIIIIII111465>().First();
+                var picker = host.Controls.OfType<frmGuiTinPhone_Sub>().First();
                 before?.Invoke(picker);
                 Click(picker, pickerButton);
             });
             F<BarButtonItem>(main, "btnGuiTinSDT").PerformClick();
-            return OpenForms().OfType<IIIIIIII111463>().LastOrDefault();
+            return OpenForms().OfType<frmGuiTinPhone>().LastOrDefault();
         }
 
-        static void Import(IIIIIIII111463 f, string path)
+        static void Import(frmGuiTinPhone f, string path)
         {
             Choose(F<OpenFileDialog>(f, "openFileDialog"), path);
             Click(f, "btnLayDanhSach");
         }
 
-        static List<GuiTinPhone_ChiTietV2> Rows(IIIIIIII111463 f) => F<List<GuiTinPhone_ChiTietV2>>(f, "listChiTiet");
+        static List<GuiTinPhone_ChiTietV2> Rows(frmGuiTinPhone f) => F<List<GuiTinPhone_ChiTietV2>>(f, "listChiTiet");
 
         [Fact]
         public void ImportsPhoneListNormalisedWithoutRepeatsAndReportsLockedOrBadFile()
@@ -128,9 +128,9 @@ namespace ZaloMarketing.Tests
                 memo.SelectionStart = memo.Text.Length;
                 F<ComboBoxEdit>(f, "cbChenTruong").SelectedIndex = 0;
                 text = memo.Text;
-                When<IIIIIIII111455>(h => { help = true; h.Close(); });
+                When<frmHuongDanDatTen>(h => { help = true; h.Close(); });
                 Click(f, "btnCaiDat");
-                When<IIIIIIII111467>(s => { spin = true; s.Close(); });
+                When<frmCheckSpin>(s => { spin = true; s.Close(); });
                 Click(f, "btnCheckSpin");
                 preview = IIIIIIII111451.NoiDungCheckSpin;
                 Choose(F<OpenFileDialog>(f, "openFileDialog1"), "\"" + Path.Combine(dir, "a.jpg") + "\" \"" + Path.Combine(dir, "b.png") + "\"");

@@ -56,7 +56,7 @@ namespace AutoModun.CommonData
                 return db.TaiKhoanZalo.FirstOrDefault(t => t.ZaloName == zaloName && t.MaKH == maKH);
         }
 
-        // Account deletion (IIIIIIII111468): the account row and what is stored under its id.
+        // Account deletion (frmQuanLyTaiKhoan): the account row and what is stored under its id.
         public static void DeleteTaiKhoan(int idTaiKhoan)
         {
             using (var db = new MyDBContext())

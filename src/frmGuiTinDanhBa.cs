@@ -33,7 +33,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111461 : Form
+    public partial class frmGuiTinDanhBa : Form
     {
         private List<TenZaloTrongDanhBa> listTenZaloTrongDanhBa;
 
@@ -76,7 +76,7 @@ namespace ZaloMarketing
         /// InitializeComponent runs first, so every designer control exists before InitOpenFileDialog
         /// is called.
         /// </summary>
-        public IIIIIIII111461()
+        public frmGuiTinDanhBa()
         {
             InitializeComponent();
             InitOpenFileDialog();

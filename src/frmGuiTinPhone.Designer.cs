@@ -2,7 +2,7 @@
 // DevExpress layout control.
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111463
+    public partial class frmGuiTinPhone
     {
         private DevExpress.XtraEditors.LabelControl lblTrangThai;
         private DevExpress.XtraEditors.SimpleButton btnXoa;
@@ -490,7 +490,7 @@ namespace ZaloMarketing
             this.txtThoiGianTamNghi.KeyPress += this.txtDenGiay_KeyPress;
             this.ClientSize = new System.Drawing.Size(1180, 690);
             this.Controls.Add(this.layoutControl1);
-            this.Name = "IIIIIIII111463";
+            this.Name = "frmGuiTinPhone";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Gửi tin nhắn Zalo theo số điện thoại";
             this.Load += this.GuiTinZalo_Load;

@@ -16,9 +16,9 @@ using DevExpress.XtraGrid.Columns;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111456_Sub : UserControl
+    public partial class frmThamGiaNhom_Sub : UserControl
     {
-        public IIIIIIII111456_Sub()
+        public frmThamGiaNhom_Sub()
         {
             InitializeComponent();
             // Runs right after InitializeComponent because it binds to gridControl and gridView,

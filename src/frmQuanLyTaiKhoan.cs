@@ -26,7 +26,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-	public class IIIIIIII111468 : Form
+	public class frmQuanLyTaiKhoan : Form
 	{
 		private MyDBContext db;
 		private string editStatus;
@@ -94,7 +94,7 @@ namespace ZaloMarketing
 		private System.ComponentModel.IContainer components = null;
 
 		public static string forder = Directory.GetCurrentDirectory();
-		public IIIIIIII111468()
+		public frmQuanLyTaiKhoan()
 		{
 			this.InitializeComponent();
 		}
@@ -966,7 +966,7 @@ namespace ZaloMarketing
 		private void InitializeComponent()
 		{
 			this.components = new System.ComponentModel.Container();
-			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IIIIIIII111468));
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmQuanLyTaiKhoan));
 			this.splitContainerControl1 = new DevExpress.XtraEditors.SplitContainerControl();
 			this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
 			this.lblGhiChuDelay = new DevExpress.XtraEditors.LabelControl();
@@ -1024,7 +1024,7 @@ namespace ZaloMarketing
 			this.Status = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.RunningStatus = new DevExpress.XtraGrid.Columns.GridColumn();
 			this.IPProxy = new DevExpress.XtraGrid.Columns.GridColumn();
-			this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(IIIIIIII111472), true, true);
+			this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(WaitForm1), true, true);
 			((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel1)).BeginInit();
 			this.splitContainerControl1.Panel1.SuspendLayout();
@@ -1642,7 +1642,7 @@ namespace ZaloMarketing
 			// 
 			this.splashScreenManager1.ClosingDelay = 500;
 			// 
-			// IIIIIIII111468
+			// frmQuanLyTaiKhoan
 			// 
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
@@ -1652,7 +1652,7 @@ namespace ZaloMarketing
 			this.Controls.Add(this.barDockControlRight);
 			this.Controls.Add(this.barDockControlBottom);
 			this.Controls.Add(this.barDockControlTop);
-			this.Name = "IIIIIIII111468";
+			this.Name = "frmQuanLyTaiKhoan";
 			this.Text = "Zalo Marketing";
 			this.Load += new System.EventHandler(this.Form1_Load);
 			((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel1)).EndInit();

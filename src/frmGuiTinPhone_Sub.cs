@@ -15,9 +15,9 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111465 : UserControl
+    public partial class frmGuiTinPhone_Sub : UserControl
     {
-        public IIIIIIII111465()
+        public frmGuiTinPhone_Sub()
         {
             InitializeComponent();
             // Runs inside the constructor, so the grid is filled, or the empty case handled,

@@ -12,14 +12,14 @@ using ZaloMarketing.Properties;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111471 : Form
+    public partial class frmHome : Form
     {
-        public IIIIIIII111471()
+        public frmHome()
         {
             InitializeComponent();
         }
 
-        private void IIIIIIII111471_Load(object sender, EventArgs e)
+        private void frmHome_Load(object sender, EventArgs e)
         {
             // These are two separate ifs, not an if/else chain. If both values matched, the second
             // branch would overwrite the first.

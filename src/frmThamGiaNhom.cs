@@ -18,7 +18,7 @@ using CommonCode = AutoModun.CommonCode;
 using CommonData = AutoModun.CommonData;
 namespace ZaloMarketing
 {
-    public class IIIIIIII111456 : Form
+    public class frmThamGiaNhom : Form
     {
         private static EventWaitHandle pauseEvent = new ManualResetEvent(true);
         private List<ThamGiaNhom_ChiTiet> groupLinks = new List<ThamGiaNhom_ChiTiet>();
@@ -34,7 +34,7 @@ namespace ZaloMarketing
         private string trangthai = null;
         private bool isInitialized = false;
 
-        public IIIIIIII111456()
+        public frmThamGiaNhom()
         {
             InitializeComponent();
         }
@@ -682,7 +682,7 @@ namespace ZaloMarketing
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IIIIIIII111456));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmThamGiaNhom));
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule1 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule2 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule3 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
@@ -1478,13 +1478,13 @@ namespace ZaloMarketing
             // 
             this.openFileDialog.FileName = "IIIIIIII1115041";
             // 
-            // IIIIIIII111456
+            // frmThamGiaNhom
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1098, 653);
             this.Controls.Add(this.splitContainerControl1);
-            this.Name = "IIIIIIII111456";
+            this.Name = "frmThamGiaNhom";
             this.Text = "IIIIIIII111456";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_FormClosing);
             this.Load += new System.EventHandler(this.Form_Load);

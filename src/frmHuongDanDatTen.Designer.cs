@@ -1,7 +1,7 @@
 using System.Windows.Forms;
 namespace ZaloMarketing
 {
-    partial class IIIIIIII111455
+    partial class frmHuongDanDatTen
     {
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
@@ -174,16 +174,16 @@ namespace ZaloMarketing
             this.layoutControlItem5.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem5.TextVisible = false;
             // 
-            // IIIIIIII111455
+            // frmHuongDanDatTen
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(529, 242);
             this.Controls.Add(this.layoutControl1);
-            this.Name = "IIIIIIII111455";
+            this.Name = "frmHuongDanDatTen";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Hướng dẫn đặt tên zalo tự động theo cú pháp";
-            this.Load += new System.EventHandler(this.IIIIIIII111455_Load);
+            this.Load += new System.EventHandler(this.frmHuongDanDatTen_Load);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.Root)).EndInit();

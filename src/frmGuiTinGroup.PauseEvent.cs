@@ -7,7 +7,7 @@ using System.Windows.Forms;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111462 : Form
+    public partial class frmGuiTinGroup : Form
     {
         private static EventWaitHandle pauseEvent = new ManualResetEvent(true);
     }

@@ -1,6 +1,6 @@
 namespace ZaloMarketing
 {
-    partial class IIIIIIII111456_Sub
+    partial class frmThamGiaNhom_Sub
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -15,7 +15,7 @@ namespace ZaloMarketing
 
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IIIIIIII111456_Sub));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmThamGiaNhom_Sub));
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.btnExit = new DevExpress.XtraEditors.SimpleButton();
             this.btnMarkDone = new DevExpress.XtraEditors.SimpleButton();
@@ -297,12 +297,12 @@ namespace ZaloMarketing
             this.layoutControlItem6.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem6.TextVisible = false;
             // 
-            // IIIIIIII111456_Sub
+            // frmThamGiaNhom_Sub
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.layoutControl1);
-            this.Name = "IIIIIIII111456_Sub";
+            this.Name = "frmThamGiaNhom_Sub";
             this.Size = new System.Drawing.Size(718, 373);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);

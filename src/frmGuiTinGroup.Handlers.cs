@@ -1,7 +1,7 @@
 /*
  * Event handlers for a form. Five numeric text boxes accept only digits, a decimal point and
  * control keys. One button stores either a single message or four variant lines in
- * IIIIIIII111451.NoiDungCheckSpin and opens an IIIIIIII111467 window, and another binds a one-row
+ * IIIIIIII111451.NoiDungCheckSpin and opens an frmCheckSpin window, and another binds a one-row
  * group list to the grid. A checkbox adds or strips a fixed suffix, refresh clears the selection
  * state, and closing starts a background thread that makes the release calls. Most handlers
  * swallow exceptions, so a failure leaves the form unchanged and shows no message.
@@ -16,7 +16,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-	public partial class IIIIIIII111462 : Form
+	public partial class frmGuiTinGroup : Form
 	{
 		/// <summary>
 		/// Setting Handled drops the typed character. Control keys pass, so Backspace and Ctrl
@@ -74,7 +74,7 @@ namespace ZaloMarketing
 			}
 		}
 
-		private void IIIIIIII111462_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmGuiTinGroup_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			try
 			{
@@ -125,9 +125,9 @@ namespace ZaloMarketing
 
 		private void btnCheckSpin_Click(object sender, EventArgs e)
 		{
-			IIIIIIII111467 spinForm;
+			frmCheckSpin spinForm;
 			string text;
-			IIIIIIII111467 spinFormAll;
+			frmCheckSpin spinFormAll;
 			// Index 0 previews the single message. Any other index joins the four variant boxes
 			// one per line, so an empty box becomes a blank line.
 			if (chkLoaiChienDich.SelectedIndex == 0)
@@ -135,14 +135,14 @@ namespace ZaloMarketing
 				// The preview window gets its text from this shared static field, so the field
 				// must be set before Show.
 				IIIIIIII111451.NoiDungCheckSpin = txtNoiDung.Text;
-				spinForm = new IIIIIIII111467();
+				spinForm = new frmCheckSpin();
 				spinForm.Show();
 			}
 			else
 			{
 				text = txtNoiDung1.Text + Environment.NewLine + txtNoiDung2.Text + Environment.NewLine + txtNoiDung3.Text + Environment.NewLine + txtNoiDung4.Text;
 				IIIIIIII111451.NoiDungCheckSpin = text;
-				spinFormAll = new IIIIIIII111467();
+				spinFormAll = new frmCheckSpin();
 				spinFormAll.Show();
 			}
 		}

@@ -1,6 +1,6 @@
 namespace ZaloMarketing
 {
-    partial class IIIIIIII111471
+    partial class frmHome
     {
         /// <summary>
         /// Required designer variable.
@@ -39,15 +39,15 @@ namespace ZaloMarketing
             this.pictureBoxHome.TabIndex = 0;
             this.pictureBoxHome.TabStop = false;
             // 
-            // IIIIIIII111471
+            // frmHome
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(967, 577);
             this.Controls.Add(this.pictureBoxHome);
-            this.Name = "IIIIIIII111471";
+            this.Name = "frmHome";
             this.Text = "IIIIIIII111471";
-            this.Load += new System.EventHandler(this.IIIIIIII111471_Load);
+            this.Load += new System.EventHandler(this.frmHome_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxHome)).EndInit();
             this.ResumeLayout(false);
         }

@@ -33,7 +33,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111461 : Form
+    public partial class frmGuiTinDanhBa : Form
     {
         private void btnKetThuc_Click(object sender, EventArgs e)
         {
@@ -419,21 +419,21 @@ namespace ZaloMarketing
         /// <summary>
         /// Index 0 sends the single editor's text, and any other index, including -1, joins the
         /// four parts with newlines. The text is stored in the static IIIIIIII111451.NoiDungCheckSpin
-        /// before IIIIIIII111467 is shown non-modally.
+        /// before frmCheckSpin is shown non-modally.
         /// </summary>
         private void btnCheckSpin_Click(object sender, EventArgs e)
         {
             if (chkLoaiChienDich.SelectedIndex == 0)
             {
                 CommonClass.IIIIIIII111451.NoiDungCheckSpin = txtNoiDung.Text;
-                IIIIIIII111467 checkSpin = new IIIIIIII111467();
+                frmCheckSpin checkSpin = new frmCheckSpin();
                 checkSpin.Show();
             }
             else
             {
                 var text = this.txtNoiDung1.Text + Environment.NewLine + this.txtNoiDung2.Text + Environment.NewLine + this.txtNoiDung3.Text + Environment.NewLine + this.txtNoiDung4.Text;
                 CommonClass.IIIIIIII111451.NoiDungCheckSpin = text;
-                IIIIIIII111467 checkSpin = new IIIIIIII111467();
+                frmCheckSpin checkSpin = new frmCheckSpin();
                 checkSpin.Show();
             }
         }

@@ -1,6 +1,6 @@
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111461 : System.Windows.Forms.Form
+    public partial class frmGuiTinDanhBa : System.Windows.Forms.Form
     {
         /// <summary>
         /// Required designer variable.
@@ -16,7 +16,7 @@ namespace ZaloMarketing
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IIIIIIII111461));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGuiTinDanhBa));
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule1 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule2 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
             DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule conditionValidationRule3 = new DevExpress.XtraEditors.DXErrorProvider.ConditionValidationRule();
@@ -152,7 +152,7 @@ namespace ZaloMarketing
             this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
             this.dxValidationProviderTag = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
             this.dxValidationProviderLoaiChienDich = new DevExpress.XtraEditors.DXErrorProvider.DXValidationProvider(this.components);
-            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(IIIIIIII111472), true, true);
+            this.splashScreenManager1 = new DevExpress.XtraSplashScreen.SplashScreenManager(this, typeof(WaitForm1), true, true);
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.timer2 = new System.Windows.Forms.Timer(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1)).BeginInit();
@@ -1606,13 +1606,13 @@ namespace ZaloMarketing
             this.timer2.Interval = 2000;
             this.timer2.Tick += new System.EventHandler(this.timer2_Tick);
             // 
-            // IIIIIIII111461
+            // frmGuiTinDanhBa
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1052, 846);
             this.Controls.Add(this.splitContainerControl1);
-            this.Name = "IIIIIIII111461";
+            this.Name = "frmGuiTinDanhBa";
             this.Text = "7";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GuiTinNhan_FormClosing);
             this.Load += new System.EventHandler(this.GuiTinNhan_Load);

@@ -11,14 +11,14 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111455 : Form
+    public partial class frmHuongDanDatTen : Form
     {
 
         /// <summary>
         /// Creates the window. It does not fill the memo boxes, because that happens only in the
         /// Load handler.
         /// </summary>
-        public IIIIIIII111455()
+        public frmHuongDanDatTen()
         {
             // Creates txtExcel and txtZalo and wires the Load event, so it must run before the
             // handler below touches either box, or they would still be null.
@@ -29,7 +29,7 @@ namespace ZaloMarketing
         /// Runs on each new instance before it is first shown, through the Load subscription made
         /// in InitializeComponent, so both boxes are refilled whenever the window is opened again.
         /// </summary>
-        void IIIIIIII111455_Load(object sender, EventArgs e)
+        void frmHuongDanDatTen_Load(object sender, EventArgs e)
         {
             // Joins four results with Environment.NewLine, which gives four lines in the Excel box
             // and no line break after the last one; adding a fifth part needs another separator.

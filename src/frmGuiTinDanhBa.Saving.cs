@@ -27,7 +27,7 @@ using DevExpress.XtraGrid.Views.Card;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111461 : Form
+    public partial class frmGuiTinDanhBa : Form
     {
         /// <summary>
         /// Context instance; each save step creates a fresh one, so entities from an earlier step

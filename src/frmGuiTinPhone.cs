@@ -30,7 +30,7 @@ using CommonData = AutoModun.CommonData;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111463 : Form
+    public partial class frmGuiTinPhone : Form
     {
         /// <summary>
         /// Declared for the form; nothing shown here reads or fills it.
@@ -202,7 +202,7 @@ namespace ZaloMarketing
         string linkMediaFile = null;
         FileStream stream = null;
         private System.ComponentModel.IContainer components = null;
-        public IIIIIIII111463()
+        public frmGuiTinPhone()
         {
             // Creates the controls declared above; the Load handler and both loaders write to
             // them, so they must exist before Load runs.

@@ -19,7 +19,7 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraLayout;
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111463 : Form
+    public partial class frmGuiTinPhone : Form
     {
         /// <summary>
         /// Runs the checks in a fixed order and stops at the first failure, so the user sees one

@@ -31,7 +31,7 @@ using System.Net.Http.Handlers;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111462 : Form
+    public partial class frmGuiTinGroup : Form
     {
         /// <summary>
         /// Builds the campaign from the form's current values. Convert.ToInt32 on an empty or
@@ -381,7 +381,7 @@ namespace ZaloMarketing
         /// id the picker left in PickerChoice.IDGuiTinGroup (0 = a new campaign). localIDCAM is
         /// set before the account is, so reopening does not load the groups from the browser.
         /// </summary>
-        private void IIIIIIII111462_Load(object sender, EventArgs e)
+        private void frmGuiTinGroup_Load(object sender, EventArgs e)
         {
             LoadTaiKhoanZalo();
             chkLoaiChienDich.SelectedIndex = 0;

@@ -19,14 +19,14 @@ namespace ZaloMarketing
     /// The form only reads and writes its own controls. Turning wording syntax into a variant and
     /// decoding strings are both left to IIIIIIII111451.
     /// </summary>
-    public class IIIIIIII111467 : Form
+    public class frmCheckSpin : Form
     {
         /// <summary>
         /// Stays null until LoadSpinText runs. It is then replaced by a new list on every call, so
         /// anything added from outside is lost on the next rebuild.
         /// </summary>
         public List<TextSpin> listSpinText;
-        public IIIIIIII111467()
+        public frmCheckSpin()
         {
             // This only builds the controls; the input box gets its starting text later, in the
             // Load handler.
@@ -69,12 +69,12 @@ namespace ZaloMarketing
         /// </summary>
         private void simpleButton1_Click(object sender, EventArgs e)
         {
-            IIIIIIII111467 form = new IIIIIIII111467();
+            frmCheckSpin form = new frmCheckSpin();
             Close();
             form.Close();
         }
 
-        private void IIIIIIII111467_Load(object sender, EventArgs e)
+        private void frmCheckSpin_Load(object sender, EventArgs e)
         {
             // Set in Load rather than in the constructor, so it replaces any text put into the box
             // before the form is shown.
@@ -210,11 +210,11 @@ namespace ZaloMarketing
         /// Lays out the input memo on top, then a row holding the count label, the check,
         /// auto-spin, copy and exit buttons, then the result memo. It also connects btnExit to
         /// simpleButton1_Click, btnCopy to simpleButton2_Click and the Load event to
-        /// IIIIIIII111467_Load.
+        /// frmCheckSpin_Load.
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IIIIIIII111467));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCheckSpin));
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.btnAutoSpin = new DevExpress.XtraEditors.SimpleButton();
             this.lblTong = new DevExpress.XtraEditors.LabelControl();
@@ -451,16 +451,16 @@ namespace ZaloMarketing
             this.layoutControlItem8.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem8.TextVisible = false;
             // 
-            // IIIIIIII111467
+            // frmCheckSpin
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(802, 566);
             this.Controls.Add(this.layoutControl1);
-            this.Name = "IIIIIIII111467";
+            this.Name = "frmCheckSpin";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Kiểm tra spin text nội dung tin gửi (Tạo xáo trộn nội dung gửi)";
-            this.Load += new System.EventHandler(this.IIIIIIII111467_Load);
+            this.Load += new System.EventHandler(this.frmCheckSpin_Load);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.txtResuft.Properties)).EndInit();

@@ -21,7 +21,7 @@ namespace ZaloMarketing
     using System.Drawing;
     using System.Windows.Forms;
 
-    public class IIIIIIII111453 : UserControl
+    public class frmKetBanSDT_Sub : UserControl
     {
         private LayoutControl layoutControl1;
         private LayoutControlGroup Root;
@@ -53,7 +53,7 @@ namespace ZaloMarketing
         /// Loading runs inside the constructor, so on the normal path the control has not yet been
         /// placed on a form when the grid is filled.
         /// </summary>
-        public IIIIIIII111453()
+        public frmKetBanSDT_Sub()
         {
             this.InitializeComponent();
             this.LoadCampaigns();
@@ -138,7 +138,7 @@ namespace ZaloMarketing
         /// </summary>
         private void InitializeComponent()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(IIIIIIII111453));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(frmKetBanSDT_Sub));
             this.layoutControl1 = new LayoutControl();
             this.btnMarkCompleted = new SimpleButton();
             this.btnRerunCampaign = new SimpleButton();
@@ -424,12 +424,12 @@ namespace ZaloMarketing
             this.layoutControlItem6.TextSize = new Size(0, 0);
             this.layoutControlItem6.TextVisible = false;
             // 
-            // IIIIIIII111453
+            // frmKetBanSDT_Sub
             // 
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Controls.Add(this.layoutControl1);
-            this.Name = "IIIIIIII111453";
+            this.Name = "frmKetBanSDT_Sub";
             this.Size = new Size(718, 373);
             ((ISupportInitialize)this.layoutControl1).EndInit();
             this.layoutControl1.ResumeLayout(false);

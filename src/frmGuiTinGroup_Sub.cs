@@ -21,7 +21,7 @@ using ZaloMarketing.CommonClass;
 
 namespace ZaloMarketing
 {
-    public class IIIIIIII111464 : UserControl
+    public class frmGuiTinGroup_Sub : UserControl
     {
         private DevExpress.XtraLayout.LayoutControl layoutControl1;
         private DevExpress.XtraLayout.LayoutControlGroup Root;
@@ -53,7 +53,7 @@ namespace ZaloMarketing
         private DevExpress.XtraLayout.LayoutControlItem layoutControlItem6;
         private System.ComponentModel.IContainer components = null;
 
-        public IIIIIIII111464()
+        public frmGuiTinGroup_Sub()
         {
             InitializeComponent();
             LoadUnfinishedCampaigns();
@@ -143,7 +143,7 @@ namespace ZaloMarketing
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(IIIIIIII111464));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGuiTinGroup_Sub));
             this.layoutControl1 = new DevExpress.XtraLayout.LayoutControl();
             this.btnExit = new DevExpress.XtraEditors.SimpleButton();
             this.btnMarkCompleted = new DevExpress.XtraEditors.SimpleButton();
@@ -436,12 +436,12 @@ namespace ZaloMarketing
             this.layoutControlItem6.TextSize = new System.Drawing.Size(0, 0);
             this.layoutControlItem6.TextVisible = false;
             // 
-            // IIIIIIII111464
+            // frmGuiTinGroup_Sub
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.layoutControl1);
-            this.Name = "IIIIIIII111464";
+            this.Name = "frmGuiTinGroup_Sub";
             this.Size = new System.Drawing.Size(718, 373);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);

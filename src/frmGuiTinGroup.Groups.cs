@@ -39,7 +39,7 @@ using ZaloMarketing.CommonClass;
 using ZaloMarketing.Properties;
 
 namespace ZaloMarketing;
-public partial class IIIIIIII111462 : Form
+public partial class frmGuiTinGroup : Form
 {
 	/// <summary>
 	/// Blocks the calling thread for as long as the night window lasts. It changes the title and

@@ -28,7 +28,7 @@ using DevExpress.XtraGrid.Columns;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111463 : Form
+    public partial class frmGuiTinPhone : Form
     {
         /// <summary>
         /// Picks one '|'-separated piece at random. For "a|b|c" it returns "a", "b" or "c". An
@@ -615,10 +615,10 @@ namespace ZaloMarketing
         private void btnCheckSpin_Click(object sender, EventArgs e)
         {
             // The editor text is placed in the static IIIIIIII111451.NoiDungCheckSpin before the
-            // modal dialog IIIIIIII111467 opens.
+            // modal dialog frmCheckSpin opens.
             IIIIIIII111451.NoiDungCheckSpin = txtNoiDung.Text;
 
-            IIIIIIII111467 form = new IIIIIIII111467();
+            frmCheckSpin form = new frmCheckSpin();
 
             form.ShowDialog();
         }
@@ -719,7 +719,7 @@ namespace ZaloMarketing
 
         private void btnCaiDat_Click(object sender, EventArgs e)
         {
-            IIIIIIII111455 form = new IIIIIIII111455();
+            frmHuongDanDatTen form = new frmHuongDanDatTen();
 
             form.ShowDialog();
         }

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111462 : Form
+    public partial class frmGuiTinGroup : Form
     {
         private int idChienDich;
         private MyDBContext dataService;
@@ -98,7 +98,7 @@ namespace ZaloMarketing
         private System.Windows.Forms.Timer timerCountdown;
         private IContainer components = null;
 
-        public IIIIIIII111462()
+        public frmGuiTinGroup()
         {
             InitializeComponent();
             InitOpenFileDialog();
@@ -176,7 +176,7 @@ namespace ZaloMarketing
             this.layoutSoKyTu = new LayoutControlItem();
             this.layoutLuuYChrome = new LayoutControlItem();
             this.openFileDialog = new OpenFileDialog();
-            this.splashScreenManager1 = new SplashScreenManager(this, typeof(IIIIIIII111472), true, true);
+            this.splashScreenManager1 = new SplashScreenManager(this, typeof(WaitForm1), true, true);
             this.timerCountdown = new System.Windows.Forms.Timer(this.components);
             this.layoutControl1.SuspendLayout();
             this.SuspendLayout();
@@ -407,13 +407,13 @@ namespace ZaloMarketing
             this.timerCountdown.Interval = 1000;
             this.timerCountdown.Tick += new System.EventHandler(this.timerCountdown_Tick);
             // 
-            // IIIIIIII111462
+            // frmGuiTinGroup
             // 
             this.ClientSize = new System.Drawing.Size(1004, 580);
             this.Controls.Add(this.layoutControl1);
             this.Text = "Gửi tin nhắn nhóm Zalo";
-            this.Load += new System.EventHandler(this.IIIIIIII111462_Load);
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.IIIIIIII111462_FormClosing);
+            this.Load += new System.EventHandler(this.frmGuiTinGroup_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmGuiTinGroup_FormClosing);
             this.layoutControl1.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -12,7 +12,7 @@ using System.Windows.Forms;
 
 namespace ZaloMarketing
 {
-    public partial class IIIIIIII111465 : UserControl
+    public partial class frmGuiTinPhone_Sub : UserControl
     {
         protected override void Dispose(bool disposing)
         {
@@ -25,7 +25,7 @@ namespace ZaloMarketing
 
         private void InitializeComponent()
         {
-            ComponentResourceManager resources = new ComponentResourceManager(typeof(IIIIIIII111465));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(frmGuiTinPhone_Sub));
             layoutControl1 = new LayoutControl();
             btnExit = new SimpleButton();
             btnMarkDone = new SimpleButton();
@@ -266,7 +266,7 @@ namespace ZaloMarketing
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(layoutControl1);
-            Name = "IIIIIIII111465";
+            Name = "frmGuiTinPhone_Sub";
             Size = new Size(718, 373);
             ((ISupportInitialize)layoutControl1).EndInit();
             layoutControl1.ResumeLayout(false);
