@@ -372,7 +372,7 @@ namespace ZaloMarketing
                 // account's TenProfile, so each account keeps its own browser profile.
                 string ProfileDir = FilePath.ExecutablePath.FolderExecute + ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + item.TenProfile;
                 chrome = IIIIIIII111451.CreateChrome(ProfileDir, item);
-                ((GoLogin)chrome).Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
+                chrome.Navigate(ZaloMarketing.CommonClass.IIIIIIII111451.IIIIIIII111511("74-0-88-0-43-0-47-0-50-0-71-0-120-0-68-0-66-0-66-0-82-0-76-0-106-0-75-0-82-0-99-0-111-0-47-0-81-0-48-0-81-0-77-0-75-0-89-0-116-0-57-0-105-0-53-0-47-0-98-0-74-0-113-0"));
                 // Blocks the calling thread for two seconds after navigating, before the page
                 // result is read.
                 Thread.Sleep(2000);
