@@ -61,15 +61,15 @@ namespace ZaloMarketing
                     // Convert.ToInt32 throws FormatException for empty or non-numeric text. That
                     // lands in the inner catch, so no campaign row is saved.
                     campaign.ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianGiuaHaiLan.Text);
-                    campaign.TamNghiKhiGuiDuoc = Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text);
-                    campaign.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianTamNghi.Text);
-                    campaign.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGuiTin.Text);
+                    campaign.TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text);
+                    campaign.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text);
+                    campaign.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGui.Text);
                     campaign.GioiHanTin1Acc = Convert.ToInt32(txtGioiHan.Text);
                     campaign.LinkMediaFileV2 = linkMediaFile;
                     campaign.NgayTao = DateTime.Now;
                     campaign.isOpenBrowser = chkHienThiWebGuiTin.Checked;
                     campaign.TuDongKetBan = cbKetBan.Checked;
-                    campaign.KhongGuiToi = cbKhongGuiToi.Checked;
+                    campaign.KhongGuiToi = chkKhongGuiBuoiToi.Checked;
                     campaign.NoiDungKetBan = txtLoiNhanKetBan.Text;
 
                     // The two naming fields have their own try, so a failure reading them skips
@@ -184,13 +184,13 @@ namespace ZaloMarketing
                     template.NoiDungGui = txtNoiDung.Text;
                     template.LinkMediaFileV2 = linkMediaFile;
                     template.ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianGiuaHaiLan.Text);
-                    template.TamNghiKhiGuiDuoc = Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text);
-                    template.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianTamNghi.Text);
-                    template.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGuiTin.Text);
+                    template.TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text);
+                    template.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text);
+                    template.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGui.Text);
                     template.isOpenBrowser = chkHienThiWebGuiTin.Checked;
                     template.GioiHanTin1Acc = Convert.ToInt32(txtGioiHan.Text);
                     template.TuDongKetBan = cbKetBan.Checked;
-                    template.KhongGuiToi = cbKhongGuiToi.Checked;
+                    template.KhongGuiToi = chkKhongGuiBuoiToi.Checked;
                     template.NoiDungKetBan = txtLoiNhanKetBan.Text;
 
                     try
@@ -221,12 +221,12 @@ namespace ZaloMarketing
         private void LockFormControls(bool b)
         {
             this.Invoke(new MethodInvoker(() => {
-                txtGioiHanGuiTin.Enabled = b;
+                txtGioiHanGui.Enabled = b;
                 txtNoiDung.Enabled = b;
-                txtTamNghiKhiGuiDuoc.Enabled = b;
+                txtSoTinTamDung.Enabled = b;
                 txtTenChienDich.Enabled = b;
                 txtThoiGianGiuaHaiLan.Enabled = b;
-                txtThoiGianTamNghi.Enabled = b;
+                txtThoiGianNghi.Enabled = b;
                 btnBatDau.Enabled = b;
                 btnDung.Enabled = !b;
                 btnChonAnh.Enabled = b;
@@ -236,7 +236,7 @@ namespace ZaloMarketing
                 btnLayDanhSach.Enabled = b;
                 cbChenTruong.Enabled = b;
                 btnRefesh.Enabled = b;
-                cbKhongGuiToi.Enabled = b;
+                chkKhongGuiBuoiToi.Enabled = b;
                 txtLoiNhanKetBan.Enabled = b;
                 // While locked, the layout item layoutControlItem42 is shown. Its label puts
                 // QRLoginInfo.ProfileName between two fixed text fragments.
@@ -253,7 +253,7 @@ namespace ZaloMarketing
         }
         /// <summary>
         /// Returns false, and blocks the send, when the number of recipients with any non-empty
-        /// TrangThai reaches the limit in txtGioiHanGuiTin. If any recipient has one particular
+        /// TrangThai reaches the limit in txtGioiHanGui. If any recipient has one particular
         /// status, the user is also asked whether to reset statuses. The method returns true
         /// whatever the answer.
         /// </summary>
@@ -277,7 +277,7 @@ namespace ZaloMarketing
             // With a limit of 100, 100 recipients that have a status block the send and 99 let it
             // pass. A non-numeric limit throws FormatException, which the caller catches and
             // shows.
-            if (messagesSent >= Convert.ToInt32(txtGioiHanGuiTin.Text))
+            if (messagesSent >= Convert.ToInt32(txtGioiHanGui.Text))
             {
                 MessageBox.Show(IIIIIIII111451.IIIIIIII111511("108-0-77-0-99-0-77-0-90-0-50-0-83-0-80-0-79-0-54-0-100-0-102-0-79-0-99-0-54-0-77-0-116-0-119-0-51-0-105-0-43-0-50-0-89-0-101-0-83-0-83-0-119-0-90-0-50-0-67-0-117-0-66-0-110-0-67-0-69-0-84-0-79-0-90-0-119-0-107-0-104-0-115-0-113-0-54-0-57-0-120-0-79-0-90-0-72-0-98-0-86-0-97-0-49-0-89-0-84-0-115-0-117-0-75-0-114-0-112-0-47-0-98-0-98-0-77-0-66-0-87-0-80-0-49-0-51-0-115-0-87-0-88-0-47-0-76-0-66-0-111-0-79-0-86-0-119-0-100-0-49-0-117-0-115-0-100-0-56-0-72-0-103-0-81-0-68-0-70-0-111-0-102-0-81-0-98-0-52-0-89-0-87-0-109-0-53-0-57-0-113-0-65-0-97-0-113-0-106-0-89-0-74-0-112-0-109-0-102-0-113-0-119-0-81-0-69-0-72-0-72-0-51-0-121-0-87-0-71-0-108-0-81-0-85-0-70-0-121-0-53-0-79-0-101-0"), IIIIIIII111451.IIIIIIII111511("81-0-89-0-80-0-65-0-106-0-72-0-47-0-74-0-113-0-106-0-109-0-84-0-89-0-43-0-118-0-117-0-66-0-69-0-68-0-121-0-120-0-48-0-67-0-69-0-86-0-82-0-47-0-105-0-107-0-101-0-98-0-105-0-79-0-109-0-57-0-115-0-88-0-80-0-100-0-102-0-119-0-66-0-89-0-61-0"));
                 return false;
@@ -442,7 +442,7 @@ namespace ZaloMarketing
                 viTri = 0;
                 foreach (GuiTinPhone_ChiTietV2 item in listChiTiet)
                 {
-                    if (listTaiKhoanZaloSelected.Count == 0 || soDaGui >= Convert.ToInt32(txtGioiHanGuiTin.Text) || soDaGui >= Convert.ToInt32(txtGioiHan.Text) * listTaiKhoanZaloSelected.Count)
+                    if (listTaiKhoanZaloSelected.Count == 0 || soDaGui >= Convert.ToInt32(txtGioiHanGui.Text) || soDaGui >= Convert.ToInt32(txtGioiHan.Text) * listTaiKhoanZaloSelected.Count)
                     {
                         break;
                     }
@@ -497,14 +497,14 @@ namespace ZaloMarketing
                     {
                         break;
                     }
-                    // A rest after every send; after each batch of txtTamNghiKhiGuiDuoc sends the longer
+                    // A rest after every send; after each batch of txtSoTinTamDung sends the longer
                     // rest, then the night hold.
                     dem++;
-                    int nghi = Convert.ToInt32(dem % Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text) == 0 ? txtThoiGianTamNghi.Text : txtThoiGianGiuaHaiLan.Text);
+                    int nghi = Convert.ToInt32(dem % Convert.ToInt32(txtSoTinTamDung.Text) == 0 ? txtThoiGianNghi.Text : txtThoiGianGiuaHaiLan.Text);
                     countdownSeconds = nghi;
                     this.Invoke(new MethodInvoker(() => timerThoiGianNghi.Start()));
                     Thread.Sleep(nghi * 1000);
-                    if (dem % Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text) == 0)
+                    if (dem % Convert.ToInt32(txtSoTinTamDung.Text) == 0)
                     {
                         CheckAtNight();
                     }

@@ -58,11 +58,11 @@ namespace ZaloMarketing
         private SimpleButton btnTaiFile;
         private SimpleButton btnXoaFile;
         private TextEdit txtThoiGianGiuaHaiLan;
-        private TextEdit txtTamNghiKhiGuiDuoc;
-        private TextEdit txtThoiGianTamNghi;
-        private TextEdit txtGioiHanGuiTin;
+        private TextEdit txtSoTinTamDung;
+        private TextEdit txtThoiGianNghi;
+        private TextEdit txtGioiHanGui;
         private CheckEdit chkHienThiWebGuiTin;
-        private CheckEdit cbKhongGuiToi;
+        private CheckEdit chkKhongGuiBuoiToi;
         private SimpleButton btnBatDau;
         private SimpleButton btnKetThuc;
         private LabelControl lblDemNguoc;
@@ -141,11 +141,11 @@ namespace ZaloMarketing
             this.btnTaiFile = new SimpleButton();
             this.btnXoaFile = new SimpleButton();
             this.txtThoiGianGiuaHaiLan = new TextEdit();
-            this.txtTamNghiKhiGuiDuoc = new TextEdit();
-            this.txtThoiGianTamNghi = new TextEdit();
-            this.txtGioiHanGuiTin = new TextEdit();
+            this.txtSoTinTamDung = new TextEdit();
+            this.txtThoiGianNghi = new TextEdit();
+            this.txtGioiHanGui = new TextEdit();
             this.chkHienThiWebGuiTin = new CheckEdit();
-            this.cbKhongGuiToi = new CheckEdit();
+            this.chkKhongGuiBuoiToi = new CheckEdit();
             this.btnBatDau = new SimpleButton();
             this.btnKetThuc = new SimpleButton();
             this.lblDemNguoc = new LabelControl();
@@ -285,24 +285,24 @@ namespace ZaloMarketing
             this.txtThoiGianGiuaHaiLan.Location = new System.Drawing.Point(600, 258);
             this.txtThoiGianGiuaHaiLan.Size = new System.Drawing.Size(80, 20);
             this.txtThoiGianGiuaHaiLan.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtThoiGianGiuaHaiLan_KeyPress);
-            this.txtGioiHanGuiTin.EditValue = "500";
-            this.txtGioiHanGuiTin.Location = new System.Drawing.Point(910, 258);
-            this.txtGioiHanGuiTin.Size = new System.Drawing.Size(80, 20);
-            this.txtGioiHanGuiTin.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtGioiHanGuiTin_KeyPress);
-            this.txtTamNghiKhiGuiDuoc.EditValue = "50";
-            this.txtTamNghiKhiGuiDuoc.Location = new System.Drawing.Point(600, 284);
-            this.txtTamNghiKhiGuiDuoc.Size = new System.Drawing.Size(80, 20);
-            this.txtTamNghiKhiGuiDuoc.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtTamNghiKhiGuiDuoc_KeyPress);
-            this.txtThoiGianTamNghi.EditValue = "200";
-            this.txtThoiGianTamNghi.Location = new System.Drawing.Point(910, 284);
-            this.txtThoiGianTamNghi.Size = new System.Drawing.Size(80, 20);
-            this.txtThoiGianTamNghi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtThoiGianTamNghi_KeyPress);
+            this.txtGioiHanGui.EditValue = "500";
+            this.txtGioiHanGui.Location = new System.Drawing.Point(910, 258);
+            this.txtGioiHanGui.Size = new System.Drawing.Size(80, 20);
+            this.txtGioiHanGui.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtGioiHanGui_KeyPress);
+            this.txtSoTinTamDung.EditValue = "50";
+            this.txtSoTinTamDung.Location = new System.Drawing.Point(600, 284);
+            this.txtSoTinTamDung.Size = new System.Drawing.Size(80, 20);
+            this.txtSoTinTamDung.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtSoTinTamDung_KeyPress);
+            this.txtThoiGianNghi.EditValue = "200";
+            this.txtThoiGianNghi.Location = new System.Drawing.Point(910, 284);
+            this.txtThoiGianNghi.Size = new System.Drawing.Size(80, 20);
+            this.txtThoiGianNghi.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtThoiGianNghi_KeyPress);
             this.chkHienThiWebGuiTin.Location = new System.Drawing.Point(420, 312);
             this.chkHienThiWebGuiTin.Size = new System.Drawing.Size(200, 20);
             this.chkHienThiWebGuiTin.Text = "Hiển thị trình duyệt";
-            this.cbKhongGuiToi.Location = new System.Drawing.Point(630, 312);
-            this.cbKhongGuiToi.Size = new System.Drawing.Size(300, 20);
-            this.cbKhongGuiToi.Text = "Không gửi buổi tối (từ 19h đến 7h sáng)";
+            this.chkKhongGuiBuoiToi.Location = new System.Drawing.Point(630, 312);
+            this.chkKhongGuiBuoiToi.Size = new System.Drawing.Size(300, 20);
+            this.chkKhongGuiBuoiToi.Text = "Không gửi buổi tối (từ 19h đến 7h sáng)";
             this.btnBatDau.Location = new System.Drawing.Point(420, 340);
             this.btnBatDau.Size = new System.Drawing.Size(100, 28);
             this.btnBatDau.Text = "Bắt đầu";
@@ -356,8 +356,8 @@ namespace ZaloMarketing
             this.btnThem, this.cbLeader, this.cbViceTeam, this.txtMaChienDich, this.txtTenChienDich, this.chkThemHauTo,
             this.chkLoaiChienDich, this.txtNoiDung, this.txtNoiDung1, this.txtNoiDung2, this.txtNoiDung3,
             this.txtNoiDung4, this.txtThoiGianGiuaCacNoiDung, this.lb_SoKyTu, this.lblKyTu, this.btnCheckSpin, this.txtFileDinhKem,
-            this.btnTaiFile, this.btnXoaFile, this.txtThoiGianGiuaHaiLan, this.txtTamNghiKhiGuiDuoc, this.txtThoiGianTamNghi,
-            this.txtGioiHanGuiTin, this.chkHienThiWebGuiTin, this.cbKhongGuiToi, this.btnBatDau, this.btnKetThuc,
+            this.btnTaiFile, this.btnXoaFile, this.txtThoiGianGiuaHaiLan, this.txtSoTinTamDung, this.txtThoiGianNghi,
+            this.txtGioiHanGui, this.chkHienThiWebGuiTin, this.chkKhongGuiBuoiToi, this.btnBatDau, this.btnKetThuc,
             this.lblDemNguoc, this.lblTrangThai, this.lb_XungHo, this.gcDanhSach, this.btnXoaThanhVien2});
             this.layoutControl1.Dock = DockStyle.Fill;
             this.layoutControl1.Root = this.Root;
@@ -389,11 +389,11 @@ namespace ZaloMarketing
             this.layoutControlItem4.Text = "File đính kèm";
             this.layoutControlItem5.Control = this.txtThoiGianGiuaHaiLan;
             this.layoutControlItem5.Text = "Nghỉ giữa 2 lần gửi (giây)";
-            this.layoutControlItem6.Control = this.txtGioiHanGuiTin;
+            this.layoutControlItem6.Control = this.txtGioiHanGui;
             this.layoutControlItem6.Text = "Giới hạn gửi";
-            this.layoutControlItem7.Control = this.txtTamNghiKhiGuiDuoc;
+            this.layoutControlItem7.Control = this.txtSoTinTamDung;
             this.layoutControlItem7.Text = "Tạm nghỉ khi gửi được (tin)";
-            this.layoutControlItem8.Control = this.txtThoiGianTamNghi;
+            this.layoutControlItem8.Control = this.txtThoiGianNghi;
             this.layoutControlItem8.Text = "Thời gian tạm nghỉ (giây)";
             this.Root.Items.AddRange(new BaseLayoutItem[] {
             this.layoutControlItem1,

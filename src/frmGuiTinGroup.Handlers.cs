@@ -33,7 +33,7 @@ namespace ZaloMarketing
 		/// <summary>
 		/// Same key filter as above, for another box.
 		/// </summary>
-		private void txtGioiHanGuiTin_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtGioiHanGui_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{
@@ -55,7 +55,7 @@ namespace ZaloMarketing
 		/// <summary>
 		/// Same key filter as above, for another box.
 		/// </summary>
-		private void txtTamNghiKhiGuiDuoc_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtSoTinTamDung_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{
@@ -66,7 +66,7 @@ namespace ZaloMarketing
 		/// <summary>
 		/// Same key filter as above, for another box.
 		/// </summary>
-		private void txtThoiGianTamNghi_KeyPress(object sender, KeyPressEventArgs e)
+		private void txtThoiGianNghi_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			if (!char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && e.KeyChar != '.')
 			{

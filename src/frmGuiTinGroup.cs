@@ -54,16 +54,16 @@ namespace ZaloMarketing
                 danhMuc.NoiDungGui = txtNoiDung.Text;
                 danhMuc.TrangThaiChienDich = CommonClass.IIIIIIII111451.IIIIIIII111511("79-0-114-0-118-0-47-0-51-0-82-0-68-0-81-0-109-0-87-0-119-0-61-0");
                 danhMuc.ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianGiuaHaiLan.Text);
-                danhMuc.TamNghiKhiGuiDuoc = Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text);
-                danhMuc.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianTamNghi.Text);
-                danhMuc.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGuiTin.Text);
+                danhMuc.TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text);
+                danhMuc.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text);
+                danhMuc.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGui.Text);
                 danhMuc.LinkMediaFileV2 = linkMediaFile;
                 danhMuc.NgayTao = DateTime.Now;
                 danhMuc.NoLeader = cbLeader.Checked;
                 danhMuc.NoViceTeam = cbViceTeam.Checked;
                 danhMuc.ThoiGian2NoiDung = Convert.ToInt32(txtThoiGianGiuaCacNoiDung.Text);
                 danhMuc.isOpenBrowser = chkHienThiWebGuiTin.Checked;
-                danhMuc.KhongGuiToi = cbKhongGuiToi.Checked;
+                danhMuc.KhongGuiToi = chkKhongGuiBuoiToi.Checked;
                 // Index 0 of chkLoaiChienDich picks the first CampType value and every other index
                 // picks the second. Index 1 also gets an alternate-content row further down.
                 if (chkLoaiChienDich.SelectedIndex == 0)
@@ -182,14 +182,14 @@ namespace ZaloMarketing
                     danhMuc.NoiDungGui = txtNoiDung.Text;
                     danhMuc.LinkMediaFileV2 = linkMediaFile;
                     danhMuc.ThoiGianNghi2LanGui = Convert.ToInt32(txtThoiGianGiuaHaiLan.Text);
-                    danhMuc.TamNghiKhiGuiDuoc = Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text);
-                    danhMuc.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianTamNghi.Text);
-                    danhMuc.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGuiTin.Text);
+                    danhMuc.TamNghiKhiGuiDuoc = Convert.ToInt32(txtSoTinTamDung.Text);
+                    danhMuc.ThoiGianTamNghi = Convert.ToInt32(txtThoiGianNghi.Text);
+                    danhMuc.GioiHanGuiTin = Convert.ToInt32(txtGioiHanGui.Text);
                     danhMuc.NoLeader = Convert.ToBoolean(cbLeader.Checked);
                     danhMuc.NoViceTeam = Convert.ToBoolean(cbViceTeam.Checked);
                     danhMuc.ThoiGian2NoiDung = Convert.ToInt32(txtThoiGianGiuaCacNoiDung.Text);
                     danhMuc.isOpenBrowser = chkHienThiWebGuiTin.Checked;
-                    danhMuc.KhongGuiToi = cbKhongGuiToi.Checked;
+                    danhMuc.KhongGuiToi = chkKhongGuiBuoiToi.Checked;
                     // Marking the entity as Modified makes SaveChanges write all of its columns,
                     // not only the ones that changed.
                     dataService.Entry(danhMuc).State = EntityState.Modified;
@@ -250,18 +250,18 @@ namespace ZaloMarketing
         {
             this.Invoke(new MethodInvoker(() =>
             {
-                txtGioiHanGuiTin.Enabled = b;
+                txtGioiHanGui.Enabled = b;
                 txtNoiDung.Enabled = b;
-                txtTamNghiKhiGuiDuoc.Enabled = b;
+                txtSoTinTamDung.Enabled = b;
                 txtTenChienDich.Enabled = b;
                 txtThoiGianGiuaHaiLan.Enabled = b;
-                txtThoiGianTamNghi.Enabled = b;
+                txtThoiGianNghi.Enabled = b;
                 btnBatDau.Enabled = b;
                 btnKetThuc.Enabled = !b;
                 btnTaiFile.Enabled = b;
                 chkHienThiWebGuiTin.Enabled = b;
                 btnXoaThanhVien2.Enabled = b;
-                cbKhongGuiToi.Enabled = b;
+                chkKhongGuiBuoiToi.Enabled = b;
                 // Once a campaign ID is shown, the account picker is disabled whatever b is. This
                 // method never enables it again.
                 if (!string.IsNullOrEmpty(txtMaChienDich.Text))
@@ -300,10 +300,10 @@ namespace ZaloMarketing
                     Count = Count + 1;
                 }
             }
-            // With a limit of 50 in txtGioiHanGuiTin and 50 rows with a status, the count reaches
+            // With a limit of 50 in txtGioiHanGui and 50 rows with a status, the count reaches
             // the limit, so the message is shown and false is returned. A non-numeric limit throws
             // here.
-            if (Count >= Convert.ToInt32(txtGioiHanGuiTin.Text))
+            if (Count >= Convert.ToInt32(txtGioiHanGui.Text))
             {
                 MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("108-0-77-0-99-0-77-0-90-0-50-0-83-0-80-0-79-0-54-0-100-0-102-0-79-0-99-0-54-0-77-0-116-0-119-0-51-0-105-0-43-0-50-0-89-0-101-0-83-0-83-0-119-0-90-0-50-0-67-0-117-0-66-0-110-0-67-0-69-0-84-0-79-0-90-0-119-0-107-0-104-0-115-0-113-0-54-0-57-0-120-0-79-0-90-0-72-0-98-0-86-0-97-0-49-0-89-0-84-0-115-0-117-0-75-0-114-0-112-0-47-0-98-0-98-0-77-0-66-0-87-0-80-0-49-0-51-0-115-0-87-0-88-0-47-0-76-0-66-0-111-0-79-0-86-0-119-0-100-0-49-0-117-0-115-0-100-0-56-0-72-0-103-0-81-0-68-0-70-0-111-0-102-0-81-0-98-0-52-0-89-0-87-0-109-0-53-0-57-0-113-0-65-0-97-0-113-0-106-0-89-0-74-0-112-0-109-0-102-0-113-0-119-0-81-0-69-0-72-0-72-0-51-0-121-0-87-0-71-0-108-0-81-0-85-0-70-0-121-0-53-0-79-0-101-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("81-0-89-0-80-0-65-0-106-0-72-0-47-0-74-0-113-0-106-0-109-0-84-0-89-0-43-0-118-0-117-0-66-0-69-0-68-0-121-0-120-0-48-0-67-0-69-0-86-0-82-0-47-0-105-0-107-0-101-0-98-0-105-0-79-0-109-0-57-0-115-0-88-0-80-0-100-0-102-0-119-0-66-0-89-0-61-0"));
                 return false;
@@ -406,15 +406,15 @@ namespace ZaloMarketing
             luTaiKhoanZalo.EditValue = danhMuc.IDTaiKhoanZalo;
             luTaiKhoanZalo.Enabled = false;
             txtNoiDung.Text = danhMuc.NoiDungGui;
-            txtGioiHanGuiTin.Text = danhMuc.GioiHanGuiTin.ToString();
+            txtGioiHanGui.Text = danhMuc.GioiHanGuiTin.ToString();
             txtThoiGianGiuaHaiLan.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
-            txtTamNghiKhiGuiDuoc.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
-            txtThoiGianTamNghi.Text = danhMuc.ThoiGianTamNghi.ToString();
+            txtSoTinTamDung.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
+            txtThoiGianNghi.Text = danhMuc.ThoiGianTamNghi.ToString();
             txtThoiGianGiuaCacNoiDung.Text = danhMuc.ThoiGian2NoiDung.ToString();
             cbLeader.Checked = danhMuc.NoLeader;
             cbViceTeam.Checked = danhMuc.NoViceTeam;
             chkHienThiWebGuiTin.Checked = Convert.ToBoolean(danhMuc.isOpenBrowser);
-            cbKhongGuiToi.Checked = danhMuc.KhongGuiToi;
+            chkKhongGuiBuoiToi.Checked = danhMuc.KhongGuiToi;
             linkMediaFile = danhMuc.LinkMediaFileV2;
             if (!string.IsNullOrEmpty(linkMediaFile))
             {
@@ -459,8 +459,8 @@ namespace ZaloMarketing
         /// account's browser and sends the message (or the four parts, txtThoiGianGiuaCacNoiDung seconds
         /// apart) to each group that has no result yet. Each group's result is a
         /// GuiTinGroup_ChiTiet row (written by SaveChiTietNhom the first time). After each send it
-        /// waits txtThoiGianGiuaHaiLan seconds, or txtThoiGianTamNghi seconds after every txtTamNghiKhiGuiDuoc
-        /// sends, and waits out the night when cbKhongGuiToi is checked. Stop (StopSending)
+        /// waits txtThoiGianGiuaHaiLan seconds, or txtThoiGianNghi seconds after every txtSoTinTamDung
+        /// sends, and waits out the night when chkKhongGuiBuoiToi is checked. Stop (StopSending)
         /// ends the thread.
         /// </summary>
         private void LoadDataTemp()
@@ -566,15 +566,15 @@ namespace ZaloMarketing
                         StopSending();
                     }
                     daGui++;
-                    if (daGui >= Convert.ToInt32(txtGioiHanGuiTin.Text))
+                    if (daGui >= Convert.ToInt32(txtGioiHanGui.Text))
                     {
-                        MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-65-0-117-0-119-0-51-0-116-0-110-0-100-0-121-0-103-0-72-0-113-0-79-0-114-0-65-0-48-0-107-0-121-0-84-0-54-0-89-0-107-0") + txtGioiHanGuiTin.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("100-0-111-0-47-0-100-0-121-0-52-0-78-0-100-0-81-0-118-0-51-0-98-0-80-0-120-0-106-0-81-0-117-0-99-0-68-0-69-0-66-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
+                        MessageBox.Show(CommonClass.IIIIIIII111451.IIIIIIII111511("75-0-53-0-108-0-56-0-113-0-55-0-121-0-51-0-48-0-87-0-106-0-65-0-117-0-119-0-51-0-116-0-110-0-100-0-121-0-103-0-72-0-113-0-79-0-114-0-65-0-48-0-107-0-121-0-84-0-54-0-89-0-107-0") + txtGioiHanGui.Text + CommonClass.IIIIIIII111451.IIIIIIII111511("100-0-111-0-47-0-100-0-121-0-52-0-78-0-100-0-81-0-118-0-51-0-98-0-80-0-120-0-106-0-81-0-117-0-99-0-68-0-69-0-66-0-65-0-61-0-61-0"), CommonClass.IIIIIIII111451.IIIIIIII111511("115-0-79-0-43-0-79-0-55-0-79-0-98-0-66-0-108-0-83-0-100-0-86-0-47-0-86-0-57-0-108-0-70-0-112-0-116-0-68-0-75-0-103-0-61-0-61-0"));
                         StopSending();
                     }
-                    if (daGui % Convert.ToInt32(txtTamNghiKhiGuiDuoc.Text) == 0)
+                    if (daGui % Convert.ToInt32(txtSoTinTamDung.Text) == 0)
                     {
                         UpdateStatusLabel(CommonClass.IIIIIIII111451.IIIIIIII111511("55-0-47-0-90-0-88-0-83-0-74-0-70-0-97-0-68-0-87-0-80-0-114-0-87-0-52-0-81-0-70-0-90-0-52-0-103-0-110-0-108-0-90-0-83-0-43-0-119-0-89-0-113-0-106-0-112-0-66-0-54-0-43-0"));
-                        countdownSeconds = Convert.ToInt32(txtThoiGianTamNghi.Text);
+                        countdownSeconds = Convert.ToInt32(txtThoiGianNghi.Text);
                     }
                     else
                     {
@@ -583,7 +583,7 @@ namespace ZaloMarketing
                     }
                     Invoke(new MethodInvoker(() => timerCountdown.Start()));
                     Thread.Sleep(countdownSeconds * 1000);
-                    if (cbKhongGuiToi.Checked)
+                    if (chkKhongGuiBuoiToi.Checked)
                     {
                         CheckAtNight();
                     }

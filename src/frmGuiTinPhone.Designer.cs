@@ -34,13 +34,13 @@ namespace ZaloMarketing
             this.txtFileDinhKem = new DevExpress.XtraEditors.TextEdit();
             this.btnChonAnh = new DevExpress.XtraEditors.SimpleButton();
             this.btnXoaFile = new DevExpress.XtraEditors.SimpleButton();
-            this.txtGioiHanGuiTin = new DevExpress.XtraEditors.TextEdit();
+            this.txtGioiHanGui = new DevExpress.XtraEditors.TextEdit();
             this.txtGioiHan = new DevExpress.XtraEditors.TextEdit();
             this.txtThoiGianGiuaHaiLan = new DevExpress.XtraEditors.TextEdit();
-            this.txtTamNghiKhiGuiDuoc = new DevExpress.XtraEditors.TextEdit();
-            this.txtThoiGianTamNghi = new DevExpress.XtraEditors.TextEdit();
+            this.txtSoTinTamDung = new DevExpress.XtraEditors.TextEdit();
+            this.txtThoiGianNghi = new DevExpress.XtraEditors.TextEdit();
             this.chkHienThiWebGuiTin = new DevExpress.XtraEditors.CheckEdit();
-            this.cbKhongGuiToi = new DevExpress.XtraEditors.CheckEdit();
+            this.chkKhongGuiBuoiToi = new DevExpress.XtraEditors.CheckEdit();
             this.cbDatTen = new DevExpress.XtraEditors.CheckEdit();
             this.txtCuPhapDatTen = new DevExpress.XtraEditors.TextEdit();
             this.cbKetBan = new DevExpress.XtraEditors.CheckEdit();
@@ -171,12 +171,12 @@ namespace ZaloMarketing
             this.btnXoaFile.Size = new System.Drawing.Size(90, 26);
             this.btnXoaFile.Text = "Xóa file";
             this.layoutControl1.Controls.Add(this.btnXoaFile);
-            // txtGioiHanGuiTin
-            this.txtGioiHanGuiTin.Location = new System.Drawing.Point(700, 448);
-            this.txtGioiHanGuiTin.Name = "txtGioiHanGuiTin";
-            this.txtGioiHanGuiTin.Size = new System.Drawing.Size(80, 22);
-            this.txtGioiHanGuiTin.Text = "100";
-            this.layoutControl1.Controls.Add(this.txtGioiHanGuiTin);
+            // txtGioiHanGui
+            this.txtGioiHanGui.Location = new System.Drawing.Point(700, 448);
+            this.txtGioiHanGui.Name = "txtGioiHanGui";
+            this.txtGioiHanGui.Size = new System.Drawing.Size(80, 22);
+            this.txtGioiHanGui.Text = "100";
+            this.layoutControl1.Controls.Add(this.txtGioiHanGui);
             // txtGioiHan
             this.txtGioiHan.Location = new System.Drawing.Point(1000, 448);
             this.txtGioiHan.Name = "txtGioiHan";
@@ -189,30 +189,30 @@ namespace ZaloMarketing
             this.txtThoiGianGiuaHaiLan.Size = new System.Drawing.Size(80, 22);
             this.txtThoiGianGiuaHaiLan.Text = "30";
             this.layoutControl1.Controls.Add(this.txtThoiGianGiuaHaiLan);
-            // txtTamNghiKhiGuiDuoc
-            this.txtTamNghiKhiGuiDuoc.Location = new System.Drawing.Point(1000, 476);
-            this.txtTamNghiKhiGuiDuoc.Name = "txtTamNghiKhiGuiDuoc";
-            this.txtTamNghiKhiGuiDuoc.Size = new System.Drawing.Size(80, 22);
-            this.txtTamNghiKhiGuiDuoc.Text = "10";
-            this.layoutControl1.Controls.Add(this.txtTamNghiKhiGuiDuoc);
-            // txtThoiGianTamNghi
-            this.txtThoiGianTamNghi.Location = new System.Drawing.Point(700, 504);
-            this.txtThoiGianTamNghi.Name = "txtThoiGianTamNghi";
-            this.txtThoiGianTamNghi.Size = new System.Drawing.Size(80, 22);
-            this.txtThoiGianTamNghi.Text = "300";
-            this.layoutControl1.Controls.Add(this.txtThoiGianTamNghi);
+            // txtSoTinTamDung
+            this.txtSoTinTamDung.Location = new System.Drawing.Point(1000, 476);
+            this.txtSoTinTamDung.Name = "txtSoTinTamDung";
+            this.txtSoTinTamDung.Size = new System.Drawing.Size(80, 22);
+            this.txtSoTinTamDung.Text = "10";
+            this.layoutControl1.Controls.Add(this.txtSoTinTamDung);
+            // txtThoiGianNghi
+            this.txtThoiGianNghi.Location = new System.Drawing.Point(700, 504);
+            this.txtThoiGianNghi.Name = "txtThoiGianNghi";
+            this.txtThoiGianNghi.Size = new System.Drawing.Size(80, 22);
+            this.txtThoiGianNghi.Text = "300";
+            this.layoutControl1.Controls.Add(this.txtThoiGianNghi);
             // chkHienThiWebGuiTin
             this.chkHienThiWebGuiTin.Location = new System.Drawing.Point(1000, 504);
             this.chkHienThiWebGuiTin.Name = "chkHienThiWebGuiTin";
             this.chkHienThiWebGuiTin.Size = new System.Drawing.Size(160, 22);
             this.chkHienThiWebGuiTin.Text = "Hiện trình duyệt";
             this.layoutControl1.Controls.Add(this.chkHienThiWebGuiTin);
-            // cbKhongGuiToi
-            this.cbKhongGuiToi.Location = new System.Drawing.Point(600, 532);
-            this.cbKhongGuiToi.Name = "cbKhongGuiToi";
-            this.cbKhongGuiToi.Size = new System.Drawing.Size(190, 22);
-            this.cbKhongGuiToi.Text = "Không gửi tới";
-            this.layoutControl1.Controls.Add(this.cbKhongGuiToi);
+            // chkKhongGuiBuoiToi
+            this.chkKhongGuiBuoiToi.Location = new System.Drawing.Point(600, 532);
+            this.chkKhongGuiBuoiToi.Name = "chkKhongGuiBuoiToi";
+            this.chkKhongGuiBuoiToi.Size = new System.Drawing.Size(190, 22);
+            this.chkKhongGuiBuoiToi.Text = "Không gửi tới";
+            this.layoutControl1.Controls.Add(this.chkKhongGuiBuoiToi);
             // cbDatTen
             this.cbDatTen.Location = new System.Drawing.Point(800, 532);
             this.cbDatTen.Name = "cbDatTen";
@@ -411,7 +411,7 @@ namespace ZaloMarketing
             layoutItem18.Control = this.btnXoaFile;
             layoutItem18.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem19 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem19.Control = this.txtGioiHanGuiTin;
+            layoutItem19.Control = this.txtGioiHanGui;
             layoutItem19.Text = "Giới hạn gửi";
             layoutItem19.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem20 = new DevExpress.XtraLayout.LayoutControlItem();
@@ -423,18 +423,18 @@ namespace ZaloMarketing
             layoutItem21.Text = "Nghỉ 2 lần (giây)";
             layoutItem21.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem22 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem22.Control = this.txtTamNghiKhiGuiDuoc;
+            layoutItem22.Control = this.txtSoTinTamDung;
             layoutItem22.Text = "Tạm nghỉ sau (tin)";
             layoutItem22.TextSize = new System.Drawing.Size(115, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem23 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem23.Control = this.txtThoiGianTamNghi;
+            layoutItem23.Control = this.txtThoiGianNghi;
             layoutItem23.Text = "Tạm nghỉ (giây)";
             layoutItem23.TextSize = new System.Drawing.Size(95, 13);
             DevExpress.XtraLayout.LayoutControlItem layoutItem24 = new DevExpress.XtraLayout.LayoutControlItem();
             layoutItem24.Control = this.chkHienThiWebGuiTin;
             layoutItem24.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem25 = new DevExpress.XtraLayout.LayoutControlItem();
-            layoutItem25.Control = this.cbKhongGuiToi;
+            layoutItem25.Control = this.chkKhongGuiBuoiToi;
             layoutItem25.TextVisible = false;
             DevExpress.XtraLayout.LayoutControlItem layoutItem26 = new DevExpress.XtraLayout.LayoutControlItem();
             layoutItem26.Control = this.cbDatTen;
@@ -483,11 +483,11 @@ namespace ZaloMarketing
             this.cbKetBan.CheckedChanged += this.chkHienThi_CheckedChanged;
             this.lblTrangThai.TextChanged += this.lblTrangThai_TextChanged;
             this.timerThoiGianNghi.Tick += this.timerThoiGianNghi_Tick;
-            this.txtGioiHanGuiTin.KeyPress += this.txtSoTin_KeyPress;
+            this.txtGioiHanGui.KeyPress += this.txtSoTin_KeyPress;
             this.txtGioiHan.KeyPress += this.txtGioiHan_KeyPress;
             this.txtThoiGianGiuaHaiLan.KeyPress += this.txtTuGiay_KeyPress;
-            this.txtTamNghiKhiGuiDuoc.KeyPress += this.txtNghi_KeyPress;
-            this.txtThoiGianTamNghi.KeyPress += this.txtDenGiay_KeyPress;
+            this.txtSoTinTamDung.KeyPress += this.txtNghi_KeyPress;
+            this.txtThoiGianNghi.KeyPress += this.txtDenGiay_KeyPress;
             this.ClientSize = new System.Drawing.Size(1180, 690);
             this.Controls.Add(this.layoutControl1);
             this.Name = "frmGuiTinPhone";

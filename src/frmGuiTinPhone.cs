@@ -92,8 +92,8 @@ namespace ZaloMarketing
         private LayoutControlItem layoutControlItem4;
         private SimpleButton btnBatDau;
         private SimpleButton btnDung;
-        private TextEdit txtThoiGianTamNghi;
-        private TextEdit txtTamNghiKhiGuiDuoc;
+        private TextEdit txtThoiGianNghi;
+        private TextEdit txtSoTinTamDung;
         private TextEdit txtThoiGianGiuaHaiLan;
         private LayoutControlItem layoutControlItem15;
         private LayoutControlItem layoutControlItem16;
@@ -115,7 +115,7 @@ namespace ZaloMarketing
         private LabelControl labelControl3;
         private LayoutControlItem layoutControlItem8;
         private LayoutControlItem layoutControlItem20;
-        private TextEdit txtGioiHanGuiTin;
+        private TextEdit txtGioiHanGui;
         private LayoutControlItem layoutControlItem21;
         private ProgressBarControl progressBarControl1;
         private LayoutControlItem layoutControlItem10;
@@ -187,7 +187,7 @@ namespace ZaloMarketing
         private LayoutControlItem layoutControlItem44;
         private LabelControl labelControl13;
         private LayoutControlItem layoutControlItem45;
-        private CheckEdit cbKhongGuiToi;
+        private CheckEdit chkKhongGuiBuoiToi;
         private LayoutControlItem layoutControlItem46;
         private MemoEdit txtLoiNhanKetBan;
         private LayoutControlItem layoutControlItem47;
@@ -260,10 +260,10 @@ namespace ZaloMarketing
             txtMaChienDich.Text = danhMuc.IDGuiTinPhone_DanhMuc.ToString();
             txtTenChienDich.Text = danhMuc.TenChienDich;
             txtNoiDung.Text = danhMuc.NoiDungGui;
-            txtGioiHanGuiTin.Text = danhMuc.GioiHanGuiTin.ToString();
+            txtGioiHanGui.Text = danhMuc.GioiHanGuiTin.ToString();
             txtThoiGianGiuaHaiLan.Text = danhMuc.ThoiGianNghi2LanGui.ToString();
-            txtTamNghiKhiGuiDuoc.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
-            txtThoiGianTamNghi.Text = danhMuc.ThoiGianTamNghi.ToString();
+            txtSoTinTamDung.Text = danhMuc.TamNghiKhiGuiDuoc.ToString();
+            txtThoiGianNghi.Text = danhMuc.ThoiGianTamNghi.ToString();
             // Convert.ToBoolean turns a stored value into a checkbox state; a null value gives
             // false.
             cbKetBan.Checked = Convert.ToBoolean(danhMuc.TuDongKetBan);
@@ -290,7 +290,7 @@ namespace ZaloMarketing
             {
                 cbDatTen.Checked = danhMuc.cbDatTen;
                 txtCuPhapDatTen.Text = danhMuc.cuPhapDatTen;
-                cbKhongGuiToi.Checked = danhMuc.KhongGuiToi;
+                chkKhongGuiBuoiToi.Checked = danhMuc.KhongGuiToi;
             }
             catch (Exception)
             {

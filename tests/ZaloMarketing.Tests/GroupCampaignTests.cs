@@ -96,7 +96,7 @@ namespace ZaloMarketing.Tests
             ChooseAccount(f, tk);
             F<MemoEdit>(f, "txtNoiDung").Text = "Hello";
             F<TextEdit>(f, "txtThoiGianGiuaHaiLan").Text = "60";
-            F<CheckEdit>(f, "cbKhongGuiToi").Checked = false;
+            F<CheckEdit>(f, "chkKhongGuiBuoiToi").Checked = false;
             F<GridView>(f, "gvNhom").SelectAll();
             Call(f, "btnBatDau_Click");
             Ui.Pump(() => F<LabelControl>(f, "lblDemNguoc").Text != "", 20000);
@@ -201,7 +201,7 @@ namespace ZaloMarketing.Tests
                 ChooseAccount(f, tk);
                 Start(f); // no group selected
                 F<GridView>(f, "gvNhom").SelectAll();
-                F<TextEdit>(f, "txtGioiHanGuiTin").Text = "1";
+                F<TextEdit>(f, "txtGioiHanGui").Text = "1";
                 F<List<GuiTinGroup_ChiTiet>>(f, "listChiTiet1").Add(new GuiTinGroup_ChiTiet { TrangThai = Sent });
                 Start(f); // the limit is already reached
                 CloseAll();
@@ -232,8 +232,8 @@ namespace ZaloMarketing.Tests
                 F<TextEdit>(f, "txtTenChienDich").Text = "Camp";
                 F<CheckedListBoxControl>(f, "chkLoaiChienDich").SelectedIndex = 1;
                 for (int i = 1; i <= 4; i++) F<MemoEdit>(f, "txtNoiDung" + i).Text = "{Chao|Xin chao} " + i;
-                foreach (var box in new[] { "txtThoiGianGiuaCacNoiDung", "txtThoiGianGiuaHaiLan", "txtThoiGianTamNghi" }) F<TextEdit>(f, box).Text = "0";
-                F<CheckEdit>(f, "cbKhongGuiToi").Checked = false;
+                foreach (var box in new[] { "txtThoiGianGiuaCacNoiDung", "txtThoiGianGiuaHaiLan", "txtThoiGianNghi" }) F<TextEdit>(f, box).Text = "0";
+                F<CheckEdit>(f, "chkKhongGuiBuoiToi").Checked = false;
                 Set(f, "linkMediaFile", file);
                 F<GridView>(f, "gvNhom").SelectAll();
                 Start(f);

@@ -167,7 +167,7 @@ namespace ZaloMarketing.Tests
                 var f = Open("btnNewCampaign");
                 var accountsView = F<GridView>(f, "gridView2");
                 var name = F<TextEdit>(f, "txtTenChienDich");
-                var limit = F<TextEdit>(f, "txtGioiHanGuiTin");
+                var limit = F<TextEdit>(f, "txtGioiHanGui");
                 Action<Action> attempt = change => { change(); Click(f, "btnBatDau"); };
                 string oldName = name.Text;
                 attempt(() => name.Text = "");                                   // no name
@@ -204,9 +204,9 @@ namespace ZaloMarketing.Tests
                 var f = Open("btnNewCampaign");
                 Import(f, list);
                 F<MemoEdit>(f, "txtNoiDung").Text = "Chao {anh|chi} 55-0-75-0-50-0-48-0-99-0-99-0-98-0-66-0-107-0-98-0-54-0-88-0-52-0-100-0-109-0-107-0-105-0-121-0-47-0-77-0-104-0-103-0-61-0-61-0";
-                F<TextEdit>(f, "txtGioiHanGuiTin").Text = "2";
+                F<TextEdit>(f, "txtGioiHanGui").Text = "2";
                 F<TextEdit>(f, "txtThoiGianGiuaHaiLan").Text = "1";
-                F<TextEdit>(f, "txtTamNghiKhiGuiDuoc").Text = "100";
+                F<TextEdit>(f, "txtSoTinTamDung").Text = "100";
                 F<CheckEdit>(f, "cbKetBan").Checked = true;
                 F<MemoEdit>(f, "txtLoiNhanKetBan").Text = "Ket ban nhe";
                 F<CheckEdit>(f, "cbDatTen").Checked = true;
@@ -216,7 +216,7 @@ namespace ZaloMarketing.Tests
                 Click(f, "btnBatDau");
                 ended = Ui.Pump(() => !F<Thread>(f, "threadGuiTin").IsAlive, 60000) && F<SimpleButton>(f, "btnBatDau").Enabled;
                 // A rerun with a long rest: stop ends it at once.
-                F<TextEdit>(f, "txtGioiHanGuiTin").Text = "3";
+                F<TextEdit>(f, "txtGioiHanGui").Text = "3";
                 F<TextEdit>(f, "txtThoiGianGiuaHaiLan").Text = "600";
                 Click(f, "btnBatDau");
                 Ui.Pump(() => F<TextEdit>(f, "txtMaChienDich").Text != "" && Rows(f).Count(r => !string.IsNullOrEmpty(r.TrangThai)) == 3, 30000);
