@@ -1,4 +1,4 @@
-// The program's images. The art is not in the first commit: each image is a blank placeholder.
+// The program's images. The art is not in this tree: each image is a blank placeholder.
 namespace ZaloMarketing.Properties
 {
     internal static class Resources

@@ -5,8 +5,8 @@ using ZaloMarketing.CommonClass;
 
 namespace AutoModun.CommonData
 {
-    // Data helper of every job (CommonData, CommonDataRetriever, GuiTinDanhBaData, NhatKy and CommonDelete
-    // are this class). Each call uses its own context, so returned entities are detached.
+    // Data helper of every job (CommonData, GuiTinDanhBaData, NhatKy and CommonDelete are other names of
+    // this class). Each call uses its own context, so returned entities are detached.
     public static class CommonDataRetriever
     {
         // Hidden status values written by the forms: an account or campaign that is running, a finished campaign.

@@ -13,7 +13,7 @@ using System.Linq;
 namespace AutoModun.Framework
 {
     // The program's database: the SQLite file named by the "ZaloMarketing" connection string of the
-    // program's .config. MyDBContext, ZaloMarketingEntities and DatabaseDataContext are this class.
+    // program's .config. ZaloMarketingEntities and DatabaseDataContext are other names of this class.
     [DbConfigurationType(typeof(SQLiteConfiguration))]
     public class MyDBContext : DbContext
     {
