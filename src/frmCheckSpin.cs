@@ -321,7 +321,7 @@ namespace ZaloMarketing
             // 
             // btnCopy
             // 
-            this.btnCopy.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnCopy.ImageOptions.Image")));
+            this.btnCopy.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111688.ImageOptions.Image")));
             this.btnCopy.Location = new System.Drawing.Point(646, 269);
             this.btnCopy.Name = "btnCopy";
             this.btnCopy.Size = new System.Drawing.Size(78, 22);
@@ -457,7 +457,7 @@ namespace ZaloMarketing
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(802, 566);
             this.Controls.Add(this.layoutControl1);
-            this.Name = "frmCheckSpin";
+            this.Name = "IIIIIIII111467";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Kiểm tra spin text nội dung tin gửi (Tạo xáo trộn nội dung gửi)";
             this.Load += new System.EventHandler(this.frmCheckSpin_Load);

@@ -436,7 +436,7 @@ namespace ZaloMarketing
             // 
             // btnXoaChon
             // 
-            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoa.ImageOptions.Image")));
+            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111411.ImageOptions.Image")));
             this.btnXoaChon.Location = new System.Drawing.Point(175, 213);
             this.btnXoaChon.Name = "btnXoaChon";
             this.btnXoaChon.Size = new System.Drawing.Size(70, 22);
@@ -791,7 +791,7 @@ namespace ZaloMarketing
             // 
             // btnXoaFile
             // 
-            this.btnXoaFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoaFile.ImageOptions.Image")));
+            this.btnXoaFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111411File.ImageOptions.Image")));
             this.btnXoaFile.Location = new System.Drawing.Point(536, 492);
             this.btnXoaFile.Name = "btnXoaFile";
             this.btnXoaFile.Size = new System.Drawing.Size(62, 22);
@@ -1055,7 +1055,7 @@ namespace ZaloMarketing
             // 
             // btnTaiFile
             // 
-            this.btnTaiFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnTaiFile.ImageOptions.Image")));
+            this.btnTaiFile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111383.ImageOptions.Image")));
             this.btnTaiFile.Location = new System.Drawing.Point(473, 492);
             this.btnTaiFile.Name = "btnTaiFile";
             this.btnTaiFile.Size = new System.Drawing.Size(59, 22);
@@ -1612,7 +1612,7 @@ namespace ZaloMarketing
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1052, 846);
             this.Controls.Add(this.splitContainerControl1);
-            this.Name = "frmGuiTinDanhBa";
+            this.Name = "IIIIIIII111461";
             this.Text = "7";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.GuiTinNhan_FormClosing);
             this.Load += new System.EventHandler(this.GuiTinNhan_Load);

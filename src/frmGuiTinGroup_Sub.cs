@@ -213,7 +213,7 @@ namespace ZaloMarketing
             // 
             // btnMarkCompleted
             // 
-            this.btnMarkCompleted.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnMarkDone.ImageOptions.Image")));
+            this.btnMarkCompleted.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111693.ImageOptions.Image")));
             this.btnMarkCompleted.Location = new System.Drawing.Point(12, 339);
             this.btnMarkCompleted.Name = "btnMarkCompleted";
             this.btnMarkCompleted.Size = new System.Drawing.Size(133, 22);
@@ -224,7 +224,7 @@ namespace ZaloMarketing
             // 
             // btnRerunSelected
             // 
-            this.btnRerunSelected.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnRerun.ImageOptions.Image")));
+            this.btnRerunSelected.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111691.ImageOptions.Image")));
             this.btnRerunSelected.Location = new System.Drawing.Point(350, 339);
             this.btnRerunSelected.Name = "btnRerunSelected";
             this.btnRerunSelected.Size = new System.Drawing.Size(157, 22);
@@ -235,7 +235,7 @@ namespace ZaloMarketing
             // 
             // btnNewCampaign
             // 
-            this.btnNewCampaign.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCampaign.ImageOptions.Image")));
+            this.btnNewCampaign.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111692.ImageOptions.Image")));
             this.btnNewCampaign.Location = new System.Drawing.Point(511, 339);
             this.btnNewCampaign.Name = "btnNewCampaign";
             this.btnNewCampaign.Size = new System.Drawing.Size(115, 22);
@@ -441,7 +441,7 @@ namespace ZaloMarketing
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.layoutControl1);
-            this.Name = "frmGuiTinGroup_Sub";
+            this.Name = "IIIIIIII111464";
             this.Size = new System.Drawing.Size(718, 373);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);

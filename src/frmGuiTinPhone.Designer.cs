@@ -84,13 +84,13 @@ namespace ZaloMarketing
             this.layoutControl1.Controls.Add(this.cbLocTrung);
             // btnXoa
             this.btnXoa.Location = new System.Drawing.Point(260, 10);
-            this.btnXoa.Name = "btnXoa";
+            this.btnXoa.Name = "IIIIIIII111411";
             this.btnXoa.Size = new System.Drawing.Size(90, 26);
             this.btnXoa.Text = "Xóa";
             this.layoutControl1.Controls.Add(this.btnXoa);
             // gcDanhSach
             this.gcDanhSach.Location = new System.Drawing.Point(10, 42);
-            this.gcDanhSach.Name = "gcDanhSach";
+            this.gcDanhSach.Name = "IIIIIIII111337";
             this.gcDanhSach.Size = new System.Drawing.Size(570, 560);
             this.layoutControl1.Controls.Add(this.gcDanhSach);
             // lblDaGui
@@ -113,7 +113,7 @@ namespace ZaloMarketing
             this.layoutControl1.Controls.Add(this.btnRefesh);
             // txtMaChienDich
             this.txtMaChienDich.Location = new System.Drawing.Point(1000, 12);
-            this.txtMaChienDich.Name = "txtMaChienDich";
+            this.txtMaChienDich.Name = "IIIIIIII111385";
             this.txtMaChienDich.Size = new System.Drawing.Size(80, 22);
             this.layoutControl1.Controls.Add(this.txtMaChienDich);
             // gridControl2
@@ -123,12 +123,12 @@ namespace ZaloMarketing
             this.layoutControl1.Controls.Add(this.gridControl2);
             // txtTenChienDich
             this.txtTenChienDich.Location = new System.Drawing.Point(700, 222);
-            this.txtTenChienDich.Name = "txtTenChienDich";
+            this.txtTenChienDich.Name = "IIIIIIII111199";
             this.txtTenChienDich.Size = new System.Drawing.Size(460, 22);
             this.layoutControl1.Controls.Add(this.txtTenChienDich);
             // cbChenTruong
             this.cbChenTruong.Location = new System.Drawing.Point(700, 250);
-            this.cbChenTruong.Name = "cbChenTruong";
+            this.cbChenTruong.Name = "IIIIIIII111211";
             this.cbChenTruong.Size = new System.Drawing.Size(150, 22);
             this.layoutControl1.Controls.Add(this.cbChenTruong);
             // btnCheckSpin
@@ -151,12 +151,12 @@ namespace ZaloMarketing
             this.layoutControl1.Controls.Add(this.lblKyTu);
             // txtNoiDung
             this.txtNoiDung.Location = new System.Drawing.Point(700, 280);
-            this.txtNoiDung.Name = "txtNoiDung";
+            this.txtNoiDung.Name = "IIIIIIII111200";
             this.txtNoiDung.Size = new System.Drawing.Size(460, 130);
             this.layoutControl1.Controls.Add(this.txtNoiDung);
             // txtFileDinhKem
             this.txtFileDinhKem.Location = new System.Drawing.Point(700, 418);
-            this.txtFileDinhKem.Name = "txtFileDinhKem";
+            this.txtFileDinhKem.Name = "IIIIIIII111367";
             this.txtFileDinhKem.Size = new System.Drawing.Size(260, 22);
             this.layoutControl1.Controls.Add(this.txtFileDinhKem);
             // btnChonAnh
@@ -173,7 +173,7 @@ namespace ZaloMarketing
             this.layoutControl1.Controls.Add(this.btnXoaFile);
             // txtGioiHanGui
             this.txtGioiHanGui.Location = new System.Drawing.Point(700, 448);
-            this.txtGioiHanGui.Name = "txtGioiHanGui";
+            this.txtGioiHanGui.Name = "IIIIIIII111368";
             this.txtGioiHanGui.Size = new System.Drawing.Size(80, 22);
             this.txtGioiHanGui.Text = "100";
             this.layoutControl1.Controls.Add(this.txtGioiHanGui);
@@ -185,54 +185,54 @@ namespace ZaloMarketing
             this.layoutControl1.Controls.Add(this.txtGioiHan);
             // txtThoiGianGiuaHaiLan
             this.txtThoiGianGiuaHaiLan.Location = new System.Drawing.Point(700, 476);
-            this.txtThoiGianGiuaHaiLan.Name = "txtThoiGianGiuaHaiLan";
+            this.txtThoiGianGiuaHaiLan.Name = "IIIIIIII111369";
             this.txtThoiGianGiuaHaiLan.Size = new System.Drawing.Size(80, 22);
             this.txtThoiGianGiuaHaiLan.Text = "30";
             this.layoutControl1.Controls.Add(this.txtThoiGianGiuaHaiLan);
             // txtSoTinTamDung
             this.txtSoTinTamDung.Location = new System.Drawing.Point(1000, 476);
-            this.txtSoTinTamDung.Name = "txtSoTinTamDung";
+            this.txtSoTinTamDung.Name = "IIIIIIII111203";
             this.txtSoTinTamDung.Size = new System.Drawing.Size(80, 22);
             this.txtSoTinTamDung.Text = "10";
             this.layoutControl1.Controls.Add(this.txtSoTinTamDung);
             // txtThoiGianNghi
             this.txtThoiGianNghi.Location = new System.Drawing.Point(700, 504);
-            this.txtThoiGianNghi.Name = "txtThoiGianNghi";
+            this.txtThoiGianNghi.Name = "IIIIIIII111204";
             this.txtThoiGianNghi.Size = new System.Drawing.Size(80, 22);
             this.txtThoiGianNghi.Text = "300";
             this.layoutControl1.Controls.Add(this.txtThoiGianNghi);
             // chkHienThiWebGuiTin
             this.chkHienThiWebGuiTin.Location = new System.Drawing.Point(1000, 504);
-            this.chkHienThiWebGuiTin.Name = "chkHienThiWebGuiTin";
+            this.chkHienThiWebGuiTin.Name = "IIIIIIII111206";
             this.chkHienThiWebGuiTin.Size = new System.Drawing.Size(160, 22);
             this.chkHienThiWebGuiTin.Text = "Hiện trình duyệt";
             this.layoutControl1.Controls.Add(this.chkHienThiWebGuiTin);
             // chkKhongGuiBuoiToi
             this.chkKhongGuiBuoiToi.Location = new System.Drawing.Point(600, 532);
-            this.chkKhongGuiBuoiToi.Name = "chkKhongGuiBuoiToi";
+            this.chkKhongGuiBuoiToi.Name = "IIIIIIII111660";
             this.chkKhongGuiBuoiToi.Size = new System.Drawing.Size(190, 22);
             this.chkKhongGuiBuoiToi.Text = "Không gửi tới";
             this.layoutControl1.Controls.Add(this.chkKhongGuiBuoiToi);
             // cbDatTen
             this.cbDatTen.Location = new System.Drawing.Point(800, 532);
-            this.cbDatTen.Name = "cbDatTen";
+            this.cbDatTen.Name = "IIIIIIII111654";
             this.cbDatTen.Size = new System.Drawing.Size(90, 22);
             this.cbDatTen.Text = "Đặt tên";
             this.layoutControl1.Controls.Add(this.cbDatTen);
             // txtCuPhapDatTen
             this.txtCuPhapDatTen.Location = new System.Drawing.Point(900, 532);
-            this.txtCuPhapDatTen.Name = "txtCuPhapDatTen";
+            this.txtCuPhapDatTen.Name = "IIIIIIII111676";
             this.txtCuPhapDatTen.Size = new System.Drawing.Size(260, 22);
             this.layoutControl1.Controls.Add(this.txtCuPhapDatTen);
             // cbKetBan
             this.cbKetBan.Location = new System.Drawing.Point(600, 560);
-            this.cbKetBan.Name = "cbKetBan";
+            this.cbKetBan.Name = "IIIIIIII111655";
             this.cbKetBan.Size = new System.Drawing.Size(90, 22);
             this.cbKetBan.Text = "Kết bạn";
             this.layoutControl1.Controls.Add(this.cbKetBan);
             // txtLoiNhanKetBan
             this.txtLoiNhanKetBan.Location = new System.Drawing.Point(700, 560);
-            this.txtLoiNhanKetBan.Name = "txtLoiNhanKetBan";
+            this.txtLoiNhanKetBan.Name = "IIIIIIII111200KetBan";
             this.txtLoiNhanKetBan.Size = new System.Drawing.Size(460, 50);
             this.layoutControl1.Controls.Add(this.txtLoiNhanKetBan);
             // btnBatDau
@@ -255,7 +255,7 @@ namespace ZaloMarketing
             this.layoutControl1.Controls.Add(this.lblDemNguoc);
             // lblTrangThai
             this.lblTrangThai.Location = new System.Drawing.Point(880, 628);
-            this.lblTrangThai.Name = "lblTrangThai";
+            this.lblTrangThai.Name = "IIIIIIII111349";
             this.lblTrangThai.Size = new System.Drawing.Size(280, 18);
             this.lblTrangThai.Text = "";
             this.layoutControl1.Controls.Add(this.lblTrangThai);
@@ -490,7 +490,7 @@ namespace ZaloMarketing
             this.txtThoiGianNghi.KeyPress += this.txtDenGiay_KeyPress;
             this.ClientSize = new System.Drawing.Size(1180, 690);
             this.Controls.Add(this.layoutControl1);
-            this.Name = "frmGuiTinPhone";
+            this.Name = "IIIIIIII111463";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Gửi tin nhắn Zalo theo số điện thoại";
             this.Load += this.GuiTinZalo_Load;

@@ -89,7 +89,7 @@ namespace ZaloMarketing
             btnExit.Text = "Thoát";
             btnExit.Click += new EventHandler(btnExit_Click);
             btnMarkDone.ImageOptions.Image = (Image)
-          resources.GetObject("btnMarkDone.ImageOptions.Image");
+          resources.GetObject("IIIIIIII111693.ImageOptions.Image");
             btnMarkDone.Location = new Point(12, 339);
             btnMarkDone.Name = "btnMarkDone";
             btnMarkDone.Size = new Size(133, 22);
@@ -100,7 +100,7 @@ namespace ZaloMarketing
             btnRerunCampaign.ImageOptions.
           Image = (Image)
                              resources.GetObject(
-                               "btnRerun.ImageOptions.Image");
+                               "IIIIIIII111691.ImageOptions.Image");
             btnRerunCampaign.Location = new Point(350, 339);
             btnRerunCampaign.Name = "btnRerunCampaign";
             btnRerunCampaign.Size = new Size(157, 22);
@@ -110,7 +110,7 @@ namespace ZaloMarketing
             btnRerunCampaign.Click += new EventHandler(btnRerunCampaign_Click);
             btnNewCampaign.ImageOptions.Image = (Image)
           resources.GetObject(
-            "btnNewCampaign.ImageOptions.Image");
+            "IIIIIIII111692.ImageOptions.Image");
             btnNewCampaign.Location = new Point(511, 339);
             btnNewCampaign.Name = "btnNewCampaign";
             btnNewCampaign.Size = new Size(115, 22);
@@ -266,7 +266,7 @@ namespace ZaloMarketing
             AutoScaleDimensions = new SizeF(6F, 13F);
             AutoScaleMode = AutoScaleMode.Font;
             Controls.Add(layoutControl1);
-            Name = "frmGuiTinPhone_Sub";
+            Name = "IIIIIIII111465";
             Size = new Size(718, 373);
             ((ISupportInitialize)layoutControl1).EndInit();
             layoutControl1.ResumeLayout(false);

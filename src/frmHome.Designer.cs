@@ -45,7 +45,7 @@ namespace ZaloMarketing
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(967, 577);
             this.Controls.Add(this.pictureBoxHome);
-            this.Name = "frmHome";
+            this.Name = "IIIIIIII111471";
             this.Text = "IIIIIIII111471";
             this.Load += new System.EventHandler(this.frmHome_Load);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBoxHome)).EndInit();

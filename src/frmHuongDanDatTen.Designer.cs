@@ -180,7 +180,7 @@ namespace ZaloMarketing
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(529, 242);
             this.Controls.Add(this.layoutControl1);
-            this.Name = "frmHuongDanDatTen";
+            this.Name = "IIIIIIII111455";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
             this.Text = "Hướng dẫn đặt tên zalo tự động theo cú pháp";
             this.Load += new System.EventHandler(this.frmHuongDanDatTen_Load);

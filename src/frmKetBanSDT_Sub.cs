@@ -197,9 +197,9 @@ namespace ZaloMarketing
             // 
             // btnMarkCompleted
             // 
-            this.btnMarkCompleted.ImageOptions.Image = (Image)resources.GetObject("btnMarkDone.ImageOptions.Image");
+            this.btnMarkCompleted.ImageOptions.Image = (Image)resources.GetObject("IIIIIIII111693.ImageOptions.Image");
             this.btnMarkCompleted.Location = new Point(12, 339);
-            this.btnMarkCompleted.Name = "btnMarkDone";
+            this.btnMarkCompleted.Name = "IIIIIIII111693";
             this.btnMarkCompleted.Size = new Size(133, 22);
             this.btnMarkCompleted.StyleController = this.layoutControl1;
             this.btnMarkCompleted.TabIndex = 8;
@@ -208,9 +208,9 @@ namespace ZaloMarketing
             // 
             // btnRerunCampaign
             // 
-            this.btnRerunCampaign.ImageOptions.Image = (Image)resources.GetObject("btnRerun.ImageOptions.Image");
+            this.btnRerunCampaign.ImageOptions.Image = (Image)resources.GetObject("IIIIIIII111691.ImageOptions.Image");
             this.btnRerunCampaign.Location = new Point(350, 339);
-            this.btnRerunCampaign.Name = "btnRerun";
+            this.btnRerunCampaign.Name = "IIIIIIII111691";
             this.btnRerunCampaign.Size = new Size(157, 22);
             this.btnRerunCampaign.StyleController = this.layoutControl1;
             this.btnRerunCampaign.TabIndex = 7;
@@ -219,9 +219,9 @@ namespace ZaloMarketing
             // 
             // btnNewCampaign
             // 
-            this.btnNewCampaign.ImageOptions.Image = (Image)resources.GetObject("btnNewCampaign.ImageOptions.Image");
+            this.btnNewCampaign.ImageOptions.Image = (Image)resources.GetObject("IIIIIIII111692.ImageOptions.Image");
             this.btnNewCampaign.Location = new Point(511, 339);
-            this.btnNewCampaign.Name = "btnNewCampaign";
+            this.btnNewCampaign.Name = "IIIIIIII111692";
             this.btnNewCampaign.Size = new Size(115, 22);
             this.btnNewCampaign.StyleController = this.layoutControl1;
             this.btnNewCampaign.TabIndex = 6;
@@ -232,7 +232,7 @@ namespace ZaloMarketing
             // 
             this.gridCampaigns.Location = new Point(12, 35);
             this.gridCampaigns.MainView = this.gridViewCampaigns;
-            this.gridCampaigns.Name = "gcDanhSach";
+            this.gridCampaigns.Name = "IIIIIIII111337";
             this.gridCampaigns.Size = new Size(694, 300);
             this.gridCampaigns.TabIndex = 5;
             this.gridCampaigns.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.gridViewCampaigns });
@@ -247,7 +247,7 @@ namespace ZaloMarketing
                 this.NoiDungGui,
                 this.TrangThaiChienDich});
             this.gridViewCampaigns.GridControl = this.gridCampaigns;
-            this.gridViewCampaigns.Name = "gvDanhSach";
+            this.gridViewCampaigns.Name = "IIIIIIII111338";
             this.gridViewCampaigns.OptionsBehavior.Editable = false;
             this.gridViewCampaigns.OptionsView.EnableAppearanceEvenRow = true;
             this.gridViewCampaigns.OptionsView.ShowGroupPanel = false;
@@ -311,7 +311,7 @@ namespace ZaloMarketing
             this.lblTitle.Appearance.Font = new Font("Tahoma", 12F, FontStyle.Bold);
             this.lblTitle.Appearance.Options.UseFont = true;
             this.lblTitle.Location = new Point(186, 12);
-            this.lblTitle.Name = "lblTitle";
+            this.lblTitle.Name = "IIIIIIII111523";
             this.lblTitle.Size = new Size(377, 19);
             this.lblTitle.StyleController = this.layoutControl1;
             this.lblTitle.TabIndex = 4;
@@ -339,7 +339,7 @@ namespace ZaloMarketing
             // 
             this.layoutItemTitle.Control = this.lblTitle;
             this.layoutItemTitle.Location = new Point(174, 0);
-            this.layoutItemTitle.Name = "layoutItemTitle";
+            this.layoutItemTitle.Name = "IIIIIIII111525";
             this.layoutItemTitle.Size = new Size(381, 23);
             this.layoutItemTitle.TextSize = new Size(0, 0);
             this.layoutItemTitle.TextVisible = false;
@@ -364,7 +364,7 @@ namespace ZaloMarketing
             // 
             this.layoutItemGrid.Control = this.gridCampaigns;
             this.layoutItemGrid.Location = new Point(0, 23);
-            this.layoutItemGrid.Name = "layoutItemGrid";
+            this.layoutItemGrid.Name = "IIIIIIII111526";
             this.layoutItemGrid.Size = new Size(698, 304);
             this.layoutItemGrid.TextSize = new Size(0, 0);
             this.layoutItemGrid.TextVisible = false;
@@ -373,7 +373,7 @@ namespace ZaloMarketing
             // 
             this.layoutItemRerun.Control = this.btnRerunCampaign;
             this.layoutItemRerun.Location = new Point(338, 327);
-            this.layoutItemRerun.Name = "layoutItemRerun";
+            this.layoutItemRerun.Name = "IIIIIIII111528";
             this.layoutItemRerun.Size = new Size(161, 26);
             this.layoutItemRerun.TextSize = new Size(0, 0);
             this.layoutItemRerun.TextVisible = false;
@@ -382,7 +382,7 @@ namespace ZaloMarketing
             // 
             this.layoutItemNewCampaign.Control = this.btnNewCampaign;
             this.layoutItemNewCampaign.Location = new Point(499, 327);
-            this.layoutItemNewCampaign.Name = "layoutItemNewCampaign";
+            this.layoutItemNewCampaign.Name = "IIIIIIII111527";
             this.layoutItemNewCampaign.Size = new Size(119, 26);
             this.layoutItemNewCampaign.TextSize = new Size(0, 0);
             this.layoutItemNewCampaign.TextVisible = false;
@@ -429,7 +429,7 @@ namespace ZaloMarketing
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.Controls.Add(this.layoutControl1);
-            this.Name = "frmKetBanSDT_Sub";
+            this.Name = "IIIIIIII111453";
             this.Size = new Size(718, 373);
             ((ISupportInitialize)this.layoutControl1).EndInit();
             this.layoutControl1.ResumeLayout(false);

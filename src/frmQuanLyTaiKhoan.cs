@@ -1176,7 +1176,7 @@ namespace ZaloMarketing
 			// 
 			this.btnThemTaiKhoan.Caption = "Thêm tài khoản";
 			this.btnThemTaiKhoan.Id = 0;
-			this.btnThemTaiKhoan.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnThem.ImageOptions.SvgImage")));
+			this.btnThemTaiKhoan.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("IIIIIIII111198.ImageOptions.SvgImage")));
 			this.btnThemTaiKhoan.Name = "btnThemTaiKhoan";
 			this.btnThemTaiKhoan.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnThemTaiKhoan_ItemClick);
 			// 
@@ -1192,7 +1192,7 @@ namespace ZaloMarketing
 			// 
 			this.btnCapNhatDanhBa.Caption = "Cập nhật bạn bè tài khoản";
 			this.btnCapNhatDanhBa.Id = 3;
-			this.btnCapNhatDanhBa.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnCapNhatDanhBa.ImageOptions.Image")));
+			this.btnCapNhatDanhBa.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111645DanhBa.ImageOptions.Image")));
 			this.btnCapNhatDanhBa.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnCapNhatDanhBa.ImageOptions.LargeImage")));
 			this.btnCapNhatDanhBa.Name = "btnCapNhatDanhBa";
 			this.btnCapNhatDanhBa.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
@@ -1202,7 +1202,7 @@ namespace ZaloMarketing
 			// 
 			this.btnXoaTaiKhoan.Caption = "Xóa tài khoản";
 			this.btnXoaTaiKhoan.Id = 2;
-			this.btnXoaTaiKhoan.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnXoaTaiKhoan.ImageOptions.SvgImage")));
+			this.btnXoaTaiKhoan.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("IIIIIIII111420.ImageOptions.SvgImage")));
 			this.btnXoaTaiKhoan.Name = "btnXoaTaiKhoan";
 			this.btnXoaTaiKhoan.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnXoaTaiKhoan_ItemClick);
 			// 
@@ -1229,7 +1229,7 @@ namespace ZaloMarketing
 			// 
 			this.btnHuyRunning.Caption = "Hủy Running";
 			this.btnHuyRunning.Id = 6;
-			this.btnHuyRunning.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnHuyRunning.ImageOptions.Image")));
+			this.btnHuyRunning.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111681Running.ImageOptions.Image")));
 			this.btnHuyRunning.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnHuyRunning.ImageOptions.LargeImage")));
 			this.btnHuyRunning.Name = "btnHuyRunning";
 			this.btnHuyRunning.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnHuyRunning_ItemClick);
@@ -1247,7 +1247,7 @@ namespace ZaloMarketing
 			// 
 			this.btnTatHetChrome.Caption = "Tắt hết Chrome";
 			this.btnTatHetChrome.Id = 8;
-			this.btnTatHetChrome.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnQuitChrome.ImageOptions.Image")));
+			this.btnTatHetChrome.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnIIIIIIII111138.ImageOptions.Image")));
 			this.btnTatHetChrome.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnQuitChrome.ImageOptions.LargeImage")));
 			this.btnTatHetChrome.Name = "btnTatHetChrome";
 			this.btnTatHetChrome.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnTatHetChrome_ItemClick);
@@ -1256,7 +1256,7 @@ namespace ZaloMarketing
 			// 
 			this.btnXoaProfile.Caption = "Xóa Profile";
 			this.btnXoaProfile.Id = 9;
-			this.btnXoaProfile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoaProfile.ImageOptions.Image")));
+			this.btnXoaProfile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111420Profile.ImageOptions.Image")));
 			this.btnXoaProfile.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnXoaProfile.ImageOptions.LargeImage")));
 			this.btnXoaProfile.Name = "btnXoaProfile";
 			this.btnXoaProfile.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnXoaProfile_ItemClick);
@@ -1265,7 +1265,7 @@ namespace ZaloMarketing
 			// 
 			this.btnCapNhatChromeDriver.Caption = "Cập nhật chrome driver";
 			this.btnCapNhatChromeDriver.Id = 12;
-			this.btnCapNhatChromeDriver.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("btnCapNhatChromeDriver.ImageOptions.SvgImage")));
+			this.btnCapNhatChromeDriver.ImageOptions.SvgImage = ((DevExpress.Utils.Svg.SvgImage)(resources.GetObject("IIIIIIII111609.ImageOptions.SvgImage")));
 			this.btnCapNhatChromeDriver.Name = "btnCapNhatChromeDriver";
 			this.btnCapNhatChromeDriver.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
 			this.btnCapNhatChromeDriver.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCapNhatChromeDriver_ItemClick);
@@ -1354,7 +1354,7 @@ namespace ZaloMarketing
 			// 
 			// btnLuu
 			// 
-			this.btnLuu.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnLuu.ImageOptions.Image")));
+			this.btnLuu.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111683.ImageOptions.Image")));
 			this.btnLuu.Location = new System.Drawing.Point(636, 98);
 			this.btnLuu.Name = "btnLuu";
 			this.btnLuu.Size = new System.Drawing.Size(108, 22);
@@ -1374,7 +1374,7 @@ namespace ZaloMarketing
 			// 
 			// btnHuy
 			// 
-			this.btnHuy.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnHuy.ImageOptions.Image")));
+			this.btnHuy.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111681.ImageOptions.Image")));
 			this.btnHuy.Location = new System.Drawing.Point(748, 98);
 			this.btnHuy.Name = "btnHuy";
 			this.btnHuy.Size = new System.Drawing.Size(122, 22);
@@ -1385,7 +1385,7 @@ namespace ZaloMarketing
 			// 
 			// btnDangNhap
 			// 
-			this.btnDangNhap.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnDangNhap.ImageOptions.Image")));
+			this.btnDangNhap.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111680.ImageOptions.Image")));
 			this.btnDangNhap.Location = new System.Drawing.Point(636, 72);
 			this.btnDangNhap.Name = "btnDangNhap";
 			this.btnDangNhap.Size = new System.Drawing.Size(234, 22);
@@ -1652,7 +1652,7 @@ namespace ZaloMarketing
 			this.Controls.Add(this.barDockControlRight);
 			this.Controls.Add(this.barDockControlBottom);
 			this.Controls.Add(this.barDockControlTop);
-			this.Name = "frmQuanLyTaiKhoan";
+			this.Name = "IIIIIIII111468";
 			this.Text = "Zalo Marketing";
 			this.Load += new System.EventHandler(this.Form1_Load);
 			((System.ComponentModel.ISupportInitialize)(this.splitContainerControl1.Panel1)).EndInit();

@@ -837,7 +837,7 @@ namespace ZaloMarketing
             // 
             // btnThemLink
             // 
-            this.btnThemLink.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnThem.ImageOptions.Image")));
+            this.btnThemLink.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111198.ImageOptions.Image")));
             this.btnThemLink.Location = new System.Drawing.Point(468, 157);
             this.btnThemLink.Name = "btnThemLink";
             this.btnThemLink.Size = new System.Drawing.Size(84, 22);
@@ -906,7 +906,7 @@ namespace ZaloMarketing
             // 
             // btnXoaHet
             // 
-            this.btnXoaHet.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoaHet.ImageOptions.Image")));
+            this.btnXoaHet.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111350.ImageOptions.Image")));
             this.btnXoaHet.Location = new System.Drawing.Point(218, 99);
             this.btnXoaHet.Name = "btnXoaHet";
             this.btnXoaHet.Size = new System.Drawing.Size(97, 22);
@@ -927,7 +927,7 @@ namespace ZaloMarketing
             // 
             // btnXoaChon
             // 
-            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnXoaChon.ImageOptions.Image")));
+            this.btnXoaChon.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111411Chon.ImageOptions.Image")));
             this.btnXoaChon.Location = new System.Drawing.Point(117, 99);
             this.btnXoaChon.Name = "btnXoaChon";
             this.btnXoaChon.Size = new System.Drawing.Size(97, 22);
@@ -1484,7 +1484,7 @@ namespace ZaloMarketing
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(1098, 653);
             this.Controls.Add(this.splitContainerControl1);
-            this.Name = "frmThamGiaNhom";
+            this.Name = "IIIIIIII111456";
             this.Text = "IIIIIIII111456";
             this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form_FormClosing);
             this.Load += new System.EventHandler(this.Form_Load);

@@ -84,7 +84,7 @@ namespace ZaloMarketing
             // 
             // btnMarkDone
             // 
-            this.btnMarkDone.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnMarkDone.ImageOptions.Image")));
+            this.btnMarkDone.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111693.ImageOptions.Image")));
             this.btnMarkDone.Location = new System.Drawing.Point(12, 339);
             this.btnMarkDone.Name = "btnMarkDone";
             this.btnMarkDone.Size = new System.Drawing.Size(133, 22);
@@ -95,7 +95,7 @@ namespace ZaloMarketing
             // 
             // btnRerun
             // 
-            this.btnRerun.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnRerun.ImageOptions.Image")));
+            this.btnRerun.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111691.ImageOptions.Image")));
             this.btnRerun.Location = new System.Drawing.Point(350, 339);
             this.btnRerun.Name = "btnRerun";
             this.btnRerun.Size = new System.Drawing.Size(157, 22);
@@ -106,7 +106,7 @@ namespace ZaloMarketing
             // 
             // btnNewCampaign
             // 
-            this.btnNewCampaign.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnNewCampaign.ImageOptions.Image")));
+            this.btnNewCampaign.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111692.ImageOptions.Image")));
             this.btnNewCampaign.Location = new System.Drawing.Point(511, 339);
             this.btnNewCampaign.Name = "btnNewCampaign";
             this.btnNewCampaign.Size = new System.Drawing.Size(115, 22);
@@ -302,7 +302,7 @@ namespace ZaloMarketing
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.layoutControl1);
-            this.Name = "frmThamGiaNhom_Sub";
+            this.Name = "IIIIIIII111456_Sub";
             this.Size = new System.Drawing.Size(718, 373);
             ((System.ComponentModel.ISupportInitialize)(this.layoutControl1)).EndInit();
             this.layoutControl1.ResumeLayout(false);
