@@ -1193,7 +1193,7 @@ namespace ZaloMarketing
 			this.btnCapNhatDanhBa.Caption = "Cập nhật bạn bè tài khoản";
 			this.btnCapNhatDanhBa.Id = 3;
 			this.btnCapNhatDanhBa.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111645DanhBa.ImageOptions.Image")));
-			this.btnCapNhatDanhBa.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnCapNhatDanhBa.ImageOptions.LargeImage")));
+			this.btnCapNhatDanhBa.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111645DanhBa.ImageOptions.LargeImage")));
 			this.btnCapNhatDanhBa.Name = "btnCapNhatDanhBa";
 			this.btnCapNhatDanhBa.Visibility = DevExpress.XtraBars.BarItemVisibility.Never;
 			this.btnCapNhatDanhBa.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnCapNhatDanhBa_ItemClick);
@@ -1230,7 +1230,7 @@ namespace ZaloMarketing
 			this.btnHuyRunning.Caption = "Hủy Running";
 			this.btnHuyRunning.Id = 6;
 			this.btnHuyRunning.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111681Running.ImageOptions.Image")));
-			this.btnHuyRunning.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnHuyRunning.ImageOptions.LargeImage")));
+			this.btnHuyRunning.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111681Running.ImageOptions.LargeImage")));
 			this.btnHuyRunning.Name = "btnHuyRunning";
 			this.btnHuyRunning.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnHuyRunning_ItemClick);
 			// 
@@ -1248,7 +1248,7 @@ namespace ZaloMarketing
 			this.btnTatHetChrome.Caption = "Tắt hết Chrome";
 			this.btnTatHetChrome.Id = 8;
 			this.btnTatHetChrome.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("btnIIIIIIII111138.ImageOptions.Image")));
-			this.btnTatHetChrome.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnQuitChrome.ImageOptions.LargeImage")));
+			this.btnTatHetChrome.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnIIIIIIII111138.ImageOptions.LargeImage")));
 			this.btnTatHetChrome.Name = "btnTatHetChrome";
 			this.btnTatHetChrome.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnTatHetChrome_ItemClick);
 			// 
@@ -1257,7 +1257,7 @@ namespace ZaloMarketing
 			this.btnXoaProfile.Caption = "Xóa Profile";
 			this.btnXoaProfile.Id = 9;
 			this.btnXoaProfile.ImageOptions.Image = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111420Profile.ImageOptions.Image")));
-			this.btnXoaProfile.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("btnXoaProfile.ImageOptions.LargeImage")));
+			this.btnXoaProfile.ImageOptions.LargeImage = ((System.Drawing.Image)(resources.GetObject("IIIIIIII111420Profile.ImageOptions.LargeImage")));
 			this.btnXoaProfile.Name = "btnXoaProfile";
 			this.btnXoaProfile.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(this.btnXoaProfile_ItemClick);
 			// 
