@@ -1,5 +1,5 @@
 /*
- * Saves a new campaign and its recipient rows through MyDBContext, writes form edits
+ * Saves a new campaign and its recipient rows through ZaloMarketingEntities, writes form edits
  * back to a saved campaign, switches form controls while a send runs, checks the send cap before
  * sending, and opens an account's browser profile to check its login. OnAdd saves the campaign row
  * first, then reads back the newest campaign id into idChienDich and txtMaChienDich and uses
@@ -22,6 +22,7 @@ using System.Data.Sql;
 using System.Media;
 using DevExpress.Utils;
 using ZaloMarketing.CommonClass;
+using ZaloMarketingEntities = AutoModun.Framework.MyDBContext;
 using DevExpress.XtraEditors.Repository;
 using System.Net.Http;
 using RestSharp;
@@ -43,7 +44,7 @@ namespace ZaloMarketing
                 // Reset to 0 so that if something throws before the id is read back, the cleanup
                 // in the outer catch gets 0 and not the id of an earlier campaign.
                 idChienDich = 0;
-                dataService = new MyDBContext();
+                dataService = new ZaloMarketingEntities();
                 // A failure saving the campaign row is reported here, and the method still goes on
                 // to read back the latest campaign id.
                 try
@@ -103,7 +104,7 @@ namespace ZaloMarketing
                 }));
 
                 // A new context is used for the recipient inserts.
-                dataService = new MyDBContext();
+                dataService = new ZaloMarketingEntities();
                 // Recipient ids are set by the client as the current maximum plus one. If the
                 // highest stored id is 120, the first recipient gets 121 and the next 122.
                 int recipientId = CommonDataRetriever.GetMaxRecipientIndex() +1;
@@ -129,7 +130,7 @@ namespace ZaloMarketing
                     }
                     catch
                     {
-                        dataService = new MyDBContext();
+                        dataService = new ZaloMarketingEntities();
                         recipientId++;
                     }
                 }
@@ -173,7 +174,7 @@ namespace ZaloMarketing
         {
             try
             {
-                dataService = new MyDBContext();
+                dataService = new ZaloMarketingEntities();
                 int templateId = Convert.ToInt32(txtMaChienDich.Text);
                 GuiTinPhone_DanhMucV2 template = dataService.GuiTinPhone_DanhMucV2
                     .FirstOrDefault(t => t.IDGuiTinPhone_DanhMuc == templateId);

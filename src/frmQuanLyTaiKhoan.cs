@@ -23,6 +23,7 @@ using System.Net;
 using System.Threading;
 using System.Windows.Forms;
 using ZaloMarketing.CommonClass;
+using CommonDelete = AutoModun.CommonData.CommonDataRetriever;
 
 namespace ZaloMarketing
 {
@@ -487,12 +488,12 @@ namespace ZaloMarketing
 					IIIIIIII111451.QuitChrome(tk.ZaloName);
 					db.TaiKhoanZalo.Remove(tk);
 					db.SaveChanges();
-					CommonDataRetriever.DeleteTaiKhoan(iD);
-					CommonDataRetriever.DeleteNhatKy(iD);
-					CommonDataRetriever.DeleteNhomBan(iD);
-					CommonDataRetriever.XoaTinNhan(iD);
-					CommonDataRetriever.XoaTinNhanThongTin(iD);
-					CommonDataRetriever.XoaPicture(iD);
+					CommonDelete.DeleteTaiKhoan(iD);
+					CommonDelete.DeleteNhatKy(iD);
+					CommonDelete.DeleteNhomBan(iD);
+					CommonDelete.XoaTinNhan(iD);
+					CommonDelete.XoaTinNhanThongTin(iD);
+					CommonDelete.XoaPicture(iD);
 
 
 					string tenprofile_re = FilePath.ExecutablePath.FolderExecute + IIIIIIII111451.IIIIIIII111511("97-0-72-0-81-0-102-0-73-0-107-0-89-0-109-0-97-0-56-0-99-0-61-0") + tenprofile;
